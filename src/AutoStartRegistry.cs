@@ -1,0 +1,187 @@
+using System;
+using Microsoft.Win32;
+
+namespace pspVideo9
+{
+	/// <summary>
+	/// This class is used to make "Run at Startup" events on Windows
+	/// </summary>
+	public class AutoStartRegistry
+	{
+        private bool enabled = false;
+	    private string runKeyPath = @"Software\Microsoft\Windows\CurrentVersion\Run";
+	    /// <summary>
+	    /// Defaults to LocalMachine, where writing usually needs administrator rights. Access
+	    /// failures are caught and reported as null, false or 0.
+	    /// </summary>
+	    private RegistryKey rootKey = Registry.LocalMachine;
+
+	    public bool Enabled
+	    {
+            get { return this.enabled; }
+	        set { this.enabled = value; }
+	    }
+
+        public string RunKeyPath
+        {
+            get { return this.runKeyPath; }
+            set { this.runKeyPath = value; }
+        }
+
+	    public RegistryKey RootKey
+	    {
+            get { return this.rootKey; }
+            set { this.rootKey = value; }
+	    }
+
+		/// <summary>
+		/// Reads a value
+		/// </summary>
+		/// <param name="name">value to read</param>
+		/// <returns>string</returns>
+		public string ReadValue(string name)
+		{
+			RegistryKey rk = rootKey;
+			RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
+			// If the RegistryKey exists ...
+			if (sk1 == null)
+			{
+				return null;
+			}
+			else
+			{
+				try 
+				{
+					// The name is upper-cased before lookup. Registry value names are
+					// case-insensitive, so values written by WriteValue in any case still match. A
+					// non-string value fails the cast and gives null.
+					return (string) sk1.GetValue(name.ToUpper());
+				}
+				catch(Exception)
+				{
+				}
+			}
+			return null;
+		}
+
+        /// <summary>
+        /// This method sets a value
+        /// </summary>
+        /// <param name="name">value to create or update</param>
+        /// <param name="data">data to store</param>
+        /// <returns>bool</returns>
+        public bool WriteValue(string name, Object data)
+        {
+            try
+            {
+                RegistryKey rk = rootKey;
+                // CreateSubKey creates the Run key if it is missing, so the write does not depend
+                // on the key existing.
+                RegistryKey sk1 = rk.CreateSubKey(runKeyPath);
+                sk1.SetValue(name, data);
+
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+		/// <summary>
+		/// This method deletes a value
+		/// </summary>
+		/// <param name="name">value to delete</param>
+		/// <returns>bool</returns>
+		public bool DeleteValue(string name)
+		{
+			try
+			{
+				RegistryKey rk = rootKey;
+				RegistryKey sk1 = rk.CreateSubKey(runKeyPath);
+                
+				//Check for existance of key
+				if(sk1 != null)
+				{
+					// Throws when the value does not exist, and that case returns false.
+					sk1.DeleteValue(name);
+					return true;
+				}
+				return true;
+			}
+			catch (Exception)
+			{
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// This method deletes whole subkey
+		/// </summary>
+		/// <returns>bool</returns>
+		public bool DeleteKey()
+		{
+			try 
+			{
+				RegistryKey rk = rootKey;
+				// verify exists
+				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
+				if (sk1 != null)
+				{
+					// Removes the whole key and everything under it, not only the values written
+					// by this class.
+					rk.DeleteSubKeyTree(runKeyPath);
+				}
+                return true;
+			}
+			catch(Exception) 
+			{
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// This method returns back the number of subkeys (should be zero)
+		/// </summary>
+		/// <returns></returns>
+		public int GetSubKeyCount()
+		{
+			try 
+			{
+				RegistryKey rk = rootKey;
+				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
+				if (sk1 != null) 
+				{
+					return sk1.SubKeyCount;
+				}
+			}
+			catch(Exception) 
+			{
+			}
+			// 0 is also returned when the key is missing or cannot be read, so 0 does not mean the
+			// key is empty.
+			return 0;
+		}
+
+		/// <summary>
+		/// This method returns back the number of values
+		/// </summary>
+		/// <returns>Number of Keys</returns>
+		public int GetValueCount()
+		{
+			try 
+			{
+				RegistryKey rk = rootKey;
+				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
+				if (sk1 != null) 
+				{
+					return sk1.ValueCount;
+				}
+			}
+			catch(Exception) 
+			{
+			}
+			return 0;
+		}
+	}
+}

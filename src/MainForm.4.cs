@@ -1,0 +1,1036 @@
+using System.Drawing;
+using System.IO;
+using System;
+using System.Windows.Forms;
+
+namespace pspVideo9
+{
+    public partial class MainForm : Form
+    {
+        // Sorts parse mode and what functions to jump to next.
+        private void StartStep()
+        {
+
+            string pAppPath = "";
+
+            string pParameters = "";
+
+            //SET VARIABLES -----------------------
+            switch (ConversionState)
+            {
+
+                //FFMPEG Audio
+                case 1:
+
+                    //Update the Profile 
+                    CurrentJob.setProfileInUse(PresetList.getProfile(CurrentJob.getProfileInUseName()));
+
+                    // Status Text
+                    StatusLabel.Text = Translate("transTitle9");
+
+                    SetStatusMessage(false, "Encoding Audio");
+
+                    //Audio & Video Position
+                    ElapsedLabel.Text = "Current Audio Position:";
+
+                    RemainingLabel.Text = "Audio Data:";
+
+                    // Encoders are expected in the apps folder beside the executable.
+                    pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ffmpeg.exe";
+
+                    pParameters = CurrentJob.GetRunString(1);
+
+                    break;
+
+                //MEncoder Video
+                case 2:
+
+                    // Status Text
+                    SetStatusMessage(false, "Encoding Video");
+
+                    //Audio & Video Position
+                    ElapsedLabel.Text = "Current Video Position:";
+
+                    RemainingLabel.Text = "Current Video Frame:";
+
+                    SpeedLabel.Text = "Video Rendering Rate:";
+
+                    pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\mencoder.exe";
+
+                    pParameters = CurrentJob.GetRunString(2);
+
+                    break;
+
+                //MP4Box MUX
+                case 3:
+
+                    // Status Text
+                    SetStatusMessage(false, "Mux MP4 A/V - Importing Video");
+
+                    pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\MP4Box.exe";
+
+                    pParameters = CurrentJob.GetRunString(3);
+
+                    break;
+
+                //ATOMChanger MSVF
+                case 4:
+
+                    // Status Text
+                    SetStatusMessage(false, "Writing MSVF Headers");
+
+                    pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ATOMChanger.exe";
+
+                    pParameters = CurrentJob.GetRunString(4);
+
+                    break;
+
+                //FFMPEG with AviSynth
+                case 5:
+
+                    // Status Text
+                    SetStatusMessage(false, Translate("transTitle2"));
+
+                    pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ffmpeg.exe";
+
+                    pParameters = CurrentJob.GetRunString(5);
+
+                    break;
+
+                default:
+                    ConversionState = 0;
+                    break;
+            }
+
+            // ------------------------
+
+
+            // Updates console with message
+            AppendLog("### " + pAppPath + " " + pParameters + Environment.NewLine);
+
+            //Run the encoder process
+            ActiveTranscoder = new Transcoder(this);
+
+            ActiveTranscoder.eventExecutable = pAppPath;
+
+            ActiveTranscoder.eventParameters = pParameters;
+
+            // Line output and the final output flush share one parser. Both feed
+            // OnTranscoderOutput.
+            ActiveTranscoder.LineOutputEvent += new NotificationHandler(OnTranscoderOutput);
+
+            ActiveTranscoder.OutputCompleteEvent += new NotificationHandler(OnTranscoderOutput);
+
+            // FinishedEvent moves the job forward. OutputFinishedEvent is handled as a stop and
+            // cleans up.
+            ActiveTranscoder.FinishedEvent += new EventHandler(OnStepCompleted);
+
+            ActiveTranscoder.OutputFinishedEvent += new EventHandler(OnTranscoderStopped);
+
+            ActiveTranscoder.RunAsyncProcess();
+
+        }
+
+        // Encoder Parse Output
+        void OnTranscoderOutput(object sender, StatusArgs args)
+        {
+            // Pos: and size lines repeat on every update, so they are kept out of the log. All
+            // other encoder output is logged.
+            if (!(args.Data.StartsWith("Pos:") || args.Data.StartsWith("size")))
+            {
+                AppendLog(args.Data);
+            }
+
+            // This works out the size of the file and the relevent percentage
+
+            String line = args.Data;
+
+            // ConversionState decides how each line is read. Every step's encoder prints its own
+            // progress format.
+            switch (ConversionState)
+            {
+                //Audio Parse
+                case 1:
+
+                    if (args.Data.StartsWith("  Duration"))
+                    {
+                        String[] sizeDataArray = args.Data.Split(',');
+
+                        String[] size2DataArray = sizeDataArray[0].ToString().Split(':');
+
+                        try
+                        {
+
+                            System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
+
+                            System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
+
+                            // A Duration line split on ',' then ':' gives [1] hours, [2] minutes
+                            // and [3] seconds. For example, "  Duration: 01:23:45.67" gives 1*3600
+                            // + 23*60 + 45.67 = 5025.67 seconds. en-US number formatting keeps '.'
+                            // as the decimal separator whatever the user's locale.
+                            CurrentJob.setTotalSeconds((double.Parse(size2DataArray[1].Trim(), nFI) * 60 * 60) + (double.Parse(size2DataArray[2], nFI) * 60) + (double.Parse(size2DataArray[3], nFI)));
+
+                        }
+                        catch (Exception)
+                        {
+                            AppendLog("Exception: 100001 - The total time could not be read from FFMPEG");
+                            // When the duration cannot be read, the total falls back to 108000
+                            // seconds (30 hours). It stays non-zero, so the later divisions still
+                            // work and the progress values stay small.
+                            CurrentJob.setTotalSeconds(108000);
+                        }
+
+                        AppendLog("Total Seconds: " + CurrentJob.getTotalSeconds().ToString());
+                    }
+                    else if (args.Data.StartsWith("size"))
+                    {
+                        try
+                        {
+                            //Gets Current Size and displays
+                            int startIndex = line.IndexOf("size=") + 5;
+
+                            int stopIndex = line.IndexOf("time=");
+
+                            string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
+
+                            BitrateBox.Text = pPst;
+
+                            //Gets Current Time and displays
+                            int startIndex1 = line.IndexOf("time=") + 5;
+
+                            int stopIndex1 = line.IndexOf("bitrate=");
+
+                            string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
+
+                            FrameCountBox.Text = pPst1;
+
+                            System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
+
+                            System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
+
+                            double pPst2 = Double.Parse(pPst1, nFI);
+
+                            // The bar shows progress within this step only. For example,
+                            // time=2512.8 of 5025.6 total seconds gives 50.
+                            ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.getTotalSeconds()) * 100D);
+
+                            // The audio step fills 0–20 of the overall progress. For example,
+                            // halfway through audio gives 10.
+                            SetProgress((int)((pPst2 / CurrentJob.getTotalSeconds()) * 20D));
+                        }
+                        catch (Exception)
+                        {
+
+                            // A size line that cannot be parsed, such as one missing time= or
+                            // bitrate=, is dropped. The exception code is noted only when logging
+                            // is on.
+                            if (LogEnabledCheckBox.Checked)
+                            {
+                                LogTextBox.Text = LogTextBox.Text + "Exception: 100000" + Environment.NewLine;
+
+                            }
+                        }
+                    }
+                    break;
+
+
+
+                //Video Parse
+                case 2:
+
+                    if (args.Data.StartsWith("Pos:"))
+                    {
+                        // The first Pos: line replaces a "Starting" status with the text for the
+                        // current step.
+                        if (StatusLabel.Text.StartsWith("Starting"))
+                        {
+                            StatusLabel.Text = CurrentJob.GetStatusValue(ConversionState);
+                        }
+
+                        //Gets Current Size and displays
+                        int startIndex = line.IndexOf("s", 4) + 1;
+
+                        int stopIndex = line.IndexOf("f");
+
+                        string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
+
+                        BitrateBox.Text = pPst;
+
+                        //Gets Current Time and displays
+                        int startIndex1 = line.IndexOf("Pos:") + 4;
+
+                        int stopIndex1 = line.IndexOf("s", 4);
+
+                        string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
+
+                        FrameCountBox.Text = pPst1;
+
+                        System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
+
+                        System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
+
+
+                        double pPst2 = Double.Parse(pPst1, nFI);
+
+                        ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.getTotalSeconds()) * 100D);
+
+                        // The video step fills 20–90 of the overall progress. For example, halfway
+                        // through video gives 20 + 35 = 55.
+                        SetProgress(20 + (int)((pPst2 / CurrentJob.getTotalSeconds()) * 70D));
+
+
+
+                        // The rate is the text between "%)" and "fps".
+                        int startIndex2 = line.IndexOf("%)") + 2;
+
+                        int stopIndex2 = line.IndexOf("fps");
+
+                        string pPst3 = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
+
+                        FpsBox.Text = pPst3 + " FPS";
+
+                    }
+
+                    break;
+
+
+
+                //MP4Box Wrapper Parse
+                case 3:
+                    if (args.Data.StartsWith("Importing:") || args.Data.StartsWith("Writing:"))
+                    {
+                        // The label switches to the writing phase only once. After that the
+                        // overall progress is fixed at 94.
+                        if (args.Data.StartsWith("Writing:") && (AlternateStatusLabel.Text == "Mux MP4 A/V - Importing Video"))
+                        {
+                            AlternateStatusLabel.Text = "Mux MP4 A/V - Writing Mux File";
+                            SetProgress(94);
+                        }
+
+                        // MP4Box progress is read from the "| (NN/100)" part of the line. NN
+                        // becomes the step bar value directly.
+                        int startIndex2 = line.IndexOf("| (") + 3;
+
+                        int stopIndex2 = line.IndexOf("/100)");
+
+                        string pPst3 = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
+
+                        ConversionProgressBar.Value = Int32.Parse(pPst3);
+                    }
+
+                    break;
+
+                //MP4Box ATOM Wrapper Parse
+                case 4:
+
+                    // The ATOMChanger output gives no percentage. The track lines are mapped to
+                    // fixed halves of the bar, and overall progress reaches 96 once the audio
+                    // track is written.
+                    if (args.Data.StartsWith("VideoTrack"))
+                    {
+                        ConversionProgressBar.Value = 50;
+                    }
+
+                    if (args.Data.StartsWith("AudioTrack"))
+                    {
+                        ConversionProgressBar.Value = 100;
+
+                    }
+
+                    if (args.Data.StartsWith("AudioTrack"))
+                    {
+                        SetProgress(96);
+                    }
+
+                    break;
+
+                //FFMpeg AviSynth Wrapper Parse
+                case 5:
+
+                    // The final FFMPEG pass also uses fixed milestones: Output gives 25, frame
+                    // gives 50 on the bar and 98 overall, and video gives 100 on both.
+                    if (args.Data.StartsWith("Output"))
+                    {
+                        ConversionProgressBar.Value = 25;
+                    }
+
+                    if (args.Data.StartsWith("frame"))
+                    {
+                        ConversionProgressBar.Value = 50;
+
+                    }
+
+                    if (args.Data.StartsWith("frame"))
+                    {
+                        SetProgress(98);
+                    }
+
+                    if (args.Data.StartsWith("video"))
+                    {
+                        ConversionProgressBar.Value = 100;
+
+                    }
+
+                    if (args.Data.StartsWith("video"))
+                    {
+                        SetProgress(100);
+                    }
+
+                    break;
+
+            }
+
+            //Errors!
+            if (args.Data.StartsWith("A>[avs @ 0x410dd0]failed to load Avisynth : Cannot load avisynth.dll"))
+            {
+                SetStatusMessage(true, Translate("transError6"));
+            }
+
+            // This message from MEncoder stops the step. Continuing would only pass an unusable
+            // file to the later steps.
+            if (args.Data.StartsWith("============ Sorry, this file format is not recognized/supported ============="))
+            {
+                SetStatusMessage(true, "Transcode Failed - MEncoder could not read video format");
+
+                if (ActiveTranscoder != null)
+                {
+                    ActiveTranscoder.Cancel();
+                }
+
+            }
+
+        }
+
+        // Moves on to the next step when a step has finished.
+        void OnStepCompleted(object sender, EventArgs e)
+        {
+            // Steps always run in the order 1 audio, 2 video, 3 mux, 4 MSVF headers, 5 AviSynth
+            // FFMPEG. After step 5 the state becomes 0 and the job is finished.
+            switch (ConversionState)
+            {
+                case 1:
+                    ConversionState = 2;
+                    break;
+                case 2:
+                    ConversionState = 3;
+                    break;
+                case 3:
+                    ConversionState = 4;
+                    break;
+                case 4:
+                    ConversionState = 5;
+                    break;
+                case 5:
+                    ConversionState = 0;
+                    break;
+            }
+
+            // A state of 0 ends the job instead of starting another encoder.
+            if (ConversionState == 0)
+            {
+                FinishQueue();
+                return;
+            }
+
+            StartStep();
+        }
+
+        private void OnTranscoderStopped(object sender, EventArgs e)
+        {
+
+            // The step is saved before ConversionState is reset, because cleanup depends on how
+            // far the job got.
+            int lastParseMode = ConversionState;
+
+            ConversionState = 0;
+
+            // A status that already starts with the transTitle8 text is kept. Any other status is
+            // replaced by the transError1 message.
+            if (!StatusLabel.Text.StartsWith(Translate("transTitle8")))
+            {
+
+                SetStatusMessage(true, Translate("transError1"));
+
+            }
+
+            overallProgress.Value = 0;
+
+            // Each later step adds one more file to remove. For example, a stop during step 3
+            // removes the trans, pass, WAV and IPOD files but leaves the MSVF and VJ3 files alone.
+            // Everything sits in one try, so the first failing delete skips the rest.
+            try
+            {
+                // File.Delete does nothing when the file is absent. A step that never wrote its
+                // file causes no error here.
+                if (lastParseMode > 0)
+                    File.Delete(CurrentJob.DGetTransFileName());
+
+                if (lastParseMode > 0)
+                    AppendLog("*** Deleting: " + CurrentJob.DGetTransFileName());
+
+
+
+                if (lastParseMode > 0)
+                    File.Delete(CurrentJob.GetPassFile());
+
+                if (lastParseMode > 0)
+                    AppendLog("*** Deleting: " + CurrentJob.GetPassFile());
+
+
+
+                if (lastParseMode > 1)
+                    File.Delete(CurrentJob.getAudioWAV());
+
+                if (lastParseMode > 1)
+                    AppendLog("*** Deleting: " + CurrentJob.getAudioWAV());
+
+
+
+                if (lastParseMode > 2)
+                    File.Delete(CurrentJob.getIPODFile());
+
+                if (lastParseMode > 2)
+                    AppendLog("*** Deleting: " + CurrentJob.getIPODFile());
+
+
+
+                if (lastParseMode > 3)
+                    File.Delete(CurrentJob.GetMSVFFile());
+
+                if (lastParseMode > 3)
+                    AppendLog("*** Deleting: " + CurrentJob.GetMSVFFile());
+
+
+
+                if (lastParseMode > 4)
+                    File.Delete(CurrentJob.GetOutputVJ3File());
+
+                if (lastParseMode > 4)
+                    AppendLog("*** Deleting: " + CurrentJob.GetOutputVJ3File());
+
+
+            }
+            catch (Exception x)
+            {
+
+                AppendLog("EEE Exception raised while deleting: " + Environment.NewLine + x);
+            }
+
+            // A stopped job does not halt the queue. The next queued file starts.
+            if (HasQueuedFiles)
+            {
+                StartNextQueuedFile();
+            }
+        }
+
+        // Cleans up and tags the file when all steps are done.
+        private void FinishQueue()
+        {
+            ConversionState = 0;
+
+            try
+            {
+                File.Delete(CurrentJob.getAudioWAV());
+
+                AppendLog("*** Deleting: " + CurrentJob.getAudioWAV());
+
+                File.Delete(CurrentJob.DGetTransFileName());
+
+                AppendLog("*** Deleting: " + CurrentJob.DGetTransFileName());
+
+                File.Delete(CurrentJob.getIPODFile());
+
+                AppendLog("*** Deleting: " + CurrentJob.getIPODFile());
+
+                File.Delete(CurrentJob.GetPassFile());
+
+                AppendLog("*** Deleting: " + CurrentJob.GetPassFile());
+            }
+            catch (Exception e)
+            {
+
+                AppendLog("EEE Exception raised while deleting: " + Environment.NewLine + e);
+
+            }
+
+            try
+            {
+                // Tagging is best effort. Any failure is ignored, so the job still counts as
+                // finished, and Dispose in finally releases the file even when a setter throws.
+                MsvTagger.MsvTags tags = new MsvTagger.MsvTags(CurrentJob.GetMSVFFile());
+
+                try
+                {
+                    try
+                    {
+                        tags.SetTagTitle(CurrentJob.getTitle());
+
+                        tags.SetTagEncoder("PSP Video 9 AVC");
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                finally
+                {
+                    tags.Dispose();
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            SetStatusMessage(true, Translate("transTitle7"));
+
+            AlternateStatusLabel.Text = "";
+
+            overallProgress.Value = 0;
+
+            getConsoleText(0, OutputDirectoryLabel.Text);
+
+            if (SecondaryTimerCheckBox.Checked)
+            {
+                // The AviSynth temp folder is removed only when SecondaryTimerCheckBox is checked.
+                deleteFolder(CurrentJob.DGetAVSTempPath());
+            }
+
+            // The tray text is reset only when nothing else is queued. Otherwise the next job sets
+            // it.
+            if (HasQueuedFiles)
+            {
+                StartNextQueuedFile();
+                return;
+            }
+
+            TrayIcon.Text = "PSP Video 9 - No Jobs Queued";
+        }
+
+        // Updates the overall progress and the tray text.
+        private void SetProgress(int value)
+        {
+            overallProgress.Value = value;
+
+            string trayText = string.Concat("Converting: ", CurrentJob.getFileName(), " - ", value, "%");
+
+            // NotifyIcon.Text must be under 64 characters or Windows Forms throws. Long file names
+            // are cut to 63.
+            TrayIcon.Text = trayText.Length > 63 ? trayText.Substring(0, 63) : trayText;
+        }
+
+        private void OnProfileSelected(object sender, EventArgs e)
+        {
+            // With no selection there is nothing to load, so the editor is left as it is.
+            string fullname = (string)DefaultPresetBox.SelectedItem;
+
+            if (fullname == null)
+            {
+                return;
+            }
+            else
+            {
+                Profile profile = PresetList.getProfile(fullname);
+
+                profileNameBox.Text = profile.getName();
+
+                aspectRatioBox.Text = profile.getAspectRatio();
+
+                resolutionBox.Text = profile.getVideoResolution();
+
+                videoBitrateBox.Text = profile.getVideoBitrate().ToString() + " kbps";
+
+                System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
+
+                System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
+
+                string aFramerate = profile.getVideoFramerate().ToString(nFI);
+
+                frameRateBox.Text = aFramerate + " fps";
+
+                audioBitrateBox.Text = profile.getAudioBitrate().ToString() + " kbps";
+
+                if (profile.getAudioChannels() == 1)
+                {
+                    channelsBox.Text = "Mono";
+                }
+                else
+                {
+                    channelsBox.Text = "Stereo";
+                }
+
+                qualityPercentBox.Text = profile.getAudioVolume().ToString() + "%";
+
+                // The track bar runs 0–10 in steps of 20%, so values above 200 are pinned at 10.
+                // Below that the value is truncated: 150% shows 7, and moving the bar then gives
+                // 140%.
+                if (profile.getAudioVolume() > 200)
+                {
+                    qualityTrackBar.Value = 10;
+                }
+                else
+                {
+                    qualityTrackBar.Value = profile.getAudioVolume() / 20;
+                }
+
+                sampleRateBox.Text = profile.getAudioSampleRate() + " Hz";
+
+                extraArgsBox.Text = profile.getDeBlockReductionConfig();
+
+                audioOptionsCheck.Checked = profile.getDeBlockReductionEnabled();
+
+                audioOptionsGroup.Enabled = audioOptionsCheck.Checked;
+
+                // These Value assignments take the stored numbers as they are.
+                widthUpDown.Value = (decimal)profile.getAvgHiP();
+
+                heightUpDown.Value = (decimal)profile.getAvgPmin();
+
+                cropLeftUpDown.Value = (decimal)profile.getAvgPmax();
+
+                cropTopUpDown.Value = (decimal)profile.getAvgBMIN();
+
+                aviSynthPathBox.Text = profile.getAvisynthProfile();
+
+                parametersBox.Text = profile.getx52video();
+
+                saveProfileButton.Enabled = true;
+
+                // Mode 2 marks the editor as showing an existing profile. OnSaveProfileClicked
+                // uses it to update instead of add.
+                PresetList.setProfileMode(2);
+
+            }
+
+        }
+
+        private void OnNewProfileClicked(object sender, EventArgs e)
+        {
+            // Mode 1 makes the next save create a new profile from the editor fields.
+            PresetList.setProfileMode(1);
+
+            saveProfileButton.Enabled = false;
+
+            profileNameBox.Text = "";
+        }
+
+        private void OnDeleteProfileClicked(object sender, EventArgs e)
+        {
+            // The last remaining profile cannot be deleted, so there is always one to select.
+            if (DefaultPresetBox.Items.Count == 1)
+            {
+                MessageBox.Show(Translate("proMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            DialogResult dialogResult = MessageBox.Show(Translate("proMsgBoxText2") + DefaultPresetBox.SelectedItem, "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (dialogResult == DialogResult.Yes)
+            {
+                saveProfileButton.Enabled = false;
+
+                PresetList.removeProfile(DefaultPresetBox.SelectedItem);
+
+                RefreshProfileLists();
+                // After a delete the editor is idle. Neither add nor update applies until a
+                // profile is chosen or New is clicked.
+                PresetList.setProfileMode(0);
+            }
+
+
+        }
+
+        // Saves a profile
+        private void OnSaveProfileClicked(object sender, EventArgs e)
+        {
+            // Nothing is saved unless every field passes ValidateInputs.
+            if (!ValidateInputs()) return;
+            if (PresetList.getProfileMode() == 1)
+            {
+                Profile newProfile = new Profile();
+
+                newProfile.setProfile(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+
+                PresetList.addProfile(newProfile);
+
+                RefreshProfileLists();
+
+                DefaultPresetBox.Text = newProfile.getName();
+
+                saveProfileButton.Enabled = false;
+            }
+            else if (PresetList.getProfileMode() == 2)
+            {
+
+                Profile selectedProfile = PresetList.getProfile(DefaultPresetBox.SelectedItem);
+
+                // The old entry is removed from the combo box first. RefreshProfileLists then
+                // rebuilds the list from PresetList.
+                DefaultPresetBox.Items.Remove(DefaultPresetBox.SelectedItem);
+
+                // A rename re-keys the profile: it is removed under the old name and added under
+                // the new one. This keeps PresetList lookups by name working.
+                if (profileNameBox.Text != selectedProfile.getName())
+                {
+                    PresetList.removeProfile(selectedProfile.getName());
+
+                    selectedProfile.setName(profileNameBox.Text);
+
+                    PresetList.addProfile(selectedProfile);
+                }
+
+                selectedProfile.setProfile(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+
+                PresetList.addDefaultProfile(true);
+
+                RefreshProfileLists();
+
+                DefaultPresetBox.Text = selectedProfile.getName();
+
+                saveProfileButton.Enabled = false;
+            }
+
+            // Every save path ends back in idle mode 0.
+            PresetList.setProfileMode(0);
+        }
+
+        // This method adds or updates the profile lists.
+        private void RefreshProfileLists()
+        {
+            // All four combo boxes are rebuilt from the same list. Each one except
+            // DefaultPresetBox is reset to the default profile name.
+            DefaultPresetBox.Items.Clear();
+            FillPresetList(DefaultPresetBox, PresetList.getProfiles());
+
+            InputPresetBox.Items.Clear();
+            FillPresetList(InputPresetBox, PresetList.getProfiles());
+            InputPresetBox.Text = AppSettings.getDefaultProfileName();
+
+            TargetPresetBox.Items.Clear();
+            FillPresetList(TargetPresetBox, PresetList.getProfiles());
+            TargetPresetBox.Text = AppSettings.getDefaultProfileName();
+
+            QueuePresetBox.Items.Clear();
+            FillPresetList(QueuePresetBox, PresetList.getProfiles());
+            QueuePresetBox.Text = AppSettings.getDefaultProfileName();
+        }
+
+        private void OnQualityScrolled(object sender, EventArgs e)
+        {
+            // This is the reverse of the track bar mapping: each step is 20%, so 7 gives 140%.
+            qualityPercentBox.Text = (qualityTrackBar.Value * 20) + "%";
+        }
+
+        private void OnAudioOptionsToggled(object sender, EventArgs e)
+        {
+            audioOptionsGroup.Enabled = audioOptionsCheck.Checked;
+        }
+
+        private void OnBrowseAviSynthClicked(object sender, EventArgs e)
+        {
+            OpenFileDialog Mdialog = new OpenFileDialog();
+
+            Mdialog.Filter = "AviSynth Files|*.avs";
+
+            Mdialog.Title = "Select a AviSynth File";
+
+            // Show the Dialog.
+            if (Mdialog.ShowDialog() == DialogResult.OK)
+            {
+                aviSynthPathBox.Text = Mdialog.FileName;
+            }
+        }
+
+        // VALIDATION TEST for Profiles and Transcodes
+        private Boolean ValidateInputs()
+        {
+            // PASS VALIDATION TEST
+            if (profileNameBox.Text == "")
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText3"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            // PASS VALIDATION TEST
+            if (resolutionBox.Text.Length > 7)
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText4"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            //PASS VALIDATION TEST
+            if (frameRateBox.Text.EndsWith(" fps") == false)
+            {
+                MessageBox.Show(Translate("proMsgBoxText5"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            try
+            {
+
+                // The last 4 characters, " fps", are cut off before parsing. Invariant culture
+                // requires '.' as the decimal point, for example "29.97 fps".
+                double.Parse(frameRateBox.Text.Substring(0, frameRateBox.Text.Length - 4), System.Globalization.CultureInfo.InvariantCulture);
+
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Translate("proMsgBoxText6"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            // PASS VALIDATION TEST
+            if (videoBitrateBox.Enabled == true)
+            {
+
+                if (videoBitrateBox.Text.EndsWith(" kbps") == false)
+                {
+                    MessageBox.Show(Translate("proMsgBoxText7"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                    return false;
+                }
+            }
+
+            try
+            {
+
+                // The last 5 characters, " kbps", are cut off. This parse runs whether or not
+                // videoBitrateBox is enabled.
+                int.Parse(videoBitrateBox.Text.Substring(0, videoBitrateBox.Text.Length - 5));
+
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Translate("proMsgBoxText8"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            //PASS VALIDATION TEST
+            if (audioBitrateBox.Text.EndsWith(" kbps") == false)
+            {
+                MessageBox.Show(Translate("proMsgBoxText12"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            try
+            {
+
+                int.Parse(audioBitrateBox.Text.Substring(0, audioBitrateBox.Text.Length - 5));
+
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Translate("proMsgBoxText13"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            //PASS VALIDATION TEST
+            if (sampleRateBox.Text.EndsWith(" Hz") == false)
+            {
+                MessageBox.Show(Translate("proMsgBoxText14"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            try
+            {
+
+                // " Hz" plus its leading space takes 4 characters off the end, for example "44100
+                // Hz".
+                int.Parse(sampleRateBox.Text.Substring(0, sampleRateBox.Text.Length - 4));
+
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Translate("proMsgBoxText15"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            // PASS VALIDATION TEST
+            if (qualityPercentBox.Text.EndsWith("%") == false)
+            {
+                MessageBox.Show(Translate("proMsgBoxText16"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            try
+            {
+
+                // Only the trailing '%' is removed, so the volume must be a whole number.
+                int.Parse(qualityPercentBox.Text.Substring(0, qualityPercentBox.Text.Length - 1));
+
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Translate("proMsgBoxText17"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+            }
+
+            // Width, height and both crop values must be even. The % 2 == 1 test rejects positive
+            // odd values.
+            if (widthUpDown.Value % 2 == 1)
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText18"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+
+            }
+
+            if (heightUpDown.Value % 2 == 1)
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText19"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+
+            }
+
+            if (cropLeftUpDown.Value % 2 == 1)
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText20"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+
+            }
+
+            if (cropTopUpDown.Value % 2 == 1)
+            {
+
+                MessageBox.Show(Translate("proMsgBoxText21"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return false;
+
+            }
+
+            // An empty AviSynth path is allowed. A path that is given must point to an existing
+            // file.
+            if (aviSynthPathBox.Text != "")
+            {
+                if (File.Exists(aviSynthPathBox.Text) == false)
+                {
+                    MessageBox.Show(Translate("proMsgBoxText22"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                    return false;
+                }
+            }
+
+            return true;
+
+        }
+
+
+
+    }
+}

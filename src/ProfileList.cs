@@ -1,0 +1,139 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections;
+using System.IO;
+
+namespace pspVideo9
+{
+	/// <summary>
+	/// Holds the profiles keyed by name and saves them to an XML file
+	/// </summary>
+	[XmlRoot("profileList")]
+	public class ProfileList
+	{	
+		private string appPath;
+		private Hashtable myHashtable;
+		private bool modified;
+		private int version;
+
+		/// <summary>
+		/// Default constructor - profileList
+		/// </summary>
+		public ProfileList()
+		{
+			// Needed by XmlSerializer. Load supplies the path afterwards.
+			myHashtable = new Hashtable();
+			version =0;
+			modified = false;
+		}
+
+		/// <summary>
+		/// constructor - profileList (Accepts the application path the list is saved to)
+		/// </summary>
+		public ProfileList(string appPath)
+		{
+			myHashtable = new Hashtable();
+			version =0;
+			modified = false;
+			this.appPath = appPath;
+		}
+
+		#region public Accessors
+
+		/// <summary>
+		/// Order follows the hashtable. Setting replaces all profiles. A null array leaves them
+		/// unchanged, and a repeated name throws ArgumentException.
+		/// </summary>
+		[XmlElement("profile")]
+		public Profile[] Profiles
+		{
+			get 
+			{
+				Profile[] profiles = new Profile[myHashtable.Count];
+				myHashtable.Values.CopyTo(profiles,0);
+				return profiles;
+			}
+			set{
+				if (value == null)
+					return;
+				Profile[] incomingProfiles = (Profile[]) value;
+				myHashtable.Clear();
+				foreach(Profile p in incomingProfiles)
+					myHashtable.Add(p.getName(),p);
+			}
+		}
+		#endregion
+		#region Methods
+		public void AddOrUpdateProfile(Profile profile)
+		{
+			modified = true;
+			// An existing profile keeps its object and copies the new one's values into it.
+			if (myHashtable[profile.getName()] != null)
+				((Profile) myHashtable[profile.getName()]).CopyFrom(profile);
+			else
+				myHashtable.Add(profile.getName(),profile);
+		}
+
+		public void RemoveProfile(object obj)
+		{
+			modified = true;
+			myHashtable.Remove(obj);
+		}
+
+		public Profile GetProfile(object obj)
+		{
+			return (Profile) myHashtable[obj];
+		}
+
+		/// <summary>
+		/// Writes only after a change, always to avcprofiles.xml. The private version is not
+		/// stored.
+		/// </summary>
+		public void Save()
+		{
+			if (modified)
+			{
+				XmlSerializer s = new XmlSerializer(typeof(ProfileList));
+				TextWriter w = new StreamWriter(appPath + @"\avcprofiles.xml");
+				s.Serialize(w, this);
+				w.Close();
+			}
+		}
+		#endregion
+		/// <summary>
+		/// fileName is the folder holding avcprofiles.xml, and it also becomes the save path.
+		/// </summary>
+		public static ProfileList Load(string fileName)
+		{
+			ProfileList myProfileList = null;
+			XmlSerializer s = new XmlSerializer(typeof(ProfileList));
+			TextReader r = new StreamReader(fileName + @"\avcprofiles.xml");
+			myProfileList = (ProfileList) s.Deserialize(r);
+			r.Close();
+			myProfileList.SetApplicationPath(fileName);
+			return myProfileList;
+		}
+		public void SetVersion(int v)
+		{
+			version = v;
+		}
+		#region Accessors and Mutators
+		public void SetApplicationPath(string p)
+		{
+			appPath = p;
+		}
+		public void SetDirty(bool m)
+		{
+			modified = m;
+		}
+		public Hashtable GetProfileTable()
+		{
+			return myHashtable;
+		}
+		public int GetVersion()
+		{
+			return version;
+		}
+		#endregion
+	}
+}
