@@ -52,10 +52,9 @@ namespace pspVideo9
 			{
 				try 
 				{
-					// The name is upper-cased before lookup. Registry value names are
-					// case-insensitive, so values written by WriteValue in any case still match. A
-					// non-string value fails the cast and gives null.
-					return (string) sk1.GetValue(name.ToUpper());
+					// The name is looked up as given, as WriteValue stores it. A non-string value
+					// fails the cast and gives null.
+					return (string) sk1.GetValue(name);
 				}
 				catch(Exception)
 				{

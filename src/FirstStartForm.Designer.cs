@@ -173,7 +173,7 @@ namespace pspVideo9
 
         private void cmdDone_Click(object sender, EventArgs e)
         {
-            this.mainForm.SetPath(this.cmbPspDir.Text);
+            this.mainForm.SetPspFolder(this.cmbPspDir.Text);
             this.mainForm.Show();
             base.Close();
         }

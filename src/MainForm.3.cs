@@ -32,15 +32,15 @@ namespace pspVideo9
 			try
 			{
 				// Get settings or create new settings
-				AppSettings = Settings.fe(Application.StartupPath);
+				AppSettings = Settings.Load(Application.StartupPath);
 
 				// No stored language falls back to US English, which is also the only language
 				// that skips loading a separate translation file.
-				if (AppSettings.ew() == null)
+				if (AppSettings.GetLang() == null)
 				{// settings is empty, so use "english-US" as standard lang
-					AppSettings.f084cac427fdd659("English - United States [en-US]");
+					AppSettings.SetLang("English - United States [en-US]");
 				}
-				LanguageBox.Text = AppSettings.ew();
+				LanguageBox.Text = AppSettings.GetLang();
 
 				//init hashtable for later
 				PresetTable = new Hashtable();
@@ -48,7 +48,7 @@ namespace pspVideo9
 				// Load the language strings.
 				if (LanguageBox.Text != "English - United States [en-US]")
 				{
-					ua();
+					ApplyLanguage();
 				}
 				else
 				{
@@ -56,7 +56,7 @@ namespace pspVideo9
 				}
 
 				// Get profiles or create new profile list
-				PresetList = ProfileList.aj(Application.StartupPath);
+				PresetList = ProfileList.Load(Application.StartupPath);
 
 				if (PresetList == null)
 				{
@@ -67,25 +67,25 @@ namespace pspVideo9
 				{
 					// All four boxes get the same preset names; FillPresetList selects index 0,
 					// which throws if the list is empty.
-					FillPresetList(DefaultPresetBox, PresetList.b8ffc90bea47d7f4());
-					FillPresetList(InputPresetBox, PresetList.b8ffc90bea47d7f4());
-					FillPresetList(TargetPresetBox, PresetList.b8ffc90bea47d7f4());
-					FillPresetList(QueuePresetBox, PresetList.b8ffc90bea47d7f4());
+					FillPresetList(DefaultPresetBox, PresetList.GetProfileTable());
+					FillPresetList(InputPresetBox, PresetList.GetProfileTable());
+					FillPresetList(TargetPresetBox, PresetList.GetProfileTable());
+					FillPresetList(QueuePresetBox, PresetList.GetProfileTable());
 				}
 				// Set first run flag.
-				if (AppSettings.en())
+				if (AppSettings.IsFirstTime())
 				{
 					ShowFirstRunDialog = true;
 					FirstStartForm firstStartForm = new FirstStartForm(this, PresetTable);
 					firstStartForm.Show();
-					AppSettings.a63b18222d5992a4(false);
+					AppSettings.SetFirstTime(false);
 				}
 
 				// Insert settings data.
-				OutputDirectoryBox.Text = AppSettings.eo();//psp output folder
-				OutputDirectoryLabel.Text = AppSettings.eo();
-				SecondaryDirectoryBox.Text = AppSettings.er();
-				SecondaryDirectoryLabel.Text = AppSettings.er();
+				OutputDirectoryBox.Text = AppSettings.GetOutputDir();//psp output folder
+				OutputDirectoryLabel.Text = AppSettings.GetOutputDir();
+				SecondaryDirectoryBox.Text = AppSettings.GetPspDir();
+				SecondaryDirectoryLabel.Text = AppSettings.GetPspDir();
 
 				//no output folder set, use MP_ROOT\100ANV01 below the program folder
 				if (OutputDirectoryBox.Text == "")
@@ -94,48 +94,48 @@ namespace pspVideo9
 					OutputDirectoryLabel.Text = OutputDirectoryBox.Text;
 				}
 
-				InputPresetBox.Text = AppSettings.ep();//profile selection box
-				TargetPresetBox.Text = AppSettings.ep();
-				QueuePresetBox.Text = AppSettings.ep();
-				JobNumberBox.Text = AppSettings.eq();
-                PrimaryTimerCheckBox.Checked = AppSettings.et();
+				InputPresetBox.Text = AppSettings.GetDefaultProfile();//profile selection box
+				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+				QueuePresetBox.Text = AppSettings.GetDefaultProfile();
+				JobNumberBox.Text = AppSettings.GetVideoNumber();
+                PrimaryTimerCheckBox.Checked = AppSettings.IsAutoQEnabled();
 
-                ExtraOptionsBox.Text = AppSettings.e7509d962e2cabf2();
+                ExtraOptionsBox.Text = AppSettings.GetAutoQDir();
                 
-                PrimaryIntervalBox.Text = AppSettings.eu();
+                PrimaryIntervalBox.Text = AppSettings.GetAutoQTime();
 
-				if (AppSettings.eu() != "")
+				if (AppSettings.GetAutoQTime() != "")
 				{
 					// The interval setting is in minutes, converted to milliseconds: "5" gives 5 *
 					// 60 * 1000 = 300000. A non-number throws and aborts the rest of the load.
-					PrimaryTimer.Interval = int.Parse(AppSettings.eu()) * 60 * 1000;
+					PrimaryTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
 				}
-				PrimaryTimer.Tick += new EventHandler(c11b746e5dcc4fca);
+				PrimaryTimer.Tick += new EventHandler(QueueTimerTick);
 				// The tick handler is attached before the timer may start, so the first tick is
 				// never missed.
 				if (PrimaryTimerCheckBox.Checked) PrimaryTimer.Start();
 
-                SecondaryTimerCheckBox.Checked = AppSettings.es();
+                SecondaryTimerCheckBox.Checked = AppSettings.IsAutoCEnabled();
 
-                SecondaryIntervalBox.Text = AppSettings.b1584b04777585cf();
+                SecondaryIntervalBox.Text = AppSettings.GetAutoCTime();
 
-				if (AppSettings.b1584b04777585cf() != "")
+				if (AppSettings.GetAutoCTime() != "")
 				{
 					// Same minutes-to-milliseconds conversion as the primary timer.
-					SecondaryTimer.Interval = int.Parse(AppSettings.b1584b04777585cf()) * 60 * 1000;
+					SecondaryTimer.Interval = int.Parse(AppSettings.GetAutoCTime()) * 60 * 1000;
 				}
-				SecondaryTimer.Tick += new EventHandler(tr);
+				SecondaryTimer.Tick += new EventHandler(CopyTimerTick);
                 if (SecondaryTimerCheckBox.Checked)
                 {
                     SecondaryTimer.Start();
                 }
 
-				EncoderPathBox.Text = AppSettings.ev();
-				ts();
+				EncoderPathBox.Text = AppSettings.GetVideoRaDir();
+				UpdatePspFolderState();
 
 				// Checking whether the shell integration for PSPVideo9 is present
-				ShellIntegration shellIntegration = new ShellIntegration();
-				if (shellIntegration.dx("PSPVideo9") == null)
+				AutoStartRegistry shellIntegration = new AutoStartRegistry();
+				if (shellIntegration.ReadValue("PSPVideo9AVC") == null)
 				{
 					ShellIntegrationCheckBox.Checked = false;
 				}
@@ -146,9 +146,9 @@ namespace pspVideo9
                 
                 //restores size and position of gui window and queuelist columns width
 				string[] windowValues;
-				if (AppSettings.d3f2abc518299816() != null)
+				if (AppSettings.GetWindowState() != null)
 				{
-					string windowSetting = AppSettings.d3f2abc518299816();
+					string windowSetting = AppSettings.GetWindowState();
 					char[] windowSeparators = new char[1];
 					windowSeparators[0] = ',';
 					windowValues = windowSetting.Split(windowSeparators);
@@ -160,9 +160,9 @@ namespace pspVideo9
 					Width = Int32.Parse(windowValues[2]);
 					Height = Int32.Parse(windowValues[3]);
 				}
-				if (AppSettings.c9802fabc50336f7() != null)
+				if (AppSettings.GetColWidth() != null)
 				{
-					string columnSetting = AppSettings.c9802fabc50336f7();
+					string columnSetting = AppSettings.GetColWidth();
 					char[] columnSeparators = new char[1];
 					columnSeparators[0] = ',';
 					string[] columnValues = columnSetting.Split(columnSeparators);
@@ -191,7 +191,7 @@ namespace pspVideo9
 					// window shows over a visible main form.
 					StartupTimer = new System.Windows.Forms.Timer();
 					StartupTimer.Interval = 50;     //use a very short time let the user see the main GUI and the location of the extra window
-					StartupTimer.Tick += new EventHandler(e1a7dfe2a72f619e);
+					StartupTimer.Tick += new EventHandler(OnMinimizeToTray);
 					StartupTimer.Start();
 				}
 
@@ -220,7 +220,7 @@ namespace pspVideo9
 			}
 			try
 			{
-				string thisWindowSizeposStrg = AppSettings.d3f2abc518299816();
+				string thisWindowSizeposStrg = AppSettings.GetWindowState();
 				// Windows reports a minimized form at Top/Left -32000, so saving that position
 				// would reopen the window off screen; in that case the previously stored layout
 				// string is kept instead.
@@ -236,11 +236,11 @@ namespace pspVideo9
                 columnWidths = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + StatusColumnHeader.Width + "," + ProgressColumnHeader.Width + "," + ElapsedColumnHeader.Width + "," + EtaColumnHeader.Width + "," + SettingsColumnHeader.Width + "," + DetailColumnHeader.Width + "," + NoteColumnHeader.Width + "," + LogColumnHeader.Width;
 		
 				//add all current settings to the instance of class Settings
-                AppSettings.fc(OutputDirectoryBox.Text, InputPresetBox.Text, JobNumberBox.Text, SecondaryDirectoryBox.Text, SecondaryTimerCheckBox.Checked, SecondaryIntervalBox.Text, PrimaryTimerCheckBox.Checked, PrimaryIntervalBox.Text, ExtraOptionsBox.Text, EncoderPathBox.Text, thisWindowSizeposStrg, columnWidths, LanguageBox.Text);
+                AppSettings.Update(OutputDirectoryBox.Text, InputPresetBox.Text, JobNumberBox.Text, SecondaryDirectoryBox.Text, SecondaryTimerCheckBox.Checked, SecondaryIntervalBox.Text, PrimaryTimerCheckBox.Checked, PrimaryIntervalBox.Text, ExtraOptionsBox.Text, EncoderPathBox.Text, thisWindowSizeposStrg, columnWidths, LanguageBox.Text);
 				
 				//write settings to settings.ini
-				Settings.fd(Application.StartupPath, AppSettings);
-				PresetList.ai();
+				Settings.Save(Application.StartupPath, AppSettings);
+				PresetList.Save();
 			}
 			catch (Exception ex)
 			{
@@ -349,9 +349,9 @@ namespace pspVideo9
 				// The summary values are refreshed each time this panel is shown, so they reflect
 				// current directory settings.
 				case 1:
-					sp(0, OutputDirectoryLabel.Text);
-					sp(1, SecondaryDirectoryLabel.Text);
-					ss();
+					RefreshFileList(0, OutputDirectoryLabel.Text);
+					RefreshFileList(1, SecondaryDirectoryLabel.Text);
+					UpdateDiskUsage();
 					SummaryPanel.Visible = true;
 					break;
 				case 2:
@@ -401,15 +401,15 @@ namespace pspVideo9
 					// generated script path replaces the file name.
 					if (!o.FileName.EndsWith(".avs"))
 					{ // If this isn't an AVS, process it.
-						string scriptTemplate = PresetList.ah(InputPresetBox.Text).ej();
+						string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
 						// When the preset has no template, a generic open script below the program
 						// folder is used.
 						if (scriptTemplate == "" || scriptTemplate == null)
 						{ // Should never happen, but just in case...
 							scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 						}
-						AviSynthScript script = new AviSynthScript(o.FileName, scriptTemplate, PresetList.ah(InputPresetBox.Text));
-						o.FileName = script.ct();
+						AvsScriptBuilder script = new AvsScriptBuilder(o.FileName, scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+						o.FileName = script.GetScriptFile();
 					}
 					if (ConversionState == 0)
 					{ // Nothing is currently being transcoded.
@@ -429,7 +429,7 @@ namespace pspVideo9
 						ListViewItem item = new ListViewItem(o.FileName);
 						// Same four-character cut as on conversion start, so the queued output
 						// name matches what a direct conversion would use.
-						string outputName = sq(o.FileName).Substring(0, sq(o.FileName).Length - 4);
+						string outputName = GetFileNameFromPath(o.FileName).Substring(0, GetFileNameFromPath(o.FileName).Length - 4);
 						ListViewItem.ListViewSubItem outputSubItem = new ListViewItem.ListViewSubItem(item, outputName);
 						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, InputPresetBox.Text);
 						item.SubItems.Add(outputSubItem);
@@ -447,13 +447,13 @@ namespace pspVideo9
 					{ // Run the first file.
 						if (!fileNames[0].EndsWith(".avs"))
 						{ // If this isn't an AVS, process it.
-							string scriptTemplate = PresetList.ah(InputPresetBox.Text).ej();
+							string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
 							if (scriptTemplate == "" || scriptTemplate == null)
 							{ // Should never happen, but just in case...
 								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 							}
-							AviSynthScript script = new AviSynthScript(fileNames[0], scriptTemplate, PresetList.ah(InputPresetBox.Text));
-							fileNames[0] = script.ct();
+							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[0], scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+							fileNames[0] = script.GetScriptFile();
 						}
 						if (LogEnabledCheckBox.Checked)
 						{
@@ -467,20 +467,20 @@ namespace pspVideo9
 					{ // Add the rest to the queue.
 						if (!fileNames[ii].EndsWith(".avs"))
 						{ // If this isn't an AVS, process it.
-							string scriptTemplate = PresetList.ah(InputPresetBox.Text).ej();
+							string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
 							if (scriptTemplate == "" || scriptTemplate == null)
 							{ // Should never happen, but just in case...
 								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 							}
-							AviSynthScript script = new AviSynthScript(fileNames[ii], scriptTemplate, PresetList.ah(InputPresetBox.Text));
-							fileNames[ii] = script.ct();
+							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[ii], scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+							fileNames[ii] = script.GetScriptFile();
 						}
 						if (LogEnabledCheckBox.Checked)
 						{
 							LogTextBox.Text = LogTextBox.Text + "*** Queueing: " + fileNames[ii] + Environment.NewLine;
 						}
 						ListViewItem item = new ListViewItem(fileNames[ii]);
-						string outputName = sq(fileNames[ii]).Substring(0, sq(fileNames[ii]).Length - 4);
+						string outputName = GetFileNameFromPath(fileNames[ii]).Substring(0, GetFileNameFromPath(fileNames[ii]).Length - 4);
 						ListViewItem.ListViewSubItem outputSubItem = new ListViewItem.ListViewSubItem(item, outputName);
 						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, InputPresetBox.Text);
 						item.SubItems.Add(outputSubItem);
@@ -504,7 +504,7 @@ namespace pspVideo9
 					HasQueuedFiles = false;
 				}
 				ApplyEditButton.Enabled = false;
-				TargetPresetBox.Text = AppSettings.ep();
+				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
 				EditGroupBox.Enabled = false;
 			}
 		}
@@ -526,7 +526,7 @@ namespace pspVideo9
 			if (o.ShowDialog() == DialogResult.OK)
 			{
 				SourceFileLabel.Text = o.FileName;
-                OutputNameBox.Text = sq(SourceFileLabel.Text).Substring(0, sq(SourceFileLabel.Text).Length - 4);
+                OutputNameBox.Text = GetFileNameFromPath(SourceFileLabel.Text).Substring(0, GetFileNameFromPath(SourceFileLabel.Text).Length - 4);
 			}
 		}
 
@@ -538,7 +538,7 @@ namespace pspVideo9
 			{ // If it's "Apply" (Edit)
 				if (QueueListView.SelectedItems.Count == 0 || QueueListView.Items.Count == 0)
 				{ // Cancel out of edit. This should never happen; but just in case...
-					TargetPresetBox.Text = AppSettings.ep();
+					TargetPresetBox.Text = AppSettings.GetDefaultProfile();
 					EditGroupBox.Enabled = false;
 					return;
 				}
@@ -551,13 +551,13 @@ namespace pspVideo9
 			{ // If it's "Add" (Open File)
 				if (!SourceFileLabel.Text.EndsWith(".avs"))
 				{ // If this isn't an AVS, process it.
-					string scriptTemplate = PresetList.ah(TargetPresetBox.Text).ej();
+					string scriptTemplate = PresetList.GetProfile(TargetPresetBox.Text).GetAvsFile();
 					if (scriptTemplate == "" || scriptTemplate == null)
 					{ // Should never happen, but just in case...
 						scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 					}
-					AviSynthScript script = new AviSynthScript(SourceFileLabel.Text, scriptTemplate, PresetList.ah(TargetPresetBox.Text));
-					SourceFileLabel.Text = script.ct();
+					AvsScriptBuilder script = new AvsScriptBuilder(SourceFileLabel.Text, scriptTemplate, PresetList.GetProfile(TargetPresetBox.Text));
+					SourceFileLabel.Text = script.GetScriptFile();
 				}
 				if (ConversionState == 0)
 				{ //transcoding			
@@ -587,7 +587,7 @@ namespace pspVideo9
 				// Reset the Edit Box.
 				EditGroupBox.Text = Translate("convertGroup3");
 				OutputNameBox.Text = "";
-				TargetPresetBox.Text = AppSettings.ep();
+				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
 				QueueActionButton.Text = Translate("convertButton5");
 				EditGroupBox.Enabled = false; 
 			}
@@ -598,8 +598,8 @@ namespace pspVideo9
 			// The output name is the file name with its last four characters cut off, which
 			// assumes a three-letter extension: "clip.avi" becomes "clip", but "clip.mpeg" becomes
 			// "clip." and a name shorter than four characters throws.
-			string outputName = sq(inputFile).Substring(0,
-                sq(inputFile).Length - 4);
+			string outputName = GetFileNameFromPath(inputFile).Substring(0,
+                GetFileNameFromPath(inputFile).Length - 4);
 			StartConversion(inputFile, outputName, profileName);
 		}
 
@@ -612,7 +612,7 @@ namespace pspVideo9
 			// before any job is created. The number is used for this job and then advanced by one,
 			// so each conversion gets the next number.
 			int i = int.Parse(JobNumberBox.Text);
-			CurrentJob = new ConversionJob(inputFile, outputName, profileName, i, OutputDirectoryBox.Text, Application.StartupPath + "\\temp");
+			CurrentJob = new VideoJob(inputFile, outputName, profileName, i, OutputDirectoryBox.Text, Application.StartupPath + "\\temp");
 			i++;
 			JobNumberBox.Text = i.ToString();
 			StartStep();
@@ -630,7 +630,7 @@ namespace pspVideo9
 				HasQueuedFiles = false;
 				EditGroupBox.Text = Translate("convertGroup3");
 				OutputNameBox.Text = "";
-				TargetPresetBox.Text = AppSettings.ep();
+				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
 				QueueActionButton.Text = Translate("convertButton5");
 				EditGroupBox.Enabled = false;
 			}

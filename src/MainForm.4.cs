@@ -23,7 +23,7 @@ namespace pspVideo9
                 case 1:
 
                     //Update the Profile 
-                    CurrentJob.setProfileInUse(PresetList.getProfile(CurrentJob.getProfileInUseName()));
+                    CurrentJob.SetProfile(PresetList.GetProfile(CurrentJob.GetProfileName()));
 
                     // Status Text
                     StatusLabel.Text = Translate("transTitle9");
@@ -38,7 +38,7 @@ namespace pspVideo9
                     // Encoders are expected in the apps folder beside the executable.
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ffmpeg.exe";
 
-                    pParameters = CurrentJob.GetRunString(1);
+                    pParameters = CurrentJob.BuildEncoderArguments(1);
 
                     break;
 
@@ -57,7 +57,7 @@ namespace pspVideo9
 
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\mencoder.exe";
 
-                    pParameters = CurrentJob.GetRunString(2);
+                    pParameters = CurrentJob.BuildEncoderArguments(2);
 
                     break;
 
@@ -69,7 +69,7 @@ namespace pspVideo9
 
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\MP4Box.exe";
 
-                    pParameters = CurrentJob.GetRunString(3);
+                    pParameters = CurrentJob.BuildEncoderArguments(3);
 
                     break;
 
@@ -81,7 +81,7 @@ namespace pspVideo9
 
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ATOMChanger.exe";
 
-                    pParameters = CurrentJob.GetRunString(4);
+                    pParameters = CurrentJob.BuildEncoderArguments(4);
 
                     break;
 
@@ -93,7 +93,7 @@ namespace pspVideo9
 
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ffmpeg.exe";
 
-                    pParameters = CurrentJob.GetRunString(5);
+                    pParameters = CurrentJob.BuildEncoderArguments(5);
 
                     break;
 
@@ -111,23 +111,23 @@ namespace pspVideo9
             //Run the encoder process
             ActiveTranscoder = new Transcoder(this);
 
-            ActiveTranscoder.eventExecutable = pAppPath;
+            ActiveTranscoder.ExecutablePath = pAppPath;
 
-            ActiveTranscoder.eventParameters = pParameters;
+            ActiveTranscoder.Arguments = pParameters;
 
             // Line output and the final output flush share one parser. Both feed
             // OnTranscoderOutput.
-            ActiveTranscoder.LineOutputEvent += new NotificationHandler(OnTranscoderOutput);
+            ActiveTranscoder.OutputReceived += new NotificationHandler(OnTranscoderOutput);
 
-            ActiveTranscoder.OutputCompleteEvent += new NotificationHandler(OnTranscoderOutput);
+            ActiveTranscoder.ErrorReceived += new NotificationHandler(OnTranscoderOutput);
 
             // FinishedEvent moves the job forward. OutputFinishedEvent is handled as a stop and
             // cleans up.
-            ActiveTranscoder.FinishedEvent += new EventHandler(OnStepCompleted);
+            ActiveTranscoder.Completed += new EventHandler(OnStepCompleted);
 
-            ActiveTranscoder.OutputFinishedEvent += new EventHandler(OnTranscoderStopped);
+            ActiveTranscoder.Cancelled += new EventHandler(OnTranscoderStopped);
 
-            ActiveTranscoder.RunAsyncProcess();
+            ActiveTranscoder.Start();
 
         }
 
@@ -136,14 +136,14 @@ namespace pspVideo9
         {
             // Pos: and size lines repeat on every update, so they are kept out of the log. All
             // other encoder output is logged.
-            if (!(args.Data.StartsWith("Pos:") || args.Data.StartsWith("size")))
+            if (!(args.Text.StartsWith("Pos:") || args.Text.StartsWith("size")))
             {
-                AppendLog(args.Data);
+                AppendLog(args.Text);
             }
 
             // This works out the size of the file and the relevent percentage
 
-            String line = args.Data;
+            String line = args.Text;
 
             // ConversionState decides how each line is read. Every step's encoder prints its own
             // progress format.
@@ -152,9 +152,9 @@ namespace pspVideo9
                 //Audio Parse
                 case 1:
 
-                    if (args.Data.StartsWith("  Duration"))
+                    if (args.Text.StartsWith("  Duration"))
                     {
-                        String[] sizeDataArray = args.Data.Split(',');
+                        String[] sizeDataArray = args.Text.Split(',');
 
                         String[] size2DataArray = sizeDataArray[0].ToString().Split(':');
 
@@ -169,7 +169,7 @@ namespace pspVideo9
                             // and [3] seconds. For example, "  Duration: 01:23:45.67" gives 1*3600
                             // + 23*60 + 45.67 = 5025.67 seconds. en-US number formatting keeps '.'
                             // as the decimal separator whatever the user's locale.
-                            CurrentJob.setTotalSeconds((double.Parse(size2DataArray[1].Trim(), nFI) * 60 * 60) + (double.Parse(size2DataArray[2], nFI) * 60) + (double.Parse(size2DataArray[3], nFI)));
+                            CurrentJob.SetDurationMs((int)(((double.Parse(size2DataArray[1].Trim(), nFI) * 60 * 60) + (double.Parse(size2DataArray[2], nFI) * 60) + (double.Parse(size2DataArray[3], nFI))) * 1000));
 
                         }
                         catch (Exception)
@@ -178,12 +178,12 @@ namespace pspVideo9
                             // When the duration cannot be read, the total falls back to 108000
                             // seconds (30 hours). It stays non-zero, so the later divisions still
                             // work and the progress values stay small.
-                            CurrentJob.setTotalSeconds(108000);
+                            CurrentJob.SetDurationMs(108000 * 1000);
                         }
 
-                        AppendLog("Total Seconds: " + CurrentJob.getTotalSeconds().ToString());
+                        AppendLog("Total Seconds: " + CurrentJob.GetDurationSeconds().ToString());
                     }
-                    else if (args.Data.StartsWith("size"))
+                    else if (args.Text.StartsWith("size"))
                     {
                         try
                         {
@@ -213,11 +213,11 @@ namespace pspVideo9
 
                             // The bar shows progress within this step only. For example,
                             // time=2512.8 of 5025.6 total seconds gives 50.
-                            ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.getTotalSeconds()) * 100D);
+                            ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
 
                             // The audio step fills 0–20 of the overall progress. For example,
                             // halfway through audio gives 10.
-                            SetProgress((int)((pPst2 / CurrentJob.getTotalSeconds()) * 20D));
+                            SetProgress((int)((pPst2 / CurrentJob.GetDurationSeconds()) * 20D));
                         }
                         catch (Exception)
                         {
@@ -239,13 +239,13 @@ namespace pspVideo9
                 //Video Parse
                 case 2:
 
-                    if (args.Data.StartsWith("Pos:"))
+                    if (args.Text.StartsWith("Pos:"))
                     {
                         // The first Pos: line replaces a "Starting" status with the text for the
                         // current step.
                         if (StatusLabel.Text.StartsWith("Starting"))
                         {
-                            StatusLabel.Text = CurrentJob.GetStatusValue(ConversionState);
+                            StatusLabel.Text = CurrentJob.GetTranscodingStatus(ConversionState);
                         }
 
                         //Gets Current Size and displays
@@ -273,11 +273,11 @@ namespace pspVideo9
 
                         double pPst2 = Double.Parse(pPst1, nFI);
 
-                        ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.getTotalSeconds()) * 100D);
+                        ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
 
                         // The video step fills 20–90 of the overall progress. For example, halfway
                         // through video gives 20 + 35 = 55.
-                        SetProgress(20 + (int)((pPst2 / CurrentJob.getTotalSeconds()) * 70D));
+                        SetProgress(20 + (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 70D));
 
 
 
@@ -298,11 +298,11 @@ namespace pspVideo9
 
                 //MP4Box Wrapper Parse
                 case 3:
-                    if (args.Data.StartsWith("Importing:") || args.Data.StartsWith("Writing:"))
+                    if (args.Text.StartsWith("Importing:") || args.Text.StartsWith("Writing:"))
                     {
                         // The label switches to the writing phase only once. After that the
                         // overall progress is fixed at 94.
-                        if (args.Data.StartsWith("Writing:") && (AlternateStatusLabel.Text == "Mux MP4 A/V - Importing Video"))
+                        if (args.Text.StartsWith("Writing:") && (AlternateStatusLabel.Text == "Mux MP4 A/V - Importing Video"))
                         {
                             AlternateStatusLabel.Text = "Mux MP4 A/V - Writing Mux File";
                             SetProgress(94);
@@ -327,18 +327,18 @@ namespace pspVideo9
                     // The ATOMChanger output gives no percentage. The track lines are mapped to
                     // fixed halves of the bar, and overall progress reaches 96 once the audio
                     // track is written.
-                    if (args.Data.StartsWith("VideoTrack"))
+                    if (args.Text.StartsWith("VideoTrack"))
                     {
                         ConversionProgressBar.Value = 50;
                     }
 
-                    if (args.Data.StartsWith("AudioTrack"))
+                    if (args.Text.StartsWith("AudioTrack"))
                     {
                         ConversionProgressBar.Value = 100;
 
                     }
 
-                    if (args.Data.StartsWith("AudioTrack"))
+                    if (args.Text.StartsWith("AudioTrack"))
                     {
                         SetProgress(96);
                     }
@@ -350,29 +350,29 @@ namespace pspVideo9
 
                     // The final FFMPEG pass also uses fixed milestones: Output gives 25, frame
                     // gives 50 on the bar and 98 overall, and video gives 100 on both.
-                    if (args.Data.StartsWith("Output"))
+                    if (args.Text.StartsWith("Output"))
                     {
                         ConversionProgressBar.Value = 25;
                     }
 
-                    if (args.Data.StartsWith("frame"))
+                    if (args.Text.StartsWith("frame"))
                     {
                         ConversionProgressBar.Value = 50;
 
                     }
 
-                    if (args.Data.StartsWith("frame"))
+                    if (args.Text.StartsWith("frame"))
                     {
                         SetProgress(98);
                     }
 
-                    if (args.Data.StartsWith("video"))
+                    if (args.Text.StartsWith("video"))
                     {
                         ConversionProgressBar.Value = 100;
 
                     }
 
-                    if (args.Data.StartsWith("video"))
+                    if (args.Text.StartsWith("video"))
                     {
                         SetProgress(100);
                     }
@@ -382,14 +382,14 @@ namespace pspVideo9
             }
 
             //Errors!
-            if (args.Data.StartsWith("A>[avs @ 0x410dd0]failed to load Avisynth : Cannot load avisynth.dll"))
+            if (args.Text.StartsWith("A>[avs @ 0x410dd0]failed to load Avisynth : Cannot load avisynth.dll"))
             {
                 SetStatusMessage(true, Translate("transError6"));
             }
 
             // This message from MEncoder stops the step. Continuing would only pass an unusable
             // file to the later steps.
-            if (args.Data.StartsWith("============ Sorry, this file format is not recognized/supported ============="))
+            if (args.Text.StartsWith("============ Sorry, this file format is not recognized/supported ============="))
             {
                 SetStatusMessage(true, "Transcode Failed - MEncoder could not read video format");
 
@@ -464,50 +464,50 @@ namespace pspVideo9
                 // File.Delete does nothing when the file is absent. A step that never wrote its
                 // file causes no error here.
                 if (lastParseMode > 0)
-                    File.Delete(CurrentJob.DGetTransFileName());
+                    File.Delete(CurrentJob.GetVideoStreamPath());
 
                 if (lastParseMode > 0)
-                    AppendLog("*** Deleting: " + CurrentJob.DGetTransFileName());
+                    AppendLog("*** Deleting: " + CurrentJob.GetVideoStreamPath());
 
 
 
                 if (lastParseMode > 0)
-                    File.Delete(CurrentJob.GetPassFile());
+                    File.Delete(CurrentJob.GetInputPath());
 
                 if (lastParseMode > 0)
-                    AppendLog("*** Deleting: " + CurrentJob.GetPassFile());
+                    AppendLog("*** Deleting: " + CurrentJob.GetInputPath());
 
 
 
                 if (lastParseMode > 1)
-                    File.Delete(CurrentJob.getAudioWAV());
+                    File.Delete(CurrentJob.GetAudioStreamPath());
 
                 if (lastParseMode > 1)
-                    AppendLog("*** Deleting: " + CurrentJob.getAudioWAV());
+                    AppendLog("*** Deleting: " + CurrentJob.GetAudioStreamPath());
 
 
 
                 if (lastParseMode > 2)
-                    File.Delete(CurrentJob.getIPODFile());
+                    File.Delete(CurrentJob.GetMuxStreamPath());
 
                 if (lastParseMode > 2)
-                    AppendLog("*** Deleting: " + CurrentJob.getIPODFile());
+                    AppendLog("*** Deleting: " + CurrentJob.GetMuxStreamPath());
 
 
 
                 if (lastParseMode > 3)
-                    File.Delete(CurrentJob.GetMSVFFile());
+                    File.Delete(CurrentJob.GetOutputPath());
 
                 if (lastParseMode > 3)
-                    AppendLog("*** Deleting: " + CurrentJob.GetMSVFFile());
+                    AppendLog("*** Deleting: " + CurrentJob.GetOutputPath());
 
 
 
                 if (lastParseMode > 4)
-                    File.Delete(CurrentJob.GetOutputVJ3File());
+                    File.Delete(CurrentJob.GetThumbnailPath());
 
                 if (lastParseMode > 4)
-                    AppendLog("*** Deleting: " + CurrentJob.GetOutputVJ3File());
+                    AppendLog("*** Deleting: " + CurrentJob.GetThumbnailPath());
 
 
             }
@@ -531,21 +531,21 @@ namespace pspVideo9
 
             try
             {
-                File.Delete(CurrentJob.getAudioWAV());
+                File.Delete(CurrentJob.GetAudioStreamPath());
 
-                AppendLog("*** Deleting: " + CurrentJob.getAudioWAV());
+                AppendLog("*** Deleting: " + CurrentJob.GetAudioStreamPath());
 
-                File.Delete(CurrentJob.DGetTransFileName());
+                File.Delete(CurrentJob.GetVideoStreamPath());
 
-                AppendLog("*** Deleting: " + CurrentJob.DGetTransFileName());
+                AppendLog("*** Deleting: " + CurrentJob.GetVideoStreamPath());
 
-                File.Delete(CurrentJob.getIPODFile());
+                File.Delete(CurrentJob.GetMuxStreamPath());
 
-                AppendLog("*** Deleting: " + CurrentJob.getIPODFile());
+                AppendLog("*** Deleting: " + CurrentJob.GetMuxStreamPath());
 
-                File.Delete(CurrentJob.GetPassFile());
+                File.Delete(CurrentJob.GetInputPath());
 
-                AppendLog("*** Deleting: " + CurrentJob.GetPassFile());
+                AppendLog("*** Deleting: " + CurrentJob.GetInputPath());
             }
             catch (Exception e)
             {
@@ -558,13 +558,13 @@ namespace pspVideo9
             {
                 // Tagging is best effort. Any failure is ignored, so the job still counts as
                 // finished, and Dispose in finally releases the file even when a setter throws.
-                MsvTagger.MsvTags tags = new MsvTagger.MsvTags(CurrentJob.GetMSVFFile());
+                MsvTagger.MsvTags tags = new MsvTagger.MsvTags(CurrentJob.GetOutputPath());
 
                 try
                 {
                     try
                     {
-                        tags.SetTagTitle(CurrentJob.getTitle());
+                        tags.SetTagTitle(CurrentJob.GetTitle());
 
                         tags.SetTagEncoder("PSP Video 9 AVC");
                     }
@@ -587,12 +587,11 @@ namespace pspVideo9
 
             overallProgress.Value = 0;
 
-            getConsoleText(0, OutputDirectoryLabel.Text);
+            RefreshFileList(0, OutputDirectoryLabel.Text);
 
             if (SecondaryTimerCheckBox.Checked)
             {
-                // The AviSynth temp folder is removed only when SecondaryTimerCheckBox is checked.
-                deleteFolder(CurrentJob.DGetAVSTempPath());
+                CopyFileToDestination(CurrentJob.GetOutputFileName());
             }
 
             // The tray text is reset only when nothing else is queued. Otherwise the next job sets
@@ -611,7 +610,7 @@ namespace pspVideo9
         {
             overallProgress.Value = value;
 
-            string trayText = string.Concat("Converting: ", CurrentJob.getFileName(), " - ", value, "%");
+            string trayText = string.Concat("Converting: ", CurrentJob.GetTrimmedStem(), " - ", value, "%");
 
             // NotifyIcon.Text must be under 64 characters or Windows Forms throws. Long file names
             // are cut to 63.
@@ -629,27 +628,27 @@ namespace pspVideo9
             }
             else
             {
-                Profile profile = PresetList.getProfile(fullname);
+                Profile profile = PresetList.GetProfile(fullname);
 
                 profileNameBox.Text = profile.getName();
 
-                aspectRatioBox.Text = profile.getAspectRatio();
+                aspectRatioBox.Text = profile.GetVideoMode();
 
-                resolutionBox.Text = profile.getVideoResolution();
+                resolutionBox.Text = profile.GetResolution();
 
-                videoBitrateBox.Text = profile.getVideoBitrate().ToString() + " kbps";
+                videoBitrateBox.Text = profile.GetVideoBitrate().ToString() + " kbps";
 
                 System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
 
                 System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
 
-                string aFramerate = profile.getVideoFramerate().ToString(nFI);
+                string aFramerate = profile.GetFramerate().ToString(nFI);
 
                 frameRateBox.Text = aFramerate + " fps";
 
-                audioBitrateBox.Text = profile.getAudioBitrate().ToString() + " kbps";
+                audioBitrateBox.Text = profile.GetAudioBitrate().ToString() + " kbps";
 
-                if (profile.getAudioChannels() == 1)
+                if (profile.GetAudioChannels() == 1)
                 {
                     channelsBox.Text = "Mono";
                 }
@@ -658,46 +657,46 @@ namespace pspVideo9
                     channelsBox.Text = "Stereo";
                 }
 
-                qualityPercentBox.Text = profile.getAudioVolume().ToString() + "%";
+                qualityPercentBox.Text = profile.GetVolume().ToString() + "%";
 
                 // The track bar runs 0–10 in steps of 20%, so values above 200 are pinned at 10.
                 // Below that the value is truncated: 150% shows 7, and moving the bar then gives
                 // 140%.
-                if (profile.getAudioVolume() > 200)
+                if (profile.GetVolume() > 200)
                 {
                     qualityTrackBar.Value = 10;
                 }
                 else
                 {
-                    qualityTrackBar.Value = profile.getAudioVolume() / 20;
+                    qualityTrackBar.Value = profile.GetVolume() / 20;
                 }
 
-                sampleRateBox.Text = profile.getAudioSampleRate() + " Hz";
+                sampleRateBox.Text = profile.GetSampleRate() + " Hz";
 
-                extraArgsBox.Text = profile.getDeBlockReductionConfig();
+                extraArgsBox.Text = profile.GetCustomFlags();
 
-                audioOptionsCheck.Checked = profile.getDeBlockReductionEnabled();
+                audioOptionsCheck.Checked = profile.IsCropEnabled();
 
                 audioOptionsGroup.Enabled = audioOptionsCheck.Checked;
 
                 // These Value assignments take the stored numbers as they are.
-                widthUpDown.Value = (decimal)profile.getAvgHiP();
+                widthUpDown.Value = (decimal)profile.GetCropTop();
 
-                heightUpDown.Value = (decimal)profile.getAvgPmin();
+                heightUpDown.Value = (decimal)profile.GetCropBottom();
 
-                cropLeftUpDown.Value = (decimal)profile.getAvgPmax();
+                cropLeftUpDown.Value = (decimal)profile.GetCropLeft();
 
-                cropTopUpDown.Value = (decimal)profile.getAvgBMIN();
+                cropTopUpDown.Value = (decimal)profile.GetCropRight();
 
-                aviSynthPathBox.Text = profile.getAvisynthProfile();
+                aviSynthPathBox.Text = profile.GetAvsFile();
 
-                parametersBox.Text = profile.getx52video();
+                parametersBox.Text = profile.GetAspect();
 
                 saveProfileButton.Enabled = true;
 
                 // Mode 2 marks the editor as showing an existing profile. OnSaveProfileClicked
                 // uses it to update instead of add.
-                PresetList.setProfileMode(2);
+                PresetList.SetVersion(2);
 
             }
 
@@ -706,7 +705,7 @@ namespace pspVideo9
         private void OnNewProfileClicked(object sender, EventArgs e)
         {
             // Mode 1 makes the next save create a new profile from the editor fields.
-            PresetList.setProfileMode(1);
+            PresetList.SetVersion(1);
 
             saveProfileButton.Enabled = false;
 
@@ -727,12 +726,12 @@ namespace pspVideo9
             {
                 saveProfileButton.Enabled = false;
 
-                PresetList.removeProfile(DefaultPresetBox.SelectedItem);
+                PresetList.RemoveProfile(DefaultPresetBox.SelectedItem);
 
                 RefreshProfileLists();
                 // After a delete the editor is idle. Neither add nor update applies until a
                 // profile is chosen or New is clicked.
-                PresetList.setProfileMode(0);
+                PresetList.SetVersion(0);
             }
 
 
@@ -743,13 +742,13 @@ namespace pspVideo9
         {
             // Nothing is saved unless every field passes ValidateInputs.
             if (!ValidateInputs()) return;
-            if (PresetList.getProfileMode() == 1)
+            if (PresetList.GetVersion() == 1)
             {
                 Profile newProfile = new Profile();
 
-                newProfile.setProfile(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+                newProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
 
-                PresetList.addProfile(newProfile);
+                PresetList.AddOrUpdateProfile(newProfile);
 
                 RefreshProfileLists();
 
@@ -757,10 +756,10 @@ namespace pspVideo9
 
                 saveProfileButton.Enabled = false;
             }
-            else if (PresetList.getProfileMode() == 2)
+            else if (PresetList.GetVersion() == 2)
             {
 
-                Profile selectedProfile = PresetList.getProfile(DefaultPresetBox.SelectedItem);
+                Profile selectedProfile = PresetList.GetProfile(DefaultPresetBox.SelectedItem);
 
                 // The old entry is removed from the combo box first. RefreshProfileLists then
                 // rebuilds the list from PresetList.
@@ -770,16 +769,16 @@ namespace pspVideo9
                 // the new one. This keeps PresetList lookups by name working.
                 if (profileNameBox.Text != selectedProfile.getName())
                 {
-                    PresetList.removeProfile(selectedProfile.getName());
+                    PresetList.RemoveProfile(selectedProfile.getName());
 
-                    selectedProfile.setName(profileNameBox.Text);
+                    selectedProfile.SetName(profileNameBox.Text);
 
-                    PresetList.addProfile(selectedProfile);
+                    PresetList.AddOrUpdateProfile(selectedProfile);
                 }
 
-                selectedProfile.setProfile(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+                selectedProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
 
-                PresetList.addDefaultProfile(true);
+                PresetList.SetDirty(true);
 
                 RefreshProfileLists();
 
@@ -789,7 +788,7 @@ namespace pspVideo9
             }
 
             // Every save path ends back in idle mode 0.
-            PresetList.setProfileMode(0);
+            PresetList.SetVersion(0);
         }
 
         // This method adds or updates the profile lists.
@@ -798,19 +797,19 @@ namespace pspVideo9
             // All four combo boxes are rebuilt from the same list. Each one except
             // DefaultPresetBox is reset to the default profile name.
             DefaultPresetBox.Items.Clear();
-            FillPresetList(DefaultPresetBox, PresetList.getProfiles());
+            FillPresetList(DefaultPresetBox, PresetList.GetProfileTable());
 
             InputPresetBox.Items.Clear();
-            FillPresetList(InputPresetBox, PresetList.getProfiles());
-            InputPresetBox.Text = AppSettings.getDefaultProfileName();
+            FillPresetList(InputPresetBox, PresetList.GetProfileTable());
+            InputPresetBox.Text = AppSettings.GetDefaultProfile();
 
             TargetPresetBox.Items.Clear();
-            FillPresetList(TargetPresetBox, PresetList.getProfiles());
-            TargetPresetBox.Text = AppSettings.getDefaultProfileName();
+            FillPresetList(TargetPresetBox, PresetList.GetProfileTable());
+            TargetPresetBox.Text = AppSettings.GetDefaultProfile();
 
             QueuePresetBox.Items.Clear();
-            FillPresetList(QueuePresetBox, PresetList.getProfiles());
-            QueuePresetBox.Text = AppSettings.getDefaultProfileName();
+            FillPresetList(QueuePresetBox, PresetList.GetProfileTable());
+            QueuePresetBox.Text = AppSettings.GetDefaultProfile();
         }
 
         private void OnQualityScrolled(object sender, EventArgs e)

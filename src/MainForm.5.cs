@@ -34,8 +34,8 @@ namespace pspVideo9
                 }
                 // Window bounds as "top,left,width,height", e.g. "100,200,800,600".
                 string ab = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
-                // Ten column widths, comma-separated, in this fixed order.
-                string bb = SourceColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + StatusColumnHeader.Width + "," + ProgressColumnHeader.Width + ","
+                // Eleven column widths, comma-separated, in the order HandleFormLoad reads them.
+                string bb = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + StatusColumnHeader.Width + "," + ProgressColumnHeader.Width + ","
                     + ElapsedColumnHeader.Width + "," + EtaColumnHeader.Width + "," + SettingsColumnHeader.Width + "," + DetailColumnHeader.Width + "," + NoteColumnHeader.Width + "," + LogColumnHeader.Width;
                 AppSettings.Update (OutputDirectoryBox.Text, InputPresetBox.Text, JobNumberBox.Text, SecondaryDirectoryBox.Text, SecondaryTimerCheckBox.Checked
                     , SecondaryIntervalBox.Text, PrimaryTimerCheckBox.Checked, PrimaryIntervalBox.Text, ExtraOptionsBox.Text, EncoderPathBox.Text, ab, bb, LanguageBox.Text);
@@ -266,7 +266,7 @@ namespace pspVideo9
                             exdata[1] = FormatFileSize(size);
                             
                            // if transcoding, get info from transcode item
-                            if((HasQueuedFiles || ConversionState != 0) && CurrentJob != null && exdata[0] == CurrentJob.getOutputFileName())
+                            if((HasQueuedFiles || ConversionState != 0) && CurrentJob != null && exdata[0] == CurrentJob.GetOutputFileName())
                             { 
 						        exdata[2] = "TRANSCODING";
 					        }

@@ -137,11 +137,11 @@ namespace pspVideo9
 					string[] targetArraySend = new string[targSend.Count];
 					alSend.CopyTo(srcArraySend, 0);
 					targSend.CopyTo(targetArraySend, 0);
-					cpFile.Operations = FileCopier.CopyMode.CopyFile;
-					cpFile.Owner = this.Handle;
-					cpFile.Sources = srcArraySend;
-					cpFile.Targets = targetArraySend;
-					bool success = cpFile.CopyFiles();
+					cpFile.Mode = FileCopier.CopyMode.Copy;
+					cpFile.OwnerHandle = this.Handle;
+					cpFile.SourceFiles = srcArraySend;
+					cpFile.DestinationFiles = targetArraySend;
+					bool success = cpFile.Execute();
 					if (success == false)
 					{
 						MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -295,11 +295,11 @@ namespace pspVideo9
 						string[] targetArray = new string[targ.Count];
 						al.CopyTo(srcArray, 0);
 						targ.CopyTo(targetArray, 0);
-						cpFile.Operations = FileCopier.CopyMode.CopyFile;
-						cpFile.Owner = this.Handle;
-						cpFile.Sources = srcArray;
-						cpFile.Targets = targetArray;
-						bool success = cpFile.CopyFiles();
+						cpFile.Mode = FileCopier.CopyMode.Copy;
+						cpFile.OwnerHandle = this.Handle;
+						cpFile.SourceFiles = srcArray;
+						cpFile.DestinationFiles = targetArray;
+						bool success = cpFile.Execute();
 						if (success == false)
 						{
 							MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

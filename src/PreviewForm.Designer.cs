@@ -114,19 +114,19 @@ namespace pspVideo9
             this.transcoder.Arguments = arguments;
             this.transcoder.OutputReceived += new NotificationHandler(this.Transcoder_OutputReceived);
             this.transcoder.ErrorReceived += new NotificationHandler(this.Transcoder_OutputReceived);
-            this.transcoder.Exited += new EventHandler(this.Transcoder_Exited);
+            this.transcoder.Completed += new EventHandler(this.Transcoder_Exited);
             this.transcoder.Start();
         }
 
         private void Transcoder_OutputReceived(object sender, StatusArgs e)
         {
-            this.mainForm.AppendLog(e.Message);
+            this.mainForm.AppendLog(e.Text);
         }
 
         private void Transcoder_Exited(object sender, EventArgs e)
         {
             this.lblTitle.Text = this.GetString("preTitle3");
-            this.mainForm.LoadThumb(this.outputDir + @"\" + this.thmFilename);
+            this.mainForm.LoadThumbnail(this.outputDir + @"\" + this.thmFilename);
         }
 
         private void cmdSource_Click(object sender, EventArgs e)

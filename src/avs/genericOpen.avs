@@ -1,0 +1,3 @@
+DirectShowSource("<%inputfile%>", fps=<%framerate%>, audio=false)
+LanczosResize(<%width%>,<%height%>)
+ConvertToYV12()
