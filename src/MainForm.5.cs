@@ -341,14 +341,14 @@ namespace pspVideo9
         }
         
         /// <summary>
-        /// Splits on backslash only; a path without one returns whole, and a trailing backslash
+        /// Splits on backslash and slash; a path without either returns whole, and a trailing one
         /// yields "".
         /// </summary>
         private string GetFileNameFromPath(string fullfile)
         {
             // used to display filename without path
             string buffer = fullfile;
-            char[] splitter = {'\\'};
+            char[] splitter = {'\\', '/'};
             string[] tokens = buffer.Split(splitter);
             int max = tokens.Length;
             return(tokens[max-1]);

@@ -30,17 +30,17 @@ namespace pspVideo9
         }
 
         /// <summary>
-        /// The path must contain a backslash, or the Substring calls throw. For "C:\vids\a+b.avi"
-        /// this gives directory "C:\vids", file name "\a+b.avi" and stem "\a.b".
+        /// The path must contain a backslash or a slash, or the Substring calls throw. For
+        /// "C:\vids\a+b.avi" this gives directory "C:\vids", file name "\a+b.avi" and stem "\a.b".
         /// </summary>
         public VideoJob(string filename, string title, string profile, int videoNumber, string outputDir, string tempDir)
         {
             fileNumber = videoNumber;
 
-            inputDirectory = filename.Substring(0, filename.LastIndexOf('\\'));
-            // The leading backslash is kept, so the directory and the name can be joined by plain
+            inputDirectory = filename.Substring(0, filename.LastIndexOfAny(new char[] {'\\', '/'}));
+            // The leading separator is kept, so the directory and the name can be joined by plain
             // concatenation.
-            inputName = filename.Substring(filename.LastIndexOf('\\'), filename.Length - filename.LastIndexOf('\\'));
+            inputName = filename.Substring(filename.LastIndexOfAny(new char[] {'\\', '/'}), filename.Length - filename.LastIndexOfAny(new char[] {'\\', '/'}));
             inputFileName = inputName;
             // Cuts exactly four characters on the assumption of a three-letter extension such as
             // ".avi", then turns every '+' into '.'. A name shorter than four characters after the

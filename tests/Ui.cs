@@ -126,8 +126,13 @@ namespace Tests
 				{
 					string[] choice = Choices.Count > 0 ? Choices.Dequeue() : null;
 					if (choice != null && dialog is FileDialog)
-						SetField(dialog, "fileNames", choice);
-					if (choice != null && dialog is FolderBrowserDialog)
+					{
+						// The files are typed into the name box, quoted, and Open is clicked.
+						((ComboBox)Field(dialog, "fileNameComboBox")).Text = "\"" + string.Join("\" \"", choice) + "\"";
+						((Button)Field(dialog, "openSaveButton")).PerformClick();
+						continue;
+					}
+					if (choice != null)
 						SetField(dialog, "selectedPath", choice[0]);
 					form.DialogResult = choice != null ? DialogResult.OK : DialogResult.Cancel;
 				}
