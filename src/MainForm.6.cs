@@ -213,12 +213,18 @@ namespace pspVideo9
 						DateTime threshold = DateTime.Now.AddMinutes(-int.Parse(this.PrimaryIntervalBox.Text));
 						if (DateTime.Compare(latest, threshold) > 0)
 						{
+							// The video is wrapped in a script from the profile's template, as an
+							// added file is; the jobs read the video through it.
+							string scriptTemplate = PresetList.GetProfile(this.InputPresetBox.Text).GetAvsFile();
+							if (scriptTemplate == "" || scriptTemplate == null)
+								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
+							string script = new AvsScriptBuilder(videoFile, scriptTemplate, PresetList.GetProfile(this.InputPresetBox.Text)).GetScriptFile();
 							// A non-zero ConversionState queues the file. Zero starts converting
 							// it directly.
 							if (this.ConversionState != 0)
 							{
 								if (LogEnabledCheckBox.Checked == true) LogTextBox.Text = LogTextBox.Text + "*** Queueing: " + videoFile + Environment.NewLine;
-								ListViewItem queueItem = new ListViewItem(videoFile);
+								ListViewItem queueItem = new ListViewItem(script);
 								// The title is the file name without its last four characters,
 								// e.g. "clip.avi" becomes "clip".
 								string title = GetFileNameFromPath(videoFile).Substring(0, GetFileNameFromPath(videoFile).Length - 4);
@@ -236,7 +242,7 @@ namespace pspVideo9
 									LogTextBox.Text = LogTextBox.Text + "*** Queue Empty" + Environment.NewLine;
 									LogTextBox.Text = LogTextBox.Text + "*** Transcoding: " + videoFile + Environment.NewLine;
 								}
-								StartConversion(videoFile, this.InputPresetBox.Text);
+								StartConversion(script, this.InputPresetBox.Text);
 							}
 						}
 					}
@@ -505,8 +511,10 @@ namespace pspVideo9
 				this.coverBox.Image = myThumbnail;
 				string thmImage = queueList.SelectedItems[0].Text.Substring(0, queueList.SelectedItems[0].Text.Length - 3) + @"THM";
 
-				myThumbnail.Save(this.OutputDirectoryLabel.Text + @"\" + thmImage,
-				System.Drawing.Imaging.ImageFormat.Jpeg);
+				// Written through a FileStream, as the thumbnails are read, so that the path is
+				// opened as every other file is.
+				using (FileStream thmStream = new FileStream(this.OutputDirectoryLabel.Text + @"\" + thmImage, FileMode.Create))
+					myThumbnail.Save(thmStream, System.Drawing.Imaging.ImageFormat.Jpeg);
 			}
 		}
 

@@ -97,28 +97,31 @@ namespace Tests
 		public void FilesAddedWhileConvertingAreQueuedEditedRemovedAndConvertedInTurn()
 		{
 			string output = Ui.Folder(Root + "/queue");
-			string[] clips = { Clip(Root + "/a.avi"), Clip(Root + "/b.avi"), Clip(Root + "/c.avi") };
 			MainForm form = StartLogging(output);
-			Ui.Choices.Enqueue(clips);
+			Ui.Choices.Enqueue(new[] { Clip(Root + "/a.avi"), Clip(Root + "/b.avi") });
+			Ui.Choices.Enqueue(new[] { Clip(Root + "/c.avi") });
 			Ui.Run(() =>
 			{
 				Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty);
+				Ui.Call(form, "HandleEditBrowseClick", null, EventArgs.Empty);
+				Ui.Get<TextBox>(form, "OutputNameBox").Text = "custom";
+				Ui.Call(form, "HandleActionButtonClick", null, EventArgs.Empty);
 				ListView queue = Ui.Get<ListView>(form, "QueueListView");
-				Assert.Equal(new[] { "b+avi", "c+avi" }, queue.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+				Assert.Equal(new[] { "b+avi", "custom" }, queue.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
-				queue.Items[1].Selected = true;
+				queue.Items[0].Selected = true;
 				Ui.Call(form, "HandleQueueSelectionChanged", null, EventArgs.Empty);
 				Ui.Get<TextBox>(form, "OutputNameBox").Text = "renamed";
 				Ui.Get<ComboBox>(form, "TargetPresetBox").Text = "320x240 - 768 kbps (Best)";
 				Ui.Call(form, "HandleActionButtonClick", null, EventArgs.Empty);
 
-				queue.Items[1].Selected = false;
-				queue.Items[0].Selected = true;
+				queue.Items[0].Selected = false;
+				queue.Items[1].Selected = true;
 				Ui.Call(form, "HandleRemoveClick", null, EventArgs.Empty);
 				Assert.Single(queue.Items);
-				Assert.Equal(new[] { Root + "/c+avi.avs", "renamed", "320x240 - 768 kbps (Best)" }, queue.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+				Assert.Equal(new[] { Root + "/b+avi.avs", "renamed", "320x240 - 768 kbps (Best)" }, queue.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
 			});
-			Assert.StartsWith("Are you sure you want to remove this item from the queue: " + Root + "/b+avi.avs", Ui.Messages.Single());
+			Assert.Equal("Are you sure you want to remove this item from the queue: " + Root + "/c+avi.avs", Ui.Messages.Single());
 			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 0 && Ui.Get<ListView>(form, "QueueListView").Items.Count == 0, 180);
 
 			Assert.Equal(new[] { output + "/MAQ10001.MP4", output + "/MAQ10001.THM", output + "/MAQ10002.MP4", output + "/MAQ10002.THM" }, Directory.GetFiles(output).OrderBy(f => f));
