@@ -24,10 +24,12 @@ namespace Tests
 			string zalnetra = Ui.Folder(Root + "/zalnetra");
 			string watch = Ui.Folder(Root + "/watch");
 			File.WriteAllText(zalnetra + "/videora.exe", "");
-			File.Copy(ConvertTests.Clip(Root + "/clip.avi"), watch + "/x.avi");
-			File.Copy(Root + "/clip.avi", watch + "/y.avi");
-			File.Copy(Root + "/clip.avi", watch + "/old.avi");
-			File.SetLastWriteTime(watch + "/old.avi", DateTime.Now.AddMinutes(-10));
+			// Copies keep the clip's time: the dropped ones are made new, one stays older than the interval.
+			foreach (string name in new[] { "x.avi", "y.avi", "old.avi" })
+			{
+				File.Copy(ConvertTests.Clip(Root + "/clip.avi"), watch + "/" + name);
+				File.SetLastWriteTime(watch + "/" + name, DateTime.Now.AddMinutes(name == "old.avi" ? -10 : 0));
+			}
 			MainForm form = Ui.Start(Ui.Settings(output, ""));
 			Ui.Choices.Enqueue(new[] { zalnetra });
 			Ui.Run(() =>
