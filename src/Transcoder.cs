@@ -6,11 +6,12 @@ namespace pspVideo9
 	using System.IO;
 	using System.Text;
 	using System.Threading;
+	using System.Windows.Forms;
 
 	/// <summary>
 	/// Runs one encoder process. Each line it prints is handed to the synchronizing object's
-	/// thread and waited for, so a Cancel asked for by a line's handler is seen before the
-	/// process's end is reported.
+	/// thread; once the process has ended, all of them are waited for, so a Cancel asked for by
+	/// a line's handler is seen before the process's end is reported.
 	/// </summary>
 	public class Transcoder : AsyncWorker
 	{
@@ -62,6 +63,7 @@ namespace pspVideo9
 			outputReader.Join();
 			errorReader.Join();
 			process.Close();
+			HandOver(new MethodInvoker(delegate() {}), null);
 
 			if (IsCancelRequested)
 			{
@@ -96,7 +98,10 @@ namespace pspVideo9
 			}
 		}
 
-		private void HandOver(NotificationHandler handler, string text)
+		/// <summary>
+		/// Queues a line for its handler; without text it waits for all that were queued.
+		/// </summary>
+		private void HandOver(Delegate handler, string text)
 		{
 			if (handler == null)
 			{
@@ -104,7 +109,14 @@ namespace pspVideo9
 			}
 			try
 			{
-				SynchronizingObject.Invoke(handler, new object[] {this, new StatusArgs(text)});
+				if (text == null)
+				{
+					SynchronizingObject.Invoke(handler, null);
+				}
+				else
+				{
+					InvokeOnUiThread(handler, this, new StatusArgs(text));
+				}
 			}
 			catch (InvalidOperationException)
 			{
