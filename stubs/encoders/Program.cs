@@ -188,41 +188,33 @@ namespace pspVideo9.Encoders
 				Say("MP4Box: expected -add <video> [-add <audio>] [-fps <rate>] -new <output>");
 				return 1;
 			}
-			var video = new List<string> { "-y" };
+			var a = new List<string> { "-y" };
 			if (fps != null)
 			{
-				video.AddRange(new[] { "-framerate", fps });
+				a.AddRange(new[] { "-framerate", fps });
 			}
-			video.AddRange(new[] { "-i", adds[0] });
-
-			// Raw H.264 has no duration, so a quick copy pass measures it
-			double total = 0;
-			var probe = new List<string>(video);
-			probe.AddRange(new[] { "-map", "0:v", "-c", "copy", "-f", "null", "-" });
-			int code = Run(probe, line =>
+			a.AddRange(new[] { "-i", adds[0] });
+			if (adds.Count > 1)
 			{
-				Match m = TimeRx.Match(line);
-				if (line.StartsWith("frame=") && m.Success)
-				{
-					total = Seconds(m);
-				}
-			});
-			if (code != 0)
-			{
-				return Failed(code);
+				a.AddRange(new[] { "-i", adds[1] });
 			}
-
-			var a = video;
 			a.AddRange(new[] { "-map", "0:v" });
 			if (adds.Count > 1)
 			{
-				a.InsertRange(a.Count - 2, new[] { "-i", adds[1] });
 				a.AddRange(new[] { "-map", "1:a" });
 			}
 			a.AddRange(new[] { "-c", "copy", "-f", "mp4", output });
-			code = Run(a, line =>
+
+			// Raw H.264 has no duration, so the length is the one the audio input gives
+			double total = 0;
+			int code = Run(a, line =>
 			{
-				Match m = TimeRx.Match(line);
+				Match m = DurRx.Match(line);
+				if (m.Success && total == 0)
+				{
+					total = Seconds(m);
+				}
+				m = TimeRx.Match(line);
 				if ((line.StartsWith("frame=") || line.StartsWith("size=")) && m.Success)
 				{
 					int pct = total > 0 ? (int)Math.Max(0, Math.Min(100, Seconds(m) * 100 / total)) : 0;
