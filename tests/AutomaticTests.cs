@@ -12,11 +12,6 @@ namespace Tests
 		const string Root = "/tmp/pspv-tests/automatic";
 		const string Psp = "/E/MP_ROOT/100ANV01";
 
-		static string[] Names(string folder)
-		{
-			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
-		}
-
 		[Fact]
 		public void QueueTickConvertsOrQueuesTheNewVideosOfTheWatchedFolder()
 		{
@@ -49,7 +44,7 @@ namespace Tests
 				Assert.Single(Ui.Get<ListView>(form, "QueueListView").Items);
 			});
 			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 0 && Ui.Get<ListView>(form, "QueueListView").Items.Count == 0, 180);
-			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10002.MP4", "MAQ10002.THM" }, Names(output));
+			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10002.MP4", "MAQ10002.THM" }, Ui.Names(output));
 			Assert.Empty(Ui.Messages);
 			Ui.CloseAll();
 		}
@@ -77,13 +72,13 @@ namespace Tests
 				Ui.Call(form, "CopyTimerTick", null, EventArgs.Empty);
 				Assert.Empty(pending.Items);
 			});
-			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM" }, Names(Psp));
+			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM" }, Ui.Names(Psp));
 
 			// With the handheld there and room on it, a finished file is copied at once.
 			Ui.Choices.Enqueue(new[] { ConvertTests.Clip(Root + "/c.avi") });
 			Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty));
 			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 0, 180);
-			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10003.MP4", "MAQ10003.THM" }, Names(Psp));
+			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10003.MP4", "MAQ10003.THM" }, Ui.Names(Psp));
 			Assert.Empty(pending.Items);
 			Assert.Empty(Ui.Messages);
 			Ui.CloseAll();

@@ -57,11 +57,6 @@ namespace Tests
 			});
 		}
 
-		static string[] Names(string folder)
-		{
-			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
-		}
-
 		MainForm Start()
 		{
 			Mp4(pc + "/M4V00001.MP4", "PC title");
@@ -98,41 +93,41 @@ namespace Tests
 			MainForm form = Start();
 			Select(form, 0, "M4V00001.MP4");
 			Ui.Run(() => Ui.Call(form, "OnCopyToPcClick", null, EventArgs.Empty));
-			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00003.MP4" }, Names(psp));
-			Assert.Contains("M4V00001.THM", Names(pc));
+			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00003.MP4" }, Ui.Names(psp));
+			Assert.Contains("M4V00001.THM", Ui.Names(pc));
 
 			Select(form, 0, "M4V00002.MP4");
 			Ui.Run(() => Ui.Call(form, "OnCopyToPspClick", null, EventArgs.Empty));
-			Assert.DoesNotContain("M4V00002.MP4", Names(pc));
-			Assert.Contains("M4V00002.MP4", Names(psp));
+			Assert.DoesNotContain("M4V00002.MP4", Ui.Names(pc));
+			Assert.Contains("M4V00002.MP4", Ui.Names(psp));
 			Assert.Equal(3, Rows(form, 1).Length);
 
 			Select(form, 1, "M4V00001.MP4");
 			Ui.Run(() => Ui.Call(form, "OnDeleteSelectedClick", null, EventArgs.Empty));
-			Assert.Equal(new[] { "M4V00002.MP4", "M4V00003.MP4" }, Names(psp));
-			Assert.Contains("M4V00001.THM", Names(pc));
+			Assert.Equal(new[] { "M4V00002.MP4", "M4V00003.MP4" }, Ui.Names(psp));
+			Assert.Contains("M4V00001.THM", Ui.Names(pc));
 
 			Select(form, 1, "M4V00003.MP4");
 			Ui.Run(() => Ui.Call(form, "OnImportFromPspClick", null, EventArgs.Empty));
-			Assert.Contains("M4V00003.MP4", Names(pc));
-			Assert.Contains("M4V00003.MP4", Names(psp));
+			Assert.Contains("M4V00003.MP4", Ui.Names(pc));
+			Assert.Contains("M4V00003.MP4", Ui.Names(psp));
 
 			Select(form, 1, "M4V00002.MP4");
 			Ui.Run(() => Ui.Call(form, "OnMoveToPspClick", null, EventArgs.Empty));
-			Assert.Equal(new[] { "M4V00003.MP4" }, Names(psp));
-			Assert.Contains("M4V00002.MP4", Names(pc));
+			Assert.Equal(new[] { "M4V00003.MP4" }, Ui.Names(psp));
+			Assert.Contains("M4V00002.MP4", Ui.Names(pc));
 
 			// Dragging the PC list's selection onto the handheld list copies it there.
 			Select(form, 0, "M4V00001.MP4");
 			DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.Text, "PC"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 			Ui.Run(() => Ui.Call(form, "OnPspListDragDrop", null, drop));
-			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00003.MP4" }, Names(psp));
+			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00003.MP4" }, Ui.Names(psp));
 			File.Delete(pc + "/M4V00003.MP4");
 			Ui.Run(() => Ui.Call(form, "OnRefreshPcClick", null, EventArgs.Empty));
 			Select(form, 1, "M4V00003.MP4");
 			drop = new DragEventArgs(new DataObject(DataFormats.Text, "PSP"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 			Ui.Run(() => Ui.Call(form, "OnPcListDragDrop", null, drop));
-			Assert.Contains("M4V00003.MP4", Names(pc));
+			Assert.Contains("M4V00003.MP4", Ui.Names(pc));
 			Assert.Empty(Ui.Messages);
 			Ui.CloseAll();
 		}
@@ -154,7 +149,7 @@ namespace Tests
 				Ui.Call(form, "ApplyFileChanges", null, EventArgs.Empty);
 				Assert.Equal("M4V00009.MP4", List(form, 0).SelectedItems[0].Text);
 			});
-			Assert.Equal(new[] { "M4V00002.MP4", "M4V00009.MP4", "M4V00009.THM", "notes.txt" }, Names(pc));
+			Assert.Equal(new[] { "M4V00002.MP4", "M4V00009.MP4", "M4V00009.THM", "notes.txt" }, Ui.Names(pc));
 			using (MsvTags tags = new MsvTags(pc + "/M4V00009.MP4"))
 				Assert.Equal("Changed title", tags.GetTagTitle());
 
@@ -177,7 +172,7 @@ namespace Tests
 				});
 			}
 			Assert.Equal(new[] { "A file with the same name already exists. Please use a different name.", "Filename must be in M4V#####.MP4 format" }, Ui.Messages);
-			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00002.MP4", "notes.txt" }, Names(pc));
+			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00002.MP4", "notes.txt" }, Ui.Names(pc));
 			Ui.CloseAll();
 		}
 
@@ -214,14 +209,15 @@ namespace Tests
 		public void DiskUsageMatchesTheFileSystemOfTheHandheld()
 		{
 			MainForm form = Start();
+			long size = DfMegabytes("size"), avail = DfMegabytes("avail");
 			Ui.Run(() =>
 			{
-				Assert.Equal(DfMegabytes("size"), Megabytes(Ui.Get<Label>(form, "MsTitle4").Text));
-				Assert.InRange(Megabytes(Ui.Get<Label>(form, "MsTitle3").Text), DfMegabytes("avail") - 50, DfMegabytes("avail") + 50);
+				Assert.Equal(size, Megabytes(Ui.Get<Label>(form, "MsTitle4").Text));
+				Assert.InRange(Megabytes(Ui.Get<Label>(form, "MsTitle3").Text), avail - 50, avail + 50);
 				Assert.Equal("Movie Files: " + new FileInfo(Psp + "/M4V00003.MP4").Length / 1024 / 1024 + " MB", Ui.Get<Label>(form, "MsTitle1").Text);
 				decimal[] slices = Ui.Get<System.Drawing.PieChart.PieChartControl>(form, "usageChart").Values;
 				Assert.Equal(100m, Math.Round(slices.Sum(), 6));
-				Assert.InRange(slices[0], 100m * (DfMegabytes("avail") - 50) / DfMegabytes("size"), 100m * (DfMegabytes("avail") + 50) / DfMegabytes("size"));
+				Assert.InRange(slices[0], 100m * (avail - 50) / size, 100m * (avail + 50) / size);
 			});
 			Ui.CloseAll();
 		}

@@ -190,6 +190,12 @@ namespace Tests
 			});
 		}
 
+		/// <summary>The names of the files in a folder, in order.</summary>
+		public static string[] Names(string folder)
+		{
+			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
+		}
+
 		/// <summary>An empty folder for a test.</summary>
 		public static string Folder(string path)
 		{
