@@ -311,6 +311,7 @@ namespace pspVideo9
 							MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						}
 						this.pendingListBox.Items.Remove(fileName);
+						i--;
 					}
 				}
 			}

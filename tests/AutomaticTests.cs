@@ -59,26 +59,27 @@ namespace Tests
 			settings.SetAutoC(true);
 			settings.SetAutoCTime("1");
 			MainForm form = Ui.Start(settings);
-			Ui.Choices.Enqueue(new[] { ConvertTests.Clip(Root + "/a.avi"), ConvertTests.Clip(Root + "/b.avi") });
+			Ui.Choices.Enqueue(new[] { ConvertTests.Clip(Root + "/a.avi"), ConvertTests.Clip(Root + "/b.avi"), ConvertTests.Clip(Root + "/c.avi") });
 			Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty));
 			ListBox pending = Ui.Run(() => Ui.Get<ListBox>(form, "pendingListBox"));
-			Ui.WaitFor(() => pending.Items.Count == 2, 180);
+			Ui.WaitFor(() => pending.Items.Count == 3, 270);
 			Ui.Run(() =>
 			{
-				Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10002.MP4" }, pending.Items.Cast<string>());
+				Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10002.MP4", "MAQ10003.MP4" }, pending.Items.Cast<string>());
 				pending.SelectedItem = "MAQ10002.MP4";
 				Ui.Call(form, "RemoveSelectedPending", null, EventArgs.Empty);
 				Directory.CreateDirectory(Psp);
 				Ui.Call(form, "CopyTimerTick", null, EventArgs.Empty);
 				Assert.Empty(pending.Items);
 			});
-			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM" }, Ui.Names(Psp));
+			// One tick copies every pending file that fits, not every second one.
+			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10003.MP4", "MAQ10003.THM" }, Ui.Names(Psp));
 
 			// With the handheld there and room on it, a finished file is copied at once.
-			Ui.Choices.Enqueue(new[] { ConvertTests.Clip(Root + "/c.avi") });
+			Ui.Choices.Enqueue(new[] { ConvertTests.Clip(Root + "/d.avi") });
 			Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty));
 			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 0, 180);
-			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10003.MP4", "MAQ10003.THM" }, Ui.Names(Psp));
+			Assert.Equal(new[] { "MAQ10001.MP4", "MAQ10001.THM", "MAQ10003.MP4", "MAQ10003.THM", "MAQ10004.MP4", "MAQ10004.THM" }, Ui.Names(Psp));
 			Assert.Empty(pending.Items);
 			Assert.Empty(Ui.Messages);
 			Ui.CloseAll();

@@ -19,6 +19,7 @@ namespace Tests
 		/// <summary>A clip made with ffmpeg, as the platform notes say; 6 seconds unless asked.</summary>
 		public static string Clip(string path, string size = "320x240", int seconds = 6)
 		{
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
 			if (!File.Exists(path))
 				Ffmpeg("-f lavfi -i testsrc=size=" + size + ":rate=30 -f lavfi -i sine -t " + seconds + " -c:v libx264 -c:a aac -y " + path);
 			return path;
