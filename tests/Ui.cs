@@ -80,28 +80,22 @@ namespace Tests
 			}
 		}
 
-		static object Field(object o, string name)
+		/// <summary>The field of that name on the object's class or a base class, or null.</summary>
+		static FieldInfo FindField(object o, string name)
 		{
 			for (Type t = o.GetType(); t != null; t = t.BaseType)
 			{
 				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 				if (f != null)
-					return f.GetValue(o);
+					return f;
 			}
 			return null;
 		}
 
-		static void SetField(object o, string name, object value)
+		static object Field(object o, string name)
 		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-				if (f != null)
-				{
-					f.SetValue(o, value);
-					return;
-				}
-			}
+			FieldInfo f = FindField(o, name);
+			return f != null ? f.GetValue(o) : null;
 		}
 
 		static void Answer(object sender, EventArgs e)
@@ -133,7 +127,7 @@ namespace Tests
 						continue;
 					}
 					if (choice != null)
-						SetField(dialog, "selectedPath", choice[0]);
+						FindField(dialog, "selectedPath").SetValue(dialog, choice[0]);
 					form.DialogResult = choice != null ? DialogResult.OK : DialogResult.Cancel;
 				}
 			}
