@@ -112,6 +112,12 @@ namespace pspVideo9
 				else
 				{
 					this.running = true;
+					// The flags of the last run are reset here, under the lock, so that a wait or
+					// a cancel that follows Start at once belongs to the new run.
+					this.cancelRequested = false;
+					this.finished = false;
+					this.cancelled = false;
+					this.failed = false;
 				}
 			}
 			// The delegate is started and not waited on, so Start returns at once.
@@ -178,11 +184,6 @@ namespace pspVideo9
 
 		private void Run()
 		{
-			// These flags are reset outside the lock at the start of every run.
-			this.cancelRequested = false;
-			this.finished = false;
-			this.cancelled = false;
-			this.failed = false;
 			try
 			{
 				this.DoWork();

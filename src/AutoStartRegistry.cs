@@ -115,7 +115,7 @@ namespace pspVideo9
 		}
 
 		/// <summary>
-		/// This method deletes whole subkey
+		/// This method deletes the subkey when it is empty
 		/// </summary>
 		/// <returns>bool</returns>
 		public bool DeleteKey()
@@ -127,9 +127,13 @@ namespace pspVideo9
 				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
 				if (sk1 != null)
 				{
-					// Removes the whole key and everything under it, not only the values written
-					// by this class.
-					rk.DeleteSubKeyTree(runKeyPath);
+					// Only an empty key is removed: the Run key is shared, and the values of other
+					// programs in it must stay. A key with subkeys throws into the catch below.
+					if (sk1.ValueCount != 0)
+					{
+						return false;
+					}
+					rk.DeleteSubKey(runKeyPath);
 				}
                 return true;
 			}

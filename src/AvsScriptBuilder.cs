@@ -19,8 +19,10 @@ namespace pspVideo9
 			this.inputFile = inputFile;
 			this.templateFile = avsTemplateFile;
 			this.theProfile = currentProfile;
-			// Every dot becomes '+', so C:\v\clip.mp4 gives C:\v\clip+mp4.avs beside the input.
-			outputFile = this.inputFile.Replace(".", "+") + ".avs";
+			// Every dot of the file name becomes '+', so C:\v.1\clip.mp4 gives C:\v.1\clip+mp4.avs
+			// beside the input.
+			int nameStart = this.inputFile.LastIndexOfAny(new Char [] {'\\', '/'}) + 1;
+			outputFile = this.inputFile.Substring(0, nameStart) + this.inputFile.Substring(nameStart).Replace(".", "+") + ".avs";
 			// The script is written during construction, so GetScriptFile names a file that
 			// already exists.
 			Generate();

@@ -239,7 +239,7 @@ namespace pspVideo9
                         }
                         catch
                         {
-                            return false;
+                            continue;
                         }
                     }
                     this.cmbPspDir.Text = path3;

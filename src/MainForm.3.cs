@@ -605,13 +605,14 @@ namespace pspVideo9
 
 		private void StartConversion(string inputFile, string outputName, string profileName)
 		{ // Main transcoding function.
+			// The job number box must hold an integer; empty or non-numeric text throws here
+			// before any job is created and before the state changes, so the next file added
+			// starts at once. The number is used for this job and then advanced by one, so each
+			// conversion gets the next number.
+			int i = int.Parse(JobNumberBox.Text);
 			// The state is set before the job starts so that files added meanwhile are queued
 			// rather than started in parallel.
 			ConversionState = 1;
-			// The job number box must hold an integer; empty or non-numeric text throws here
-			// before any job is created. The number is used for this job and then advanced by one,
-			// so each conversion gets the next number.
-			int i = int.Parse(JobNumberBox.Text);
 			CurrentJob = new VideoJob(inputFile, outputName, profileName, i, OutputDirectoryBox.Text, Application.StartupPath + "\\temp");
 			i++;
 			JobNumberBox.Text = i.ToString();

@@ -941,9 +941,9 @@ namespace pspVideo9
             try
             {
 
-                // " Hz" plus its leading space takes 4 characters off the end, for example "44100
+                // " Hz" with its leading space takes 3 characters off the end, for example "44100
                 // Hz".
-                int.Parse(sampleRateBox.Text.Substring(0, sampleRateBox.Text.Length - 4));
+                int.Parse(sampleRateBox.Text.Substring(0, sampleRateBox.Text.Length - 3));
 
             }
             catch (Exception)

@@ -301,14 +301,8 @@ namespace pspVideo9
                                 
                             }
                             
-                            if (!TimeZone.CurrentTimeZone.IsDaylightSavingTime(datet))
-                            {
-                                exdata[3] = FormatDateTime(datet.AddHours(1));
-                            }
-                            else
-                            {
-                                exdata[3] = FormatDateTime(datet);
-                            }
+                            // CreationTime is local time already, daylight saving included.
+                            exdata[3] = FormatDateTime(datet);
 
                             // Image index 0 for every entry.
                             ListViewItem item1 
@@ -415,8 +409,8 @@ namespace pspVideo9
             MsTitle3.Text = Translate("msTitle3") + ": " + FormatFileSize((long)ulFreeBytesAvailableToCaller);
             MsTitle4.Text = Translate("msTitle4") + ": " + FormatFileSize((long)ulTotalNumberOfBytes);
 
-            // get size of PSP Video dir:
-            long psput = GetDirectorySize(ddrive + "\\MP_ROOT");
+            // get size of PSP Video dir; a drive without one holds no videos:
+            long psput = Directory.Exists(ddrive + "\\MP_ROOT") ? GetDirectorySize(ddrive + "\\MP_ROOT") : 0;
             MsTitle1.Text = Translate("msTitle1") 
                 + ": " + FormatFileSize(psput);
 		    
@@ -627,9 +621,9 @@ namespace pspVideo9
             if (System.IO.File.Exists(OutputDirectoryLabel.Text + "\\" + thumbtemp)) 
                 thumbpath = OutputDirectoryLabel.Text + "\\" + thumbtemp;
             
-            FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read);
-            coverBox.Image = System.Drawing.Image.FromStream(stream);
-            stream.Close();
+            // The stream is closed even when the file is no image.
+            using (FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read))
+                coverBox.Image = System.Drawing.Image.FromStream(stream);
 
             // get the info from queueList - index 0 is item name; 
             // 1 is size; 2 is title tag; 3 is date
@@ -671,9 +665,9 @@ namespace pspVideo9
                 destinationListView.SelectedItems[0].Text.Length-3) + "THM";
             string thumbpath = Application.StartupPath + "\\nothumb.gif";
             if (System.IO.File.Exists(SecondaryDirectoryLabel.Text + "\\" + thumbtemp)) thumbpath = SecondaryDirectoryLabel.Text + "\\" + thumbtemp;
-            FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read);
-            coverBox.Image =  System.Drawing.Image.FromStream(stream);
-            stream.Close();
+            // The stream is closed even when the file is no image.
+            using (FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read))
+                coverBox.Image = System.Drawing.Image.FromStream(stream);
             
             // get the info from destinationListView - index 0 is item name; 
             // 1 is size; 2 is title tag; 3 is date

@@ -17,9 +17,9 @@ namespace pspVideo9
 	{
         public void LoadThumbnail(string file)
 		{
-			FileStream fileStream = new FileStream(file, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-			this.coverBox.Image = System.Drawing.Image.FromStream(fileStream);
-			fileStream.Close();
+			// The stream is closed even when the file is no image.
+			using (FileStream fileStream = new FileStream(file, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+				this.coverBox.Image = System.Drawing.Image.FromStream(fileStream);
 		}
 
 		/// <summary>
@@ -171,7 +171,10 @@ namespace pspVideo9
 			try
 			{
 				if (!Directory.Exists(watchFolder))
+				{
+					this.PrimaryTimer.Start();
 					return;
+				}
 
 				int fileCount = 0;
 				// Scans the watch folder plus one level of subfolders. Root files fill the array
@@ -509,6 +512,7 @@ namespace pspVideo9
 				// Scaled to 160x120 and saved as JPEG beside the video in the output folder. The
 				// last three characters are replaced, so "M4V00001.MP4" becomes "M4V00001.THM".
 				Image myThumbnail = myBitmap.GetThumbnailImage(160, 120, myCallback, IntPtr.Zero);
+				myBitmap.Dispose();
 				this.coverBox.Image = myThumbnail;
 				string thmImage = queueList.SelectedItems[0].Text.Substring(0, queueList.SelectedItems[0].Text.Length - 3) + @"THM";
 

@@ -107,9 +107,8 @@ namespace pspVideo9
 		{
 			ProfileList myProfileList = null;
 			XmlSerializer s = new XmlSerializer(typeof(ProfileList));
-			TextReader r = new StreamReader(fileName + @"\avcprofiles.xml");
-			myProfileList = (ProfileList) s.Deserialize(r);
-			r.Close();
+			using (TextReader r = new StreamReader(fileName + @"\avcprofiles.xml"))
+				myProfileList = (ProfileList) s.Deserialize(r);
 			myProfileList.SetApplicationPath(fileName);
 			return myProfileList;
 		}

@@ -237,9 +237,8 @@ namespace pspVideo9
             XmlSerializer serializer = new XmlSerializer(typeof(Settings));
             // Throws when the file is missing. Malformed XML makes Deserialize throw
             // InvalidOperationException, so callers must handle both.
-            TextReader reader = new StreamReader(directory + @"\avcsettings.xml");
-            result = (Settings)serializer.Deserialize(reader);
-            reader.Close();
+            using (TextReader reader = new StreamReader(directory + @"\avcsettings.xml"))
+                result = (Settings)serializer.Deserialize(reader);
         	return result;
 		}
 	}

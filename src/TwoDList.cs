@@ -100,9 +100,8 @@ namespace pspVideo9
 		{
 			TwoDList my2DList = null;
 			XmlSerializer s = new XmlSerializer(typeof(TwoDList));
-			TextReader r = new StreamReader(appPath + @"\" + fileName);
-			my2DList = (TwoDList) s.Deserialize(r);
-			r.Close();
+			using (TextReader r = new StreamReader(appPath + @"\" + fileName))
+				my2DList = (TwoDList) s.Deserialize(r);
 			my2DList.SetBasePath(appPath);
 			return my2DList;
 		}

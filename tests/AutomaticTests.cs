@@ -38,6 +38,11 @@ namespace Tests
 				Ui.Get<TextBox>(form, "PrimaryIntervalBox").Text = "5";
 				Ui.Call(form, "OnSaveClick", null, EventArgs.Empty);
 				Assert.Equal(5 * 60 * 1000, Ui.Get<Timer>(form, "PrimaryTimer").Interval);
+				// A tick while the watched folder is missing leaves the timer running.
+				Ui.Get<TextBox>(form, "ExtraOptionsBox").Text = watch + "/missing";
+				Ui.Call(form, "QueueTimerTick", null, EventArgs.Empty);
+				Assert.True(Ui.Get<Timer>(form, "PrimaryTimer").Enabled);
+				Ui.Get<TextBox>(form, "ExtraOptionsBox").Text = watch;
 
 				Ui.Call(form, "QueueTimerTick", null, EventArgs.Empty);
 				Assert.NotEqual(0, Ui.Get<int>(form, "ConversionState"));

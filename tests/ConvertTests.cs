@@ -51,9 +51,19 @@ namespace Tests
 		public void ConvertsAClipIntoTaggedMp4AndThumbnail()
 		{
 			string output = Ui.Folder(Root + "/out");
-			string clip = Clip(Root + "/clip.avi");
+			// A dot in the folder's name stays in the script's path.
+			string clip = Clip(Root + "/v1.0/clip.avi");
 			MainForm form = Ui.Start(Ui.Settings(output, ""));
 			List<int> progress = RecordProgress(form);
+			// A job number that is no number stops the start, and the next add converts at once.
+			Ui.Run(() => Ui.Get<TextBox>(form, "JobNumberBox").Text = "");
+			Ui.Choices.Enqueue(new[] { clip });
+			Assert.ThrowsAny<Exception>(() => Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty)));
+			Ui.Run(() =>
+			{
+				Assert.Equal(0, Ui.Get<int>(form, "ConversionState"));
+				Ui.Get<TextBox>(form, "JobNumberBox").Text = "10001";
+			});
 			Ui.Choices.Enqueue(new[] { clip });
 			Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty));
 			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 0, 180);
@@ -69,7 +79,7 @@ namespace Tests
 			using (MsvTags tags = new MsvTags(output + "/MAQ10001.MP4"))
 				Assert.Equal("clip", tags.GetTagTitle());
 			Assert.Empty(Directory.GetFiles(Ui.Dir + "/temp"));
-			Assert.False(File.Exists(Root + "/clip+avi.avs"));
+			Assert.False(File.Exists(Root + "/v1.0/clip+avi.avs"));
 			Assert.Contains(100, progress);
 			Ui.Run(() =>
 			{
@@ -79,6 +89,17 @@ namespace Tests
 				Assert.Equal("MAQ10001.MP4", pcList.Items[0].Text);
 				Assert.Equal("clip", pcList.Items[0].SubItems[2].Text);
 			});
+
+			// A worker started again is busy until its new run ends, each time.
+			Transcoder worker = new Transcoder(form);
+			worker.ExecutablePath = "/bin/sleep";
+			worker.Arguments = "0.05";
+			for (int run = 0; run < 20; run++)
+			{
+				worker.Start();
+				Assert.False(worker.IsDone);
+				Assert.True(worker.WaitForFinish());
+			}
 			Ui.CloseAll();
 		}
 

@@ -75,7 +75,7 @@ namespace Tests
 			MainForm form = Start();
 			Assert.Equal(new[] { new[] { "M4V00001.MP4", "0 MB", "PC title" }, new[] { "M4V00002.MP4", "0 MB", "<NO TITLE>" } }, Rows(form, 0));
 			Assert.Equal(new[] { new[] { "M4V00003.MP4", "0 MB", "PSP title" } }, Rows(form, 1));
-			Ui.Run(() => Assert.Equal(new FileInfo(pc + "/M4V00001.MP4").CreationTime.AddHours(1).ToShortDateString(),
+			Ui.Run(() => Assert.Equal(new FileInfo(pc + "/M4V00001.MP4").CreationTime.ToShortDateString(),
 				List(form, 0).Items[0].SubItems[3].Text.Split(' ')[0]));
 
 			Mp4(pc + "/M4V00004.MP4", "New");
@@ -218,6 +218,16 @@ namespace Tests
 				decimal[] slices = Ui.Get<System.Drawing.PieChart.PieChartControl>(form, "usageChart").Values;
 				Assert.Equal(100m, Math.Round(slices.Sum(), 6));
 				Assert.InRange(slices[0], 100m * (avail - 50) / size, 100m * (avail + 50) / size);
+			});
+
+			// A handheld folder on a drive without MP_ROOT has no videos to count.
+			Directory.Delete("/E/MP_ROOT", true);
+			Ui.Folder("/E/VIDEO");
+			Ui.Run(() =>
+			{
+				Ui.Get<Label>(form, "SecondaryDirectoryLabel").Text = "/E/VIDEO";
+				Ui.Call(form, "OnRefreshPspClick", null, EventArgs.Empty);
+				Assert.Equal("Movie Files: 0 MB", Ui.Get<Label>(form, "MsTitle1").Text);
 			});
 			Ui.CloseAll();
 		}

@@ -133,6 +133,12 @@ namespace Tests
 			form = Ui.Start(null);
 			Assert.False(Ui.Run(() => C<CheckBox>(form, "ShellIntegrationCheckBox").Checked));
 			Ui.CloseAll();
+
+			// Deleting the key keeps the startup values of other programs.
+			Run().SetValue("Other", "other.exe");
+			Assert.False(new AutoStartRegistry().DeleteKey());
+			Assert.Equal("other.exe", Run().GetValue("Other"));
+			Run().DeleteValue("Other");
 		}
 
 		[Fact]
