@@ -61,16 +61,16 @@ namespace pspVideo9
 			Process.Start(url);
 		}
 
-		private void OnAutoQueueCheckedChanged(object sender, EventArgs e)
+		private void OnAutoCopyToggled(object sender, EventArgs e)
 		{
-			this.pendingListBox.Enabled = this.SecondaryTimerCheckBox.Checked;
-			this.SetButton3.Enabled = this.SecondaryTimerCheckBox.Checked;
-			this.SecondaryIntervalBox.Enabled = this.SecondaryTimerCheckBox.Checked;
+			this.pendingListBox.Enabled = this.AutoCopyCheckBox.Checked;
+			this.SetButton3.Enabled = this.AutoCopyCheckBox.Checked;
+			this.AutoCopyIntervalBox.Enabled = this.AutoCopyCheckBox.Checked;
 
-			if (this.SecondaryTimerCheckBox.Checked == true)
-				this.SecondaryTimer.Start();
+			if (this.AutoCopyCheckBox.Checked == true)
+				this.AutoCopyTimer.Start();
 			else
-				this.SecondaryTimer.Stop();
+				this.AutoCopyTimer.Stop();
 		}
 
 		private void RemoveSelectedPending(object sender, EventArgs e)
@@ -78,16 +78,16 @@ namespace pspVideo9
 			this.pendingListBox.Items.Remove((object)this.pendingListBox.SelectedItem);
 		}
 
-		private void OnAutoCopyCheckedChanged(object sender, EventArgs e)
+		private void OnAutoQueueToggled(object sender, EventArgs e)
 		{
-			this.SetButton1Alt.Enabled = this.PrimaryTimerCheckBox.Checked;
-			this.ExtraOptionsBox.Enabled = this.PrimaryTimerCheckBox.Checked;
-			this.PrimaryIntervalBox.Enabled = this.PrimaryTimerCheckBox.Checked;
+			this.SetButton1Alt.Enabled = this.AutoQueueCheckBox.Checked;
+			this.AutoQueueFolderBox.Enabled = this.AutoQueueCheckBox.Checked;
+			this.AutoQueueIntervalBox.Enabled = this.AutoQueueCheckBox.Checked;
 
-			if (this.PrimaryTimerCheckBox.Checked == true)
-				this.PrimaryTimer.Start();
+			if (this.AutoQueueCheckBox.Checked == true)
+				this.AutoQueueTimer.Start();
 			else
-				this.PrimaryTimer.Stop();
+				this.AutoQueueTimer.Stop();
 		}
 
 		private void BrowseQueueFolder(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace pspVideo9
 			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, (object)Missing.Value);
 
 			if (folder != null)
-				this.ExtraOptionsBox.Text = folder.Self.Path;
+				this.AutoQueueFolderBox.Text = folder.Self.Path;
 		}
 
 		/// <summary>
@@ -107,9 +107,9 @@ namespace pspVideo9
 		/// </summary>
 		private void CopyFileToDestination(string fileName)
 		{
-			if (Directory.Exists(this.SecondaryDirectoryLabel.Text) == true)
+			if (Directory.Exists(this.PspDirectoryLabel.Text) == true)
 			{
-				string tmpRootSend = this.SecondaryDirectoryLabel.Text.Substring(0, 2);
+				string tmpRootSend = this.PspDirectoryLabel.Text.Substring(0, 2);
 				ulong flbaSend = 0;
 				// GetDiskFreeSpaceEx takes the two-character drive root, e.g. "E:" from
 				// "E:\VIDEO". The first out value is in bytes, despite the "MB" names.
@@ -124,14 +124,14 @@ namespace pspVideo9
 					ArrayList alSend = new ArrayList();
 					ArrayList targSend = new ArrayList();
 					alSend.Add(OutputDirectoryLabel.Text + @"\" + fileName);
-					targSend.Add(this.SecondaryDirectoryLabel.Text + @"\" + fileName);
+					targSend.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
 					// The thumbnail name replaces the last four characters, e.g. "M4V00001.MP4"
 					// becomes "M4V00001.THM". The thumbnail is copied alongside only if it exists.
 					string thmFileSend = fileName.Substring(0, fileName.Length - 4) + ".THM";
 					if (File.Exists(OutputDirectoryLabel.Text + @"\" + thmFileSend) == true)
 					{
 						alSend.Add(OutputDirectoryLabel.Text + @"\" + thmFileSend);
-						targSend.Add(this.SecondaryDirectoryLabel.Text + @"\" + thmFileSend);
+						targSend.Add(this.PspDirectoryLabel.Text + @"\" + thmFileSend);
 					}
 					string[] srcArraySend = new string[alSend.Count];
 					string[] targetArraySend = new string[targSend.Count];
@@ -146,7 +146,7 @@ namespace pspVideo9
 					{
 						MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					}
-					this.RefreshFileList(1, this.SecondaryDirectoryLabel.Text);
+					this.RefreshFileList(1, this.PspDirectoryLabel.Text);
 					UpdateDiskUsage();
 				}
 				else
@@ -165,14 +165,14 @@ namespace pspVideo9
 		{
 			// Stopped while the tick runs so that message boxes or a slow scan do not let ticks
 			// overlap.
-			this.PrimaryTimer.Stop();
+			this.AutoQueueTimer.Stop();
 			if (LogEnabledCheckBox.Checked == true) LogTextBox.Text = LogTextBox.Text + "*** Automatic Queue Tick" + Environment.NewLine;
-			string watchFolder = this.ExtraOptionsBox.Text;
+			string watchFolder = this.AutoQueueFolderBox.Text;
 			try
 			{
 				if (!Directory.Exists(watchFolder))
 				{
-					this.PrimaryTimer.Start();
+					this.AutoQueueTimer.Start();
 					return;
 				}
 
@@ -211,17 +211,17 @@ namespace pspVideo9
 						else
 							latest = written;
 						// A file counts as new if its later creation or write time falls within
-						// the last PrimaryIntervalBox minutes. Example: interval 5 at 10:00 sets
+						// the last AutoQueueIntervalBox minutes. Example: interval 5 at 10:00 sets
 						// the threshold at 9:55.
-						DateTime threshold = DateTime.Now.AddMinutes(-int.Parse(this.PrimaryIntervalBox.Text));
+						DateTime threshold = DateTime.Now.AddMinutes(-int.Parse(this.AutoQueueIntervalBox.Text));
 						if (DateTime.Compare(latest, threshold) > 0)
 						{
 							// The video is wrapped in a script from the profile's template, as an
 							// added file is; the jobs read the video through it.
-							string scriptTemplate = PresetList.GetProfile(this.InputPresetBox.Text).GetAvsFile();
+							string scriptTemplate = PresetList.GetProfile(this.DefaultProfileBox.Text).GetAvsFile();
 							if (scriptTemplate == "" || scriptTemplate == null)
 								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
-							string script = new AvsScriptBuilder(videoFile, scriptTemplate, PresetList.GetProfile(this.InputPresetBox.Text)).GetScriptFile();
+							string script = new AvsScriptBuilder(videoFile, scriptTemplate, PresetList.GetProfile(this.DefaultProfileBox.Text)).GetScriptFile();
 							// A non-zero ConversionState queues the file. Zero starts converting
 							// it directly.
 							if (this.ConversionState != 0)
@@ -232,7 +232,7 @@ namespace pspVideo9
 								// e.g. "clip.avi" becomes "clip".
 								string title = GetFileNameFromPath(videoFile).Substring(0, GetFileNameFromPath(videoFile).Length - 4);
 								ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem(queueItem, title);
-								ListViewItem.ListViewSubItem presetItem = new ListViewItem.ListViewSubItem(queueItem, this.InputPresetBox.Text);
+								ListViewItem.ListViewSubItem presetItem = new ListViewItem.ListViewSubItem(queueItem, this.DefaultProfileBox.Text);
 								queueItem.SubItems.Add(titleItem);
 								queueItem.SubItems.Add(presetItem);
 								this.QueueListView.Items.Add(queueItem);
@@ -245,7 +245,7 @@ namespace pspVideo9
 									LogTextBox.Text = LogTextBox.Text + "*** Queue Empty" + Environment.NewLine;
 									LogTextBox.Text = LogTextBox.Text + "*** Transcoding: " + videoFile + Environment.NewLine;
 								}
-								StartConversion(script, this.InputPresetBox.Text);
+								StartConversion(script, this.DefaultProfileBox.Text);
 							}
 						}
 					}
@@ -263,7 +263,7 @@ namespace pspVideo9
 			{
 				MessageBox.Show("Error: " + exp);
 			}
-			this.PrimaryTimer.Start();
+			this.AutoQueueTimer.Start();
 		}
 
 		private void CopyTimerTick(object sender, EventArgs e)
@@ -271,11 +271,11 @@ namespace pspVideo9
 			// Returns before stopping the timer, so an empty pending list leaves the timer
 			// running.
 			if (this.pendingListBox.Items.Count == 0) return;
-			this.SecondaryTimer.Stop();
+			this.AutoCopyTimer.Stop();
 			if (LogEnabledCheckBox.Checked == true) LogTextBox.Text = LogTextBox.Text + "*** Automatic Copy Tick" + Environment.NewLine;
-			if (Directory.Exists(this.SecondaryDirectoryLabel.Text))
+			if (Directory.Exists(this.PspDirectoryLabel.Text))
 			{
-				string tmpRoot = this.SecondaryDirectoryLabel.Text.Substring(0, 2);
+				string tmpRoot = this.PspDirectoryLabel.Text.Substring(0, 2);
 				ulong flba = 0;
 				long FreeMB = 0;
 				for (int i = 0; i < this.pendingListBox.Items.Count; i++)
@@ -293,12 +293,12 @@ namespace pspVideo9
 						ArrayList al = new ArrayList();
 						ArrayList targ = new ArrayList();
 						al.Add(OutputDirectoryLabel.Text + @"\" + fileName);
-						targ.Add(this.SecondaryDirectoryLabel.Text + @"\" + fileName);
+						targ.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
 						string thmFile = fileName.Substring(0, fileName.Length - 4) + ".THM";
 						if (File.Exists(OutputDirectoryLabel.Text + @"\" + thmFile) == true)
 						{
 							al.Add(OutputDirectoryLabel.Text + @"\" + thmFile);
-							targ.Add(this.SecondaryDirectoryLabel.Text + @"\" + thmFile);
+							targ.Add(this.PspDirectoryLabel.Text + @"\" + thmFile);
 						}
 						string[] srcArray = new string[al.Count];
 						string[] targetArray = new string[targ.Count];
@@ -318,48 +318,48 @@ namespace pspVideo9
 					}
 				}
 			}
-			this.SecondaryTimer.Start();
+			this.AutoCopyTimer.Start();
 		}
 
 
-		private void BrowsePspFolder(object sender, EventArgs e)
+		private void BrowseZalnetraFolder(object sender, EventArgs e)
 		{
 			Shell32.ShellClass shell32ShellClass = new Shell32.ShellClass();
 			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, (object)Missing.Value);
 
 			if (folder != null)
-				this.EncoderPathBox.Text = folder.Self.Path;
+				this.ZalnetraDirectoryBox.Text = folder.Self.Path;
 
-			UpdatePspFolderState();
+			UpdateZalnetraState();
 		}
 
-		private void UpdatePspFolderState()
+		private void UpdateZalnetraState()
 		{
 			// The folder is accepted only if videora.exe is inside it. Disabling the check boxes
 			// leaves their checked state and their timers as they are.
-			if (Directory.Exists(this.EncoderPathBox.Text) && File.Exists(this.EncoderPathBox.Text + @"\videora.exe"))
+			if (Directory.Exists(this.ZalnetraDirectoryBox.Text) && File.Exists(this.ZalnetraDirectoryBox.Text + @"\videora.exe"))
 			{
 				this.SetText8.Visible = false;
-				this.pspNotFoundHintLabel.Visible = false;
-				this.PrimaryTimerCheckBox.Enabled = true;
-				this.SecondaryTimerCheckBox.Enabled = true;
+				this.zalnetraMissingLabel.Visible = false;
+				this.AutoQueueCheckBox.Enabled = true;
+				this.AutoCopyCheckBox.Enabled = true;
 			}
 			else
 			{
 				this.SetText8.Visible = true;
-				this.pspNotFoundHintLabel.Visible = true;
-				this.PrimaryTimerCheckBox.Enabled = false;
-				this.SecondaryTimerCheckBox.Enabled = false;
+				this.zalnetraMissingLabel.Visible = true;
+				this.AutoQueueCheckBox.Enabled = false;
+				this.AutoCopyCheckBox.Enabled = false;
 			}
 		}
 
 		private void OnProfileChanged(object sender, EventArgs e)
 		{
-			string selectedProfile = (string)this.QueuePresetBox.SelectedItem;
+			string selectedProfile = (string)this.PickerProfileBox.SelectedItem;
 			if (selectedProfile == null) return;
 			
 			Profile profile = this.PresetList.GetProfile(selectedProfile);
-			this.encoderCombo.Text = profile.GetVideoBitrate().ToString() + " kbps";
+			this.videoBitrateComboBox.Text = profile.GetVideoBitrate().ToString() + " kbps";
 			this.audioBitrateComboBox.Text = profile.GetAudioBitrate().ToString() + " kbps";
 			// Only these two resolutions set the label. Any other value leaves the previous text.
 			if (profile.GetResolution() == "368x208") this.resolutionLabel.Text = Translate("picText13");
@@ -380,7 +380,7 @@ namespace pspVideo9
 				quality = quality + " - " + Translate("picText18");
 			else
 				quality = quality + " - " + Translate("picText19");
-			this.aspectLabel.Text = quality;
+			this.videoQualityLabel.Text = quality;
 
 			// Audio bands: below 64, 64 to 95, and 96 or more. Exactly 2 channels picks picText20,
 			// any other count picks picText21.
@@ -401,15 +401,15 @@ namespace pspVideo9
 				UpdateSizeEstimates();
         }
 
-        private void ApplyProfileSettings(object sender, EventArgs e)
+        private void SaveDefaultProfile(object sender, EventArgs e)
 		{
-			this.AppSettings.SetDefaultProfile(this.QueuePresetBox.Text);
+			this.AppSettings.SetDefaultProfile(this.PickerProfileBox.Text);
 			// Reads back from the settings so that all three boxes show the stored value.
-			this.InputPresetBox.Text = this.AppSettings.GetDefaultProfile();
-			this.TargetPresetBox.Text = this.AppSettings.GetDefaultProfile();
-			this.QueuePresetBox.Text = this.AppSettings.GetDefaultProfile();
+			this.DefaultProfileBox.Text = this.AppSettings.GetDefaultProfile();
+			this.JobProfileBox.Text = this.AppSettings.GetDefaultProfile();
+			this.PickerProfileBox.Text = this.AppSettings.GetDefaultProfile();
 		}
-		private void OnBitrateChanged(object sender, EventArgs e)
+		private void OnCalculateClick(object sender, EventArgs e)
 		{
 			UpdateSizeEstimates();
 		}
@@ -422,7 +422,7 @@ namespace pspVideo9
         private void UpdateSizeEstimates()
         {
             int vaudio = 0;
-            vaudio += int.Parse(encoderCombo.Text.Substring(0, encoderCombo.Text.Length - 5));
+            vaudio += int.Parse(videoBitrateComboBox.Text.Substring(0, videoBitrateComboBox.Text.Length - 5));
             vaudio += int.Parse(audioBitrateComboBox.Text.Substring(0, audioBitrateComboBox.Text.Length - 5));
 
             // These minute values must stay in step with the fixed "23", "30", "43", "1" hour and
@@ -438,26 +438,26 @@ namespace pspVideo9
                 double DVDSize = seconds * vaudio / 8 / 1024.0;
                 DVDSize = System.Math.Round(DVDSize, 2);
                 if (i == 0)
-                    chapterLabel.Text = "23 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size23MinutesLabel.Text = "23 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
                 else if (i == 1)
-                    framesLabel.Text = "30 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size30MinutesLabel.Text = "30 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
                 else if (i == 2)
-                    gopLabel.Text = "43 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size43MinutesLabel.Text = "43 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
                 else if (i == 3)
-                    sampleRateLabel.Text = "1 " + Translate("picText12") + ": " + DVDSize.ToString() + " MB";
+                    size1HourLabel.Text = "1 " + Translate("picText12") + ": " + DVDSize.ToString() + " MB";
                 else if (i == 4)
-                    channelsLabel.Text = "2 " + Translate("picText3") + ": " + DVDSize.ToString() + " MB";
+                    size2HoursLabel.Text = "2 " + Translate("picText3") + ": " + DVDSize.ToString() + " MB";
             }
 
             try
             {
-                // Hours come from albumBox, minutes from artistBox and seconds from
-                // durationSecondsTextBox. Example: 1, 30, 0 gives 5400 s. Empty or non-numeric
-                // input lands in the catch.
-                int secTime = int.Parse(albumBox.Text) * 60 * 60 + int.Parse(artistBox.Text) * 60 + int.Parse(durationSecondsTextBox.Text);
+                // Hours come from durationHoursTextBox, minutes from durationMinutesTextBox and
+                // seconds from durationSecondsTextBox. Example: 1, 30, 0 gives 5400 s. Empty or
+                // non-numeric input lands in the catch.
+                int secTime = int.Parse(durationHoursTextBox.Text) * 60 * 60 + int.Parse(durationMinutesTextBox.Text) * 60 + int.Parse(durationSecondsTextBox.Text);
                 double DVDSize = secTime * vaudio / 8 / 1024.0;
                 DVDSize = System.Math.Round(DVDSize, 2);
-                containerLabel.Text = Translate("picText11") + ": " + DVDSize.ToString() + " MB";
+                totalSizeLabel.Text = Translate("picText11") + ": " + DVDSize.ToString() + " MB";
             }
             catch (Exception)
             {
@@ -467,24 +467,24 @@ namespace pspVideo9
 
         private void ResetSizeLabels()
         {
-             containerLabel.Text = Translate("picText11") + ":";
-             chapterLabel.Text = "23 " + Translate("picText4") + ":";
-             framesLabel.Text = "30 " + Translate("picText4") + ":";
-             gopLabel.Text = "43 " + Translate("picText4") + ":";
-             sampleRateLabel.Text = "1 " + Translate("picText12") + ":";
-             channelsLabel.Text = "2 " + Translate("picText3") + ":";
+             totalSizeLabel.Text = Translate("picText11") + ":";
+             size23MinutesLabel.Text = "23 " + Translate("picText4") + ":";
+             size30MinutesLabel.Text = "30 " + Translate("picText4") + ":";
+             size43MinutesLabel.Text = "43 " + Translate("picText4") + ":";
+             size1HourLabel.Text = "1 " + Translate("picText12") + ":";
+             size2HoursLabel.Text = "2 " + Translate("picText3") + ":";
         }
 
-        private void OpenVideoEditor(object sender, EventArgs e)
+        private void OpenThumbnailFromVideo(object sender, EventArgs e)
 		{
-			if (queueList.SelectedItems.Count != 1)
+			if (pcFileList.SelectedItems.Count != 1)
 			{
 				MessageBox.Show("You must select a video from the My Computer List", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			try
 			{
-				PreviewForm vidPrev = new PreviewForm(this, this.OutputDirectoryBox.Text, queueList.SelectedItems[0].Text, PresetTable);
+				PreviewForm vidPrev = new PreviewForm(this, this.OutputDirectoryBox.Text, pcFileList.SelectedItems[0].Text, LanguageStrings);
 				vidPrev.Show();
 			}
 			catch(Exception exp)
@@ -495,7 +495,7 @@ namespace pspVideo9
 
 		private void ChooseThumbnail(object sender, EventArgs e)
 		{
-			if (queueList.SelectedItems.Count != 1)
+			if (pcFileList.SelectedItems.Count != 1)
 			{
 				MessageBox.Show("You must select a video from the My Computer List", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
@@ -514,7 +514,7 @@ namespace pspVideo9
 				Image myThumbnail = myBitmap.GetThumbnailImage(160, 120, myCallback, IntPtr.Zero);
 				myBitmap.Dispose();
 				this.coverBox.Image = myThumbnail;
-				string thmImage = queueList.SelectedItems[0].Text.Substring(0, queueList.SelectedItems[0].Text.Length - 3) + @"THM";
+				string thmImage = pcFileList.SelectedItems[0].Text.Substring(0, pcFileList.SelectedItems[0].Text.Length - 3) + @"THM";
 
 				// Written through a FileStream, as the thumbnails are read, so that the path is
 				// opened as every other file is.
@@ -532,28 +532,28 @@ namespace pspVideo9
 				string srcFile = "";
 				string srcThm = "";
 
-				// The list with no selection decides the source. An empty queueList means the
-				// destination folder, and an empty destinationListView means the output folder. If
+				// The list with no selection decides the source. An empty pcFileList means the
+				// destination folder, and an empty pspFileList means the output folder. If
 				// both are empty, SelectedItems[0] throws into the catches below.
-				if (queueList.SelectedItems.Count == 0)
+				if (pcFileList.SelectedItems.Count == 0)
 				{
-					srcFolder = this.SecondaryDirectoryLabel.Text + @"\";
-					srcFile = this.destinationListView.SelectedItems[0].Text;
-					srcThm = this.destinationListView.SelectedItems[0].SubItems[2].Text;
+					srcFolder = this.PspDirectoryLabel.Text + @"\";
+					srcFile = this.pspFileList.SelectedItems[0].Text;
+					srcThm = this.pspFileList.SelectedItems[0].SubItems[2].Text;
 					sourceSearch = false;
 				}
-				if (destinationListView.SelectedItems.Count == 0)
+				if (pspFileList.SelectedItems.Count == 0)
 				{
 					srcFolder = this.OutputDirectoryLabel.Text + @"\";
-					srcFile = this.queueList.SelectedItems[0].Text;
-					srcThm = this.queueList.SelectedItems[0].SubItems[2].Text;
+					srcFile = this.pcFileList.SelectedItems[0].Text;
+					srcThm = this.pcFileList.SelectedItems[0].SubItems[2].Text;
 					sourceSearch = true;
 				}
 
 				// SubItems[2] holds the current title, so the tag is written only when the title
 				// changed. Errors while setting tags are swallowed, and only a failure to open the
 				// file is reported.
-				if (proxyPortBox.Text != srcThm)
+				if (fileTitleBox.Text != srcThm)
 				{
 					try
 					{
@@ -561,7 +561,7 @@ namespace pspVideo9
 						{
 							try
 							{
-								tagsSpl.SetTagTitle(proxyPortBox.Text);
+								tagsSpl.SetTagTitle(fileTitleBox.Text);
 								tagsSpl.SetTagEncoder("PSPVideo9 with FFmpeg0.4.9-pre1-based-MobileHackerz030b4743");
 							}
 							catch (Exception)
@@ -600,14 +600,14 @@ namespace pspVideo9
 
 	            }
 	                
-				// Combines the date from datePicker with the time of day from startDatePicker.
+				// Combines the date from datePicker with the time of day from timePicker.
 				DateTime modifiedDateTime = new DateTime(
 					datePicker.Value.Year,
 					datePicker.Value.Month,
 					datePicker.Value.Day,
-					startDatePicker.Value.Hour,
-					startDatePicker.Value.Minute,
-					startDatePicker.Value.Second);
+					timePicker.Value.Hour,
+					timePicker.Value.Minute,
+					timePicker.Value.Second);
 				// Uses the new name, which equals srcFile when no rename happened, so this must
 				// follow the rename.
 				FileInfo newFileInfo = new FileInfo(srcFolder + fileNameTextBox.Text);
@@ -620,25 +620,25 @@ namespace pspVideo9
 					// reselected by its possibly new name.
 					RefreshFileList(0, OutputDirectoryLabel.Text);
 					// Reselect file
-					for (int i = 0; i < queueList.Items.Count; i++)
+					for (int i = 0; i < pcFileList.Items.Count; i++)
 					{
-						if (queueList.Items[i].Text == fileNameTextBox.Text)
+						if (pcFileList.Items[i].Text == fileNameTextBox.Text)
 						{
-							queueList.Focus();
-							queueList.Items[i].Selected = true;
+							pcFileList.Focus();
+							pcFileList.Items[i].Selected = true;
 						}
 					}
 				}
 				else
 				{
-					RefreshFileList(1, SecondaryDirectoryLabel.Text);
+					RefreshFileList(1, PspDirectoryLabel.Text);
 					// Reselect file
-					for (int i = 0; i < destinationListView.Items.Count; i++)
+					for (int i = 0; i < pspFileList.Items.Count; i++)
 					{
-						if (destinationListView.Items[i].Text == fileNameTextBox.Text)
+						if (pspFileList.Items[i].Text == fileNameTextBox.Text)
 						{
-							destinationListView.Focus();
-							destinationListView.Items[i].Selected = true;
+							pspFileList.Focus();
+							pspFileList.Items[i].Selected = true;
 						}
 					}
 				}

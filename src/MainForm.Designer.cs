@@ -24,70 +24,70 @@ namespace pspVideo9
             this.LanguageBox = new ComboBox();
             this.SetButton2 = new Button();
             this.networkGroup = new GroupBox();
-            this.pspNotFoundHintLabel = new Label();
+            this.zalnetraMissingLabel = new Label();
             this.SetButton1Second = new Button();
-            this.EncoderPathBox = new TextBox();
+            this.ZalnetraDirectoryBox = new TextBox();
             this.SetText7 = new Label();
             this.SetText8 = new Label();
             this.SetButton3 = new Button();
             this.SetText10 = new Label();
             this.pendingListBox = new ListBox();
             this.SetText13Alt = new Label();
-            this.SecondaryIntervalBox = new TextBox();
+            this.AutoCopyIntervalBox = new TextBox();
             this.SetText11 = new Label();
             this.SetText13 = new Label();
-            this.PrimaryIntervalBox = new TextBox();
+            this.AutoQueueIntervalBox = new TextBox();
             this.SetText12 = new Label();
             this.SetButton1Alt = new Button();
-            this.ExtraOptionsBox = new TextBox();
+            this.AutoQueueFolderBox = new TextBox();
             this.SetText9 = new Label();
-            this.SecondaryTimerCheckBox = new CheckBox();
-            this.PrimaryTimerCheckBox = new CheckBox();
-            this.ShellIntegrationCheckBox = new CheckBox();
+            this.AutoCopyCheckBox = new CheckBox();
+            this.AutoQueueCheckBox = new CheckBox();
+            this.LaunchAtStartupCheckBox = new CheckBox();
             this.SetText5 = new Label();
             this.JobNumberBox = new TextBox();
             this.SetText4 = new Label();
-            this.InputPresetBox = new ComboBox();
+            this.DefaultProfileBox = new ComboBox();
             this.SetText1 = new Label();
             this.SetButton4 = new Button();
-            this.SecondaryDirectoryBox = new ComboBox();
+            this.PspDirectoryBox = new ComboBox();
             this.SetText3 = new Label();
             this.SetButton1 = new Button();
             this.OutputDirectoryBox = new TextBox();
             this.SetText2 = new Label();
             this.SetupTab2 = new TabPage();
             this.CopyButton10 = new Button();
-            this.saveProfileButton = new Button();
+            this.removeProfileButton = new Button();
             this.ProButton1 = new Button();
             this.ProText1 = new Label();
-            this.DefaultPresetBox = new ComboBox();
+            this.ExistingProfilesBox = new ComboBox();
             this.ProText2 = new Label();
             this.profileNameBox = new TextBox();
             this.ProGroup2 = new GroupBox();
             this.ProText13 = new Label();
             this.sampleRateBox = new ComboBox();
-            this.qualityTrackBar = new TrackBar();
+            this.volumeTrackBar = new TrackBar();
             this.ProText12 = new Label();
             this.channelsBox = new ComboBox();
-            this.qualityPercentBox = new TextBox();
+            this.volumeBox = new TextBox();
             this.audioBitrateBox = new ComboBox();
-            this.HintLabel = new Label();
+            this.volumeLabel = new Label();
             this.ProText11 = new Label();
             this.ProGroup1 = new GroupBox();
-            this.parametersBox = new ComboBox();
-            this.elapsedLabel = new Label();
+            this.aspectBox = new ComboBox();
+            this.aspectRatioLabel = new Label();
             this.ProGroup3 = new Label();
-            this.themeLabel = new Label();
-            this.aspectRatioBox = new ComboBox();
+            this.videoModeLabel = new Label();
+            this.videoModeBox = new ComboBox();
             this.ProText9 = new Label();
             this.SetButton1Third = new Button();
             this.aviSynthPathBox = new TextBox();
-            this.audioOptionsGroup = new GroupBox();
-            this.heightUpDown = new NumericUpDown();
-            this.cropTopUpDown = new NumericUpDown();
-            this.widthUpDown = new NumericUpDown();
-            this.cropLeftUpDown = new NumericUpDown();
-            this.audioOptionsCheck = new CheckBox();
+            this.cropGroup = new GroupBox();
+            this.bottomCropUpDown = new NumericUpDown();
+            this.rightCropUpDown = new NumericUpDown();
+            this.topCropUpDown = new NumericUpDown();
+            this.leftCropUpDown = new NumericUpDown();
+            this.cropCheckBox = new CheckBox();
             this.extraArgsBox = new TextBox();
             this.ProText8 = new Label();
             this.frameRateBox = new ComboBox();
@@ -101,50 +101,50 @@ namespace pspVideo9
             this.PicText7 = new Label();
             this.PicText6 = new Label();
             this.audioBitrateComboBox = new ComboBox();
-            this.encoderCombo = new ComboBox();
+            this.videoBitrateComboBox = new ComboBox();
             this.PicButton2 = new Button();
             this.audioQualityLabel = new Label();
-            this.aspectLabel = new Label();
+            this.videoQualityLabel = new Label();
             this.PicText10 = new Label();
             this.PicText9 = new Label();
             this.PicText8 = new Label();
             this.resolutionLabel = new Label();
             this.PicGroup2 = new GroupBox();
-            this.channelsLabel = new Label();
-            this.sampleRateLabel = new Label();
-            this.gopLabel = new Label();
-            this.framesLabel = new Label();
-            this.chapterLabel = new Label();
-            this.containerLabel = new Label();
+            this.size2HoursLabel = new Label();
+            this.size1HourLabel = new Label();
+            this.size43MinutesLabel = new Label();
+            this.size30MinutesLabel = new Label();
+            this.size23MinutesLabel = new Label();
+            this.totalSizeLabel = new Label();
             this.PicText5 = new Label();
             this.durationSecondsTextBox = new TextBox();
             this.PicText4 = new Label();
-            this.artistBox = new TextBox();
+            this.durationMinutesTextBox = new TextBox();
             this.PicText3 = new Label();
-            this.albumBox = new TextBox();
+            this.durationHoursTextBox = new TextBox();
             this.PicText2 = new Label();
             this.PicText1 = new Label();
             this.PicButton1 = new Button();
-            this.QueuePresetBox = new ComboBox();
+            this.PickerProfileBox = new ComboBox();
             this.SetText1Alt = new Label();
             this.SetupTab4 = new TabPage();
             this.ConButton1 = new Button();
             this.LogEnabledCheckBox = new CheckBox();
-            this.queueList = new ListView();
-            this.StatusColumnHeader = new ColumnHeader();
-            this.ProgressColumnHeader = new ColumnHeader();
-            this.ElapsedColumnHeader = new ColumnHeader();
-            this.EtaColumnHeader = new ColumnHeader();
+            this.pcFileList = new ListView();
+            this.PcFileColumnHeader = new ColumnHeader();
+            this.PcSizeColumnHeader = new ColumnHeader();
+            this.PcTitleColumnHeader = new ColumnHeader();
+            this.PcDateColumnHeader = new ColumnHeader();
             this.CopyButton4 = new Button();
             this.ConvertGroup1 = new GroupBox();
-            this.AlternateStatusLabel = new Label();
+            this.StepStatusLabel = new Label();
             this.FpsBox = new TextBox();
-            this.BitrateBox = new TextBox();
-            this.FrameCountBox = new TextBox();
+            this.DataBox = new TextBox();
+            this.PositionBox = new TextBox();
             this.SpeedLabel = new Label();
-            this.RemainingLabel = new Label();
-            this.ElapsedLabel = new Label();
-            this.ConversionProgressBar = new ProgressBar();
+            this.DataLabel = new Label();
+            this.PositionLabel = new Label();
+            this.StepProgressBar = new ProgressBar();
             this.ConvertButton1 = new Button();
             this.StatusLabel = new Label();
             this.overallProgress = new ProgressBar();
@@ -153,33 +153,33 @@ namespace pspVideo9
             this.OutputColumnHeader = new ColumnHeader();
             this.ProfileColumnHeader = new ColumnHeader();
             this.ConvertButton2 = new Button();
-            this.ApplyEditButton = new Button();
+            this.RemoveFromQueueButton = new Button();
             this.EditGroupBox = new GroupBox();
             this.SourceFileLabel = new Label();
             this.ConvertText1 = new Label();
             this.OutputNameBox = new TextBox();
             this.QueueActionButton = new Button();
             this.ConvertText2 = new Label();
-            this.TargetPresetBox = new ComboBox();
+            this.JobProfileBox = new ComboBox();
             this.topPanel = new Panel();
-            this.iconBox = new PictureBox();
-            this.logoBox = new PictureBox();
-            this.previewBox = new PictureBox();
-            this.thumbnailBox = new PictureBox();
+            this.aboutPicture = new PictureBox();
+            this.setupPicture = new PictureBox();
+            this.copyPicture = new PictureBox();
+            this.convertPicture = new PictureBox();
             this.bannerBox = new PictureBox();
-            this.IntroPanel = new Panel();
+            this.ConvertPanel = new Panel();
             this.ConvertGroup2 = new GroupBox();
             this.ConvertButton3 = new Button();
-            this.AdvancedPanel = new Panel();
-            this.SummaryPanel = new Panel();
+            this.SetupPanel = new Panel();
+            this.CopyPanel = new Panel();
             this.subTabs = new TabControl();
             this.CopyTab1 = new TabPage();
             this.CopyButton2 = new Button();
             this.CopyButton6 = new Button();
             this.CopyGroup1 = new GroupBox();
-            this.DetailLabel = new Label();
-            this.contactLabel = new Label();
-            this.licenseLabel = new Label();
+            this.freeColorLabel = new Label();
+            this.otherColorLabel = new Label();
+            this.movieColorLabel = new Label();
             this.MsTitle2 = new Label();
             this.MsTitle1 = new Label();
             this.MsTitle4 = new Label();
@@ -190,13 +190,13 @@ namespace pspVideo9
             this.CopyButton3 = new Button();
             this.CopyTab2 = new TabPage();
             this.CopyGroup2 = new GroupBox();
-            this.startDatePicker = new DateTimePicker();
+            this.timePicker = new DateTimePicker();
             this.datePicker = new DateTimePicker();
-            this.startDateLabel = new Label();
+            this.runningTimeLabel = new Label();
             this.CopyText4 = new Label();
             this.CopyButton10Alt = new Button();
             this.fileNameTextBox = new TextBox();
-            this.proxyPortBox = new TextBox();
+            this.fileTitleBox = new TextBox();
             this.CopyText1 = new Label();
             this.CopyText2 = new Label();
             this.CopyText3 = new Label();
@@ -204,49 +204,49 @@ namespace pspVideo9
             this.CopyButton8 = new Button();
             this.coverBox = new PictureBox();
             this.RightPanel = new Panel();
-            this.infoIcon = new PictureBox();
+            this.pspIcon = new PictureBox();
             this.CopyTitle2 = new Label();
-            this.SecondaryDirectoryLabel = new Label();
+            this.PspDirectoryLabel = new Label();
             this.CopyButton1Alt = new Button();
-            this.destinationListView = new ListView();
-            this.SettingsColumnHeader = new ColumnHeader();
-            this.DetailColumnHeader = new ColumnHeader();
-            this.NoteColumnHeader = new ColumnHeader();
-            this.LogColumnHeader = new ColumnHeader();
+            this.pspFileList = new ListView();
+            this.PspFileColumnHeader = new ColumnHeader();
+            this.PspSizeColumnHeader = new ColumnHeader();
+            this.PspTitleColumnHeader = new ColumnHeader();
+            this.PspDateColumnHeader = new ColumnHeader();
             this.LeftPanel = new Panel();
-            this.warningIcon = new PictureBox();
+            this.pcIcon = new PictureBox();
             this.OutputDirectoryLabel = new Label();
             this.CopyTitle1 = new Label();
             this.CopyButton1 = new Button();
-            this.QueuePanel = new Panel();
+            this.AboutPanel = new Panel();
             this.AboutGroup2 = new GroupBox();
-            this.progressLabel = new Label();
-            this.errorLabel = new Label();
-            this.warningLabel = new Label();
-            this.AboutLabel = new Label();
+            this.trademarksLabel = new Label();
+            this.copyrightLabel = new Label();
+            this.creditsLabel = new Label();
+            this.VersionLabel = new Label();
             this.descriptionLabel = new Label();
             this.AboutGroup1 = new GroupBox();
             this.AboutText2 = new LinkLabel();
             this.AboutText1 = new Label();
-            this.splashBox = new PictureBox();
+            this.zalnetraPicture = new PictureBox();
             this.TrayIcon = new NotifyIcon(this.components);
             this.trayMenu = new ContextMenu();
             this.showMenuItem = new MenuItem();
             this.exitMenuItem = new MenuItem();
-            this.PrimaryTimer = new System.Windows.Forms.Timer(this.components);
-            this.SecondaryTimer = new System.Windows.Forms.Timer(this.components);
+            this.AutoQueueTimer = new System.Windows.Forms.Timer(this.components);
+            this.AutoCopyTimer = new System.Windows.Forms.Timer(this.components);
             this.mainTabs.SuspendLayout();
             this.SetupTab1.SuspendLayout();
             this.networkGroup.SuspendLayout();
             this.SetupTab2.SuspendLayout();
             this.ProGroup2.SuspendLayout();
-            this.qualityTrackBar.BeginInit();
+            this.volumeTrackBar.BeginInit();
             this.ProGroup1.SuspendLayout();
-            this.audioOptionsGroup.SuspendLayout();
-            this.heightUpDown.BeginInit();
-            this.cropTopUpDown.BeginInit();
-            this.widthUpDown.BeginInit();
-            this.cropLeftUpDown.BeginInit();
+            this.cropGroup.SuspendLayout();
+            this.bottomCropUpDown.BeginInit();
+            this.rightCropUpDown.BeginInit();
+            this.topCropUpDown.BeginInit();
+            this.leftCropUpDown.BeginInit();
             this.SetupTab3.SuspendLayout();
             this.PicGroup1.SuspendLayout();
             this.PicGroup3.SuspendLayout();
@@ -255,10 +255,10 @@ namespace pspVideo9
             this.ConvertGroup1.SuspendLayout();
             this.EditGroupBox.SuspendLayout();
             this.topPanel.SuspendLayout();
-            this.IntroPanel.SuspendLayout();
+            this.ConvertPanel.SuspendLayout();
             this.ConvertGroup2.SuspendLayout();
-            this.AdvancedPanel.SuspendLayout();
-            this.SummaryPanel.SuspendLayout();
+            this.SetupPanel.SuspendLayout();
+            this.CopyPanel.SuspendLayout();
             this.subTabs.SuspendLayout();
             this.CopyTab1.SuspendLayout();
             this.CopyGroup1.SuspendLayout();
@@ -266,7 +266,7 @@ namespace pspVideo9
             this.CopyGroup2.SuspendLayout();
             this.RightPanel.SuspendLayout();
             this.LeftPanel.SuspendLayout();
-            this.QueuePanel.SuspendLayout();
+            this.AboutPanel.SuspendLayout();
             this.AboutGroup2.SuspendLayout();
             this.AboutGroup1.SuspendLayout();
             this.SuspendLayout();
@@ -305,14 +305,14 @@ namespace pspVideo9
                           this.LanguageBox,
                           this.SetButton2,
                           this.networkGroup,
-                          this.ShellIntegrationCheckBox,
+                          this.LaunchAtStartupCheckBox,
                           this.SetText5,
                           this.JobNumberBox,
                           this.SetText4,
-                          this.InputPresetBox,
+                          this.DefaultProfileBox,
                           this.SetText1,
                           this.SetButton4,
-                          this.SecondaryDirectoryBox,
+                          this.PspDirectoryBox,
                           this.SetText3,
                           this.SetButton1,
                           this.OutputDirectoryBox,
@@ -356,30 +356,30 @@ namespace pspVideo9
             this.SetButton2.Size = new Size(72, 24);
             this.SetButton2.TabIndex = 23;
             this.SetButton2.Text = "Auto Find";
-            this.SetButton2.Click += new EventHandler(this.OnOpenSettingsClick);
+            this.SetButton2.Click += new EventHandler(this.OnFindPspClick);
             //
             // grpPSPCast
             //
             this.networkGroup.Controls.AddRange(new Control[] {
-                          this.pspNotFoundHintLabel,
+                          this.zalnetraMissingLabel,
                           this.SetButton1Second,
-                          this.EncoderPathBox,
+                          this.ZalnetraDirectoryBox,
                           this.SetText7,
                           this.SetText8,
                           this.SetButton3,
                           this.SetText10,
                           this.pendingListBox,
                           this.SetText13Alt,
-                          this.SecondaryIntervalBox,
+                          this.AutoCopyIntervalBox,
                           this.SetText11,
                           this.SetText13,
-                          this.PrimaryIntervalBox,
+                          this.AutoQueueIntervalBox,
                           this.SetText12,
                           this.SetButton1Alt,
-                          this.ExtraOptionsBox,
+                          this.AutoQueueFolderBox,
                           this.SetText9,
-                          this.SecondaryTimerCheckBox,
-                          this.PrimaryTimerCheckBox});
+                          this.AutoCopyCheckBox,
+                          this.AutoQueueCheckBox});
             this.networkGroup.Location = new Point(8, 136);
             this.networkGroup.Name = "grpPSPCast";
             this.networkGroup.Size = new Size(768, 256);
@@ -389,15 +389,15 @@ namespace pspVideo9
             //
             // lblAuto9
             //
-            this.pspNotFoundHintLabel.BackColor = Color.Red;
-            this.pspNotFoundHintLabel.Font = new Font("Microsoft Sans Serif", 26.25F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            this.pspNotFoundHintLabel.ForeColor = Color.White;
-            this.pspNotFoundHintLabel.Location = new Point(432, 16);
-            this.pspNotFoundHintLabel.Name = "lblAuto9";
-            this.pspNotFoundHintLabel.Size = new Size(32, 32);
-            this.pspNotFoundHintLabel.TabIndex = 23;
-            this.pspNotFoundHintLabel.Text = "x";
-            this.pspNotFoundHintLabel.TextAlign = ContentAlignment.MiddleCenter;
+            this.zalnetraMissingLabel.BackColor = Color.Red;
+            this.zalnetraMissingLabel.Font = new Font("Microsoft Sans Serif", 26.25F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            this.zalnetraMissingLabel.ForeColor = Color.White;
+            this.zalnetraMissingLabel.Location = new Point(432, 16);
+            this.zalnetraMissingLabel.Name = "lblAuto9";
+            this.zalnetraMissingLabel.Size = new Size(32, 32);
+            this.zalnetraMissingLabel.TabIndex = 23;
+            this.zalnetraMissingLabel.Text = "x";
+            this.zalnetraMissingLabel.TextAlign = ContentAlignment.MiddleCenter;
             //
             // cmdZalnetraF
             //
@@ -407,15 +407,15 @@ namespace pspVideo9
             this.SetButton1Second.Size = new Size(72, 24);
             this.SetButton1Second.TabIndex = 22;
             this.SetButton1Second.Text = "Browse";
-            this.SetButton1Second.Click += new EventHandler(this.BrowsePspFolder);
+            this.SetButton1Second.Click += new EventHandler(this.BrowseZalnetraFolder);
             //
             // txtZalnetra
             //
-            this.EncoderPathBox.Location = new Point(112, 20);
-            this.EncoderPathBox.Name = "txtZalnetra";
-            this.EncoderPathBox.Size = new Size(232, 20);
-            this.EncoderPathBox.TabIndex = 21;
-            this.EncoderPathBox.Text = "";
+            this.ZalnetraDirectoryBox.Location = new Point(112, 20);
+            this.ZalnetraDirectoryBox.Name = "txtZalnetra";
+            this.ZalnetraDirectoryBox.Size = new Size(232, 20);
+            this.ZalnetraDirectoryBox.TabIndex = 21;
+            this.ZalnetraDirectoryBox.Text = "";
             //
             // lblAuto7
             //
@@ -470,12 +470,12 @@ namespace pspVideo9
             //
             // txtAutoMinC
             //
-            this.SecondaryIntervalBox.Enabled = false;
-            this.SecondaryIntervalBox.Location = new Point(184, 104);
-            this.SecondaryIntervalBox.Name = "txtAutoMinC";
-            this.SecondaryIntervalBox.Size = new Size(40, 20);
-            this.SecondaryIntervalBox.TabIndex = 14;
-            this.SecondaryIntervalBox.Text = "";
+            this.AutoCopyIntervalBox.Enabled = false;
+            this.AutoCopyIntervalBox.Location = new Point(184, 104);
+            this.AutoCopyIntervalBox.Name = "txtAutoMinC";
+            this.AutoCopyIntervalBox.Size = new Size(40, 20);
+            this.AutoCopyIntervalBox.TabIndex = 14;
+            this.AutoCopyIntervalBox.Text = "";
             //
             // lblAuto1
             //
@@ -496,12 +496,12 @@ namespace pspVideo9
             //
             // txtAutoMinQ
             //
-            this.PrimaryIntervalBox.Enabled = false;
-            this.PrimaryIntervalBox.Location = new Point(464, 144);
-            this.PrimaryIntervalBox.Name = "txtAutoMinQ";
-            this.PrimaryIntervalBox.Size = new Size(40, 20);
-            this.PrimaryIntervalBox.TabIndex = 11;
-            this.PrimaryIntervalBox.Text = "";
+            this.AutoQueueIntervalBox.Enabled = false;
+            this.AutoQueueIntervalBox.Location = new Point(464, 144);
+            this.AutoQueueIntervalBox.Name = "txtAutoMinQ";
+            this.AutoQueueIntervalBox.Size = new Size(40, 20);
+            this.AutoQueueIntervalBox.TabIndex = 11;
+            this.AutoQueueIntervalBox.Text = "";
             //
             // lblAuto5
             //
@@ -524,12 +524,12 @@ namespace pspVideo9
             //
             // txtAutoFolder
             //
-            this.ExtraOptionsBox.Enabled = false;
-            this.ExtraOptionsBox.Location = new Point(464, 104);
-            this.ExtraOptionsBox.Name = "txtAutoFolder";
-            this.ExtraOptionsBox.Size = new Size(216, 20);
-            this.ExtraOptionsBox.TabIndex = 3;
-            this.ExtraOptionsBox.Text = "";
+            this.AutoQueueFolderBox.Enabled = false;
+            this.AutoQueueFolderBox.Location = new Point(464, 104);
+            this.AutoQueueFolderBox.Name = "txtAutoFolder";
+            this.AutoQueueFolderBox.Size = new Size(216, 20);
+            this.AutoQueueFolderBox.TabIndex = 3;
+            this.AutoQueueFolderBox.Text = "";
             //
             // lblAuto4
             //
@@ -541,31 +541,31 @@ namespace pspVideo9
             //
             // chkAutoCopy
             //
-            this.SecondaryTimerCheckBox.FlatStyle = FlatStyle.System;
-            this.SecondaryTimerCheckBox.Location = new Point(8, 72);
-            this.SecondaryTimerCheckBox.Name = "chkAutoCopy";
-            this.SecondaryTimerCheckBox.Size = new Size(184, 24);
-            this.SecondaryTimerCheckBox.TabIndex = 1;
-            this.SecondaryTimerCheckBox.Text = "Automatic Copying";
-            this.SecondaryTimerCheckBox.CheckedChanged += new EventHandler(this.OnAutoQueueCheckedChanged);
+            this.AutoCopyCheckBox.FlatStyle = FlatStyle.System;
+            this.AutoCopyCheckBox.Location = new Point(8, 72);
+            this.AutoCopyCheckBox.Name = "chkAutoCopy";
+            this.AutoCopyCheckBox.Size = new Size(184, 24);
+            this.AutoCopyCheckBox.TabIndex = 1;
+            this.AutoCopyCheckBox.Text = "Automatic Copying";
+            this.AutoCopyCheckBox.CheckedChanged += new EventHandler(this.OnAutoCopyToggled);
             //
             // chkAutoQueue
             //
-            this.PrimaryTimerCheckBox.FlatStyle = FlatStyle.System;
-            this.PrimaryTimerCheckBox.Location = new Point(352, 72);
-            this.PrimaryTimerCheckBox.Name = "chkAutoQueue";
-            this.PrimaryTimerCheckBox.Size = new Size(184, 24);
-            this.PrimaryTimerCheckBox.TabIndex = 0;
-            this.PrimaryTimerCheckBox.Text = "Automatic Queuing";
-            this.PrimaryTimerCheckBox.CheckedChanged += new EventHandler(this.OnAutoCopyCheckedChanged);
+            this.AutoQueueCheckBox.FlatStyle = FlatStyle.System;
+            this.AutoQueueCheckBox.Location = new Point(352, 72);
+            this.AutoQueueCheckBox.Name = "chkAutoQueue";
+            this.AutoQueueCheckBox.Size = new Size(184, 24);
+            this.AutoQueueCheckBox.TabIndex = 0;
+            this.AutoQueueCheckBox.Text = "Automatic Queuing";
+            this.AutoQueueCheckBox.CheckedChanged += new EventHandler(this.OnAutoQueueToggled);
             //
             // chkStartup
             //
-            this.ShellIntegrationCheckBox.FlatStyle = FlatStyle.System;
-            this.ShellIntegrationCheckBox.Location = new Point(648, 8);
-            this.ShellIntegrationCheckBox.Name = "chkStartup";
-            this.ShellIntegrationCheckBox.Size = new Size(16, 16);
-            this.ShellIntegrationCheckBox.TabIndex = 21;
+            this.LaunchAtStartupCheckBox.FlatStyle = FlatStyle.System;
+            this.LaunchAtStartupCheckBox.Location = new Point(648, 8);
+            this.LaunchAtStartupCheckBox.Name = "chkStartup";
+            this.LaunchAtStartupCheckBox.Size = new Size(16, 16);
+            this.LaunchAtStartupCheckBox.TabIndex = 21;
             //
             // lblSettingsS
             //
@@ -594,12 +594,12 @@ namespace pspVideo9
             //
             // cmbDefProf
             //
-            this.InputPresetBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.InputPresetBox.Location = new Point(120, 8);
-            this.InputPresetBox.Name = "cmbDefProf";
-            this.InputPresetBox.Size = new Size(312, 21);
-            this.InputPresetBox.Sorted = true;
-            this.InputPresetBox.TabIndex = 8;
+            this.DefaultProfileBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.DefaultProfileBox.Location = new Point(120, 8);
+            this.DefaultProfileBox.Name = "cmbDefProf";
+            this.DefaultProfileBox.Size = new Size(312, 21);
+            this.DefaultProfileBox.Sorted = true;
+            this.DefaultProfileBox.TabIndex = 8;
             //
             // lblDefProf
             //
@@ -621,8 +621,8 @@ namespace pspVideo9
             //
             // cmbPspDir
             //
-            this.SecondaryDirectoryBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.SecondaryDirectoryBox.Items.AddRange(new object[] {
+            this.PspDirectoryBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.PspDirectoryBox.Items.AddRange(new object[] {
                           "A:\\MP_ROOT\\100ANV01",
                           "B:\\MP_ROOT\\100ANV01",
                           "C:\\MP_ROOT\\100ANV01",
@@ -649,10 +649,10 @@ namespace pspVideo9
                           "X:\\MP_ROOT\\100ANV01",
                           "Y:\\MP_ROOT\\100ANV01",
                           "Z:\\MP_ROOT\\100ANV01"});
-            this.SecondaryDirectoryBox.Location = new Point(120, 72);
-            this.SecondaryDirectoryBox.Name = "cmbPspDir";
-            this.SecondaryDirectoryBox.Size = new Size(232, 21);
-            this.SecondaryDirectoryBox.TabIndex = 4;
+            this.PspDirectoryBox.Location = new Point(120, 72);
+            this.PspDirectoryBox.Name = "cmbPspDir";
+            this.PspDirectoryBox.Size = new Size(232, 21);
+            this.PspDirectoryBox.TabIndex = 4;
             //
             // lblPSPDrive
             //
@@ -693,10 +693,10 @@ namespace pspVideo9
             this.SetupTab2.BackColor = Color.White;
             this.SetupTab2.Controls.AddRange(new Control[] {
                           this.CopyButton10,
-                          this.saveProfileButton,
+                          this.removeProfileButton,
                           this.ProButton1,
                           this.ProText1,
-                          this.DefaultPresetBox,
+                          this.ExistingProfilesBox,
                           this.ProText2,
                           this.profileNameBox,
                           this.ProGroup2,
@@ -719,13 +719,13 @@ namespace pspVideo9
             //
             // cmdDelProf
             //
-            this.saveProfileButton.FlatStyle = FlatStyle.System;
-            this.saveProfileButton.Location = new Point(672, 8);
-            this.saveProfileButton.Name = "cmdDelProf";
-            this.saveProfileButton.Size = new Size(96, 32);
-            this.saveProfileButton.TabIndex = 14;
-            this.saveProfileButton.Text = "Remove Profile";
-            this.saveProfileButton.Click += new EventHandler(this.OnDeleteProfileClicked);
+            this.removeProfileButton.FlatStyle = FlatStyle.System;
+            this.removeProfileButton.Location = new Point(672, 8);
+            this.removeProfileButton.Name = "cmdDelProf";
+            this.removeProfileButton.Size = new Size(96, 32);
+            this.removeProfileButton.TabIndex = 14;
+            this.removeProfileButton.Text = "Remove Profile";
+            this.removeProfileButton.Click += new EventHandler(this.OnDeleteProfileClicked);
             //
             // cmdNewProf
             //
@@ -747,13 +747,13 @@ namespace pspVideo9
             //
             // cmbProfiles
             //
-            this.DefaultPresetBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.DefaultPresetBox.Location = new Point(136, 16);
-            this.DefaultPresetBox.Name = "cmbProfiles";
-            this.DefaultPresetBox.Size = new Size(304, 21);
-            this.DefaultPresetBox.Sorted = true;
-            this.DefaultPresetBox.TabIndex = 11;
-            this.DefaultPresetBox.SelectedIndexChanged += new EventHandler(this.OnProfileSelected);
+            this.ExistingProfilesBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ExistingProfilesBox.Location = new Point(136, 16);
+            this.ExistingProfilesBox.Name = "cmbProfiles";
+            this.ExistingProfilesBox.Size = new Size(304, 21);
+            this.ExistingProfilesBox.Sorted = true;
+            this.ExistingProfilesBox.TabIndex = 11;
+            this.ExistingProfilesBox.SelectedIndexChanged += new EventHandler(this.OnProfileSelected);
             //
             // lblProfileName
             //
@@ -776,12 +776,12 @@ namespace pspVideo9
             this.ProGroup2.Controls.AddRange(new Control[] {
                           this.ProText13,
                           this.sampleRateBox,
-                          this.qualityTrackBar,
+                          this.volumeTrackBar,
                           this.ProText12,
                           this.channelsBox,
-                          this.qualityPercentBox,
+                          this.volumeBox,
                           this.audioBitrateBox,
-                          this.HintLabel,
+                          this.volumeLabel,
                           this.ProText11});
             this.ProGroup2.Location = new Point(8, 272);
             this.ProGroup2.Name = "grpAudSet";
@@ -809,12 +809,12 @@ namespace pspVideo9
             //
             // tbVolume
             //
-            this.qualityTrackBar.Location = new Point(544, 24);
-            this.qualityTrackBar.Name = "tbVolume";
-            this.qualityTrackBar.Size = new Size(216, 45);
-            this.qualityTrackBar.TabIndex = 14;
-            this.qualityTrackBar.Value = 5;
-            this.qualityTrackBar.Scroll += new EventHandler(this.OnQualityScrolled);
+            this.volumeTrackBar.Location = new Point(544, 24);
+            this.volumeTrackBar.Name = "tbVolume";
+            this.volumeTrackBar.Size = new Size(216, 45);
+            this.volumeTrackBar.TabIndex = 14;
+            this.volumeTrackBar.Value = 5;
+            this.volumeTrackBar.Scroll += new EventHandler(this.OnVolumeScrolled);
             //
             // lblChannels
             //
@@ -837,11 +837,11 @@ namespace pspVideo9
             //
             // txtASVolume
             //
-            this.qualityPercentBox.Location = new Point(488, 16);
-            this.qualityPercentBox.Name = "txtASVolume";
-            this.qualityPercentBox.Size = new Size(48, 20);
-            this.qualityPercentBox.TabIndex = 11;
-            this.qualityPercentBox.Text = "100%";
+            this.volumeBox.Location = new Point(488, 16);
+            this.volumeBox.Name = "txtASVolume";
+            this.volumeBox.Size = new Size(48, 20);
+            this.volumeBox.TabIndex = 11;
+            this.volumeBox.Text = "100%";
             //
             // cmbASBitrate
             //
@@ -860,11 +860,11 @@ namespace pspVideo9
             //
             // lblVolume
             //
-            this.HintLabel.Location = new Point(416, 20);
-            this.HintLabel.Name = "lblVolume";
-            this.HintLabel.Size = new Size(64, 16);
-            this.HintLabel.TabIndex = 1;
-            this.HintLabel.Text = "Volume:";
+            this.volumeLabel.Location = new Point(416, 20);
+            this.volumeLabel.Name = "lblVolume";
+            this.volumeLabel.Size = new Size(64, 16);
+            this.volumeLabel.TabIndex = 1;
+            this.volumeLabel.Text = "Volume:";
             //
             // lblAudioBR
             //
@@ -877,16 +877,16 @@ namespace pspVideo9
             // grpVidSet
             //
             this.ProGroup1.Controls.AddRange(new Control[] {
-                          this.parametersBox,
-                          this.elapsedLabel,
+                          this.aspectBox,
+                          this.aspectRatioLabel,
                           this.ProGroup3,
-                          this.themeLabel,
-                          this.aspectRatioBox,
+                          this.videoModeLabel,
+                          this.videoModeBox,
                           this.ProText9,
                           this.SetButton1Third,
                           this.aviSynthPathBox,
-                          this.audioOptionsGroup,
-                          this.audioOptionsCheck,
+                          this.cropGroup,
+                          this.cropCheckBox,
                           this.extraArgsBox,
                           this.ProText8,
                           this.frameRateBox,
@@ -903,23 +903,23 @@ namespace pspVideo9
             //
             // cmbVSAspect
             //
-            this.parametersBox.Items.AddRange(new object[] {
+            this.aspectBox.Items.AddRange(new object[] {
                           "4:3",
                           "16:9"});
-            this.parametersBox.Location = new Point(112, 152);
-            this.parametersBox.Name = "cmbVSAspect";
-            this.parametersBox.Size = new Size(136, 21);
-            this.parametersBox.TabIndex = 32;
-            this.parametersBox.Visible = false;
+            this.aspectBox.Location = new Point(112, 152);
+            this.aspectBox.Name = "cmbVSAspect";
+            this.aspectBox.Size = new Size(136, 21);
+            this.aspectBox.TabIndex = 32;
+            this.aspectBox.Visible = false;
             //
             // lblAspect
             //
-            this.elapsedLabel.Location = new Point(8, 152);
-            this.elapsedLabel.Name = "lblAspect";
-            this.elapsedLabel.Size = new Size(96, 16);
-            this.elapsedLabel.TabIndex = 31;
-            this.elapsedLabel.Text = "Aspect Ratio:";
-            this.elapsedLabel.Visible = false;
+            this.aspectRatioLabel.Location = new Point(8, 152);
+            this.aspectRatioLabel.Name = "lblAspect";
+            this.aspectRatioLabel.Size = new Size(96, 16);
+            this.aspectRatioLabel.TabIndex = 31;
+            this.aspectRatioLabel.Text = "Aspect Ratio:";
+            this.aspectRatioLabel.Visible = false;
             //
             // lblVBitrate
             //
@@ -931,20 +931,20 @@ namespace pspVideo9
             //
             // lblMode
             //
-            this.themeLabel.Location = new Point(8, 20);
-            this.themeLabel.Name = "lblMode";
-            this.themeLabel.Size = new Size(96, 16);
-            this.themeLabel.TabIndex = 29;
-            this.themeLabel.Text = "Mode:";
+            this.videoModeLabel.Location = new Point(8, 20);
+            this.videoModeLabel.Name = "lblMode";
+            this.videoModeLabel.Size = new Size(96, 16);
+            this.videoModeLabel.TabIndex = 29;
+            this.videoModeLabel.Text = "Mode:";
             //
             // cmbVSMode
             //
-            this.aspectRatioBox.Items.AddRange(new object[] {
+            this.videoModeBox.Items.AddRange(new object[] {
                           "ABR"});
-            this.aspectRatioBox.Location = new Point(112, 16);
-            this.aspectRatioBox.Name = "cmbVSMode";
-            this.aspectRatioBox.Size = new Size(136, 21);
-            this.aspectRatioBox.TabIndex = 28;
+            this.videoModeBox.Location = new Point(112, 16);
+            this.videoModeBox.Name = "cmbVSMode";
+            this.videoModeBox.Size = new Size(136, 21);
+            this.videoModeBox.TabIndex = 28;
             //
             // lblAVS
             //
@@ -974,102 +974,102 @@ namespace pspVideo9
             //
             // grpCrop
             //
-            this.audioOptionsGroup.Controls.AddRange(new Control[] {
-                          this.heightUpDown,
-                          this.cropTopUpDown,
-                          this.widthUpDown,
-                          this.cropLeftUpDown});
-            this.audioOptionsGroup.Enabled = false;
-            this.audioOptionsGroup.Location = new Point(592, 40);
-            this.audioOptionsGroup.Name = "grpCrop";
-            this.audioOptionsGroup.Size = new Size(144, 112);
-            this.audioOptionsGroup.TabIndex = 23;
-            this.audioOptionsGroup.TabStop = false;
-            this.audioOptionsGroup.Visible = false;
+            this.cropGroup.Controls.AddRange(new Control[] {
+                          this.bottomCropUpDown,
+                          this.rightCropUpDown,
+                          this.topCropUpDown,
+                          this.leftCropUpDown});
+            this.cropGroup.Enabled = false;
+            this.cropGroup.Location = new Point(592, 40);
+            this.cropGroup.Name = "grpCrop";
+            this.cropGroup.Size = new Size(144, 112);
+            this.cropGroup.TabIndex = 23;
+            this.cropGroup.TabStop = false;
+            this.cropGroup.Visible = false;
             //
             // nudBottom
             //
-            this.heightUpDown.Increment = new Decimal(new int[] {
+            this.bottomCropUpDown.Increment = new Decimal(new int[] {
                           2,
                           0,
                           0,
                           0});
-            this.heightUpDown.Location = new Point(48, 80);
-            this.heightUpDown.Maximum = new Decimal(new int[] {
+            this.bottomCropUpDown.Location = new Point(48, 80);
+            this.bottomCropUpDown.Maximum = new Decimal(new int[] {
                           1000,
                           0,
                           0,
                           0});
-            this.heightUpDown.Name = "nudBottom";
-            this.heightUpDown.Size = new Size(48, 20);
-            this.heightUpDown.TabIndex = 25;
-            this.heightUpDown.TextAlign = HorizontalAlignment.Center;
+            this.bottomCropUpDown.Name = "nudBottom";
+            this.bottomCropUpDown.Size = new Size(48, 20);
+            this.bottomCropUpDown.TabIndex = 25;
+            this.bottomCropUpDown.TextAlign = HorizontalAlignment.Center;
             //
             // nudRight
             //
-            this.cropTopUpDown.Increment = new Decimal(new int[] {
+            this.rightCropUpDown.Increment = new Decimal(new int[] {
                           2,
                           0,
                           0,
                           0});
-            this.cropTopUpDown.Location = new Point(88, 48);
-            this.cropTopUpDown.Maximum = new Decimal(new int[] {
+            this.rightCropUpDown.Location = new Point(88, 48);
+            this.rightCropUpDown.Maximum = new Decimal(new int[] {
                           1000,
                           0,
                           0,
                           0});
-            this.cropTopUpDown.Name = "nudRight";
-            this.cropTopUpDown.Size = new Size(48, 20);
-            this.cropTopUpDown.TabIndex = 24;
-            this.cropTopUpDown.TextAlign = HorizontalAlignment.Center;
+            this.rightCropUpDown.Name = "nudRight";
+            this.rightCropUpDown.Size = new Size(48, 20);
+            this.rightCropUpDown.TabIndex = 24;
+            this.rightCropUpDown.TextAlign = HorizontalAlignment.Center;
             //
             // nudTop
             //
-            this.widthUpDown.BorderStyle = BorderStyle.FixedSingle;
-            this.widthUpDown.Increment = new Decimal(new int[] {
+            this.topCropUpDown.BorderStyle = BorderStyle.FixedSingle;
+            this.topCropUpDown.Increment = new Decimal(new int[] {
                           2,
                           0,
                           0,
                           0});
-            this.widthUpDown.Location = new Point(48, 16);
-            this.widthUpDown.Maximum = new Decimal(new int[] {
+            this.topCropUpDown.Location = new Point(48, 16);
+            this.topCropUpDown.Maximum = new Decimal(new int[] {
                           1000,
                           0,
                           0,
                           0});
-            this.widthUpDown.Name = "nudTop";
-            this.widthUpDown.Size = new Size(48, 20);
-            this.widthUpDown.TabIndex = 23;
-            this.widthUpDown.TextAlign = HorizontalAlignment.Center;
+            this.topCropUpDown.Name = "nudTop";
+            this.topCropUpDown.Size = new Size(48, 20);
+            this.topCropUpDown.TabIndex = 23;
+            this.topCropUpDown.TextAlign = HorizontalAlignment.Center;
             //
             // nudLeft
             //
-            this.cropLeftUpDown.Increment = new Decimal(new int[] {
+            this.leftCropUpDown.Increment = new Decimal(new int[] {
                           2,
                           0,
                           0,
                           0});
-            this.cropLeftUpDown.Location = new Point(8, 48);
-            this.cropLeftUpDown.Maximum = new Decimal(new int[] {
+            this.leftCropUpDown.Location = new Point(8, 48);
+            this.leftCropUpDown.Maximum = new Decimal(new int[] {
                           1000,
                           0,
                           0,
                           0});
-            this.cropLeftUpDown.Name = "nudLeft";
-            this.cropLeftUpDown.Size = new Size(48, 20);
-            this.cropLeftUpDown.TabIndex = 22;
-            this.cropLeftUpDown.TextAlign = HorizontalAlignment.Center;
+            this.leftCropUpDown.Name = "nudLeft";
+            this.leftCropUpDown.Size = new Size(48, 20);
+            this.leftCropUpDown.TabIndex = 22;
+            this.leftCropUpDown.TextAlign = HorizontalAlignment.Center;
             //
             // chkCrop
             //
-            this.audioOptionsCheck.FlatStyle = FlatStyle.System;
-            this.audioOptionsCheck.Location = new Point(560, 16);
-            this.audioOptionsCheck.Name = "chkCrop";
-            this.audioOptionsCheck.Size = new Size(200, 24);
-            this.audioOptionsCheck.TabIndex = 21;
-            this.audioOptionsCheck.Text = "Crop Input Video (By pixel)";
-            this.audioOptionsCheck.Visible = false;
-            this.audioOptionsCheck.CheckedChanged += new EventHandler(this.OnAudioOptionsToggled);
+            this.cropCheckBox.FlatStyle = FlatStyle.System;
+            this.cropCheckBox.Location = new Point(560, 16);
+            this.cropCheckBox.Name = "chkCrop";
+            this.cropCheckBox.Size = new Size(200, 24);
+            this.cropCheckBox.TabIndex = 21;
+            this.cropCheckBox.Text = "Crop Input Video (By pixel)";
+            this.cropCheckBox.Visible = false;
+            this.cropCheckBox.CheckedChanged += new EventHandler(this.OnCropToggled);
             //
             // txtVSFlags
             //
@@ -1139,7 +1139,7 @@ namespace pspVideo9
             this.SetupTab3.Controls.AddRange(new Control[] {
                           this.PicGroup1,
                           this.PicButton1,
-                          this.QueuePresetBox,
+                          this.PickerProfileBox,
                           this.SetText1Alt});
             this.SetupTab3.Location = new Point(4, 22);
             this.SetupTab3.Name = "tabPicker";
@@ -1152,7 +1152,7 @@ namespace pspVideo9
             this.PicGroup1.Controls.AddRange(new Control[] {
                           this.PicGroup3,
                           this.audioQualityLabel,
-                          this.aspectLabel,
+                          this.videoQualityLabel,
                           this.PicText10,
                           this.PicText9,
                           this.PicText8,
@@ -1171,7 +1171,7 @@ namespace pspVideo9
                           this.PicText7,
                           this.PicText6,
                           this.audioBitrateComboBox,
-                          this.encoderCombo,
+                          this.videoBitrateComboBox,
                           this.PicButton2});
             this.PicGroup3.Location = new Point(616, 96);
             this.PicGroup3.Name = "grpPPbit";
@@ -1215,7 +1215,7 @@ namespace pspVideo9
             //
             // cmbPPvb
             //
-            this.encoderCombo.Items.AddRange(new object[] {
+            this.videoBitrateComboBox.Items.AddRange(new object[] {
                           "128 kbps",
                           "256 kbps",
                           "384 kbps",
@@ -1225,10 +1225,10 @@ namespace pspVideo9
                           "768 kbps",
                           "900 kbps",
                           "1500 kbps"});
-            this.encoderCombo.Location = new Point(16, 64);
-            this.encoderCombo.Name = "cmbPPvb";
-            this.encoderCombo.Size = new Size(112, 21);
-            this.encoderCombo.TabIndex = 1;
+            this.videoBitrateComboBox.Location = new Point(16, 64);
+            this.videoBitrateComboBox.Name = "cmbPPvb";
+            this.videoBitrateComboBox.Size = new Size(112, 21);
+            this.videoBitrateComboBox.TabIndex = 1;
             //
             // cmdCalcPP
             //
@@ -1238,7 +1238,7 @@ namespace pspVideo9
             this.PicButton2.Size = new Size(112, 24);
             this.PicButton2.TabIndex = 0;
             this.PicButton2.Text = "Calculate";
-            this.PicButton2.Click += new EventHandler(this.OnBitrateChanged);
+            this.PicButton2.Click += new EventHandler(this.OnCalculateClick);
             //
             // lblPPaud
             //
@@ -1251,12 +1251,12 @@ namespace pspVideo9
             //
             // lblPPvid
             //
-            this.aspectLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            this.aspectLabel.Location = new Point(200, 40);
-            this.aspectLabel.Name = "lblPPvid";
-            this.aspectLabel.Size = new Size(560, 24);
-            this.aspectLabel.TabIndex = 4;
-            this.aspectLabel.Text = "High - (Good Framerate)";
+            this.videoQualityLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            this.videoQualityLabel.Location = new Point(200, 40);
+            this.videoQualityLabel.Name = "lblPPvid";
+            this.videoQualityLabel.Size = new Size(560, 24);
+            this.videoQualityLabel.TabIndex = 4;
+            this.videoQualityLabel.Text = "High - (Good Framerate)";
             //
             // lblPP4
             //
@@ -1297,18 +1297,18 @@ namespace pspVideo9
             // grpPPsize
             //
             this.PicGroup2.Controls.AddRange(new Control[] {
-                          this.channelsLabel,
-                          this.sampleRateLabel,
-                          this.gopLabel,
-                          this.framesLabel,
-                          this.chapterLabel,
-                          this.containerLabel,
+                          this.size2HoursLabel,
+                          this.size1HourLabel,
+                          this.size43MinutesLabel,
+                          this.size30MinutesLabel,
+                          this.size23MinutesLabel,
+                          this.totalSizeLabel,
                           this.PicText5,
                           this.durationSecondsTextBox,
                           this.PicText4,
-                          this.artistBox,
+                          this.durationMinutesTextBox,
                           this.PicText3,
-                          this.albumBox,
+                          this.durationHoursTextBox,
                           this.PicText2,
                           this.PicText1});
             this.PicGroup2.Location = new Point(8, 96);
@@ -1320,57 +1320,57 @@ namespace pspVideo9
             //
             // lblPPl120
             //
-            this.channelsLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.channelsLabel.Location = new Point(400, 168);
-            this.channelsLabel.Name = "lblPPl120";
-            this.channelsLabel.Size = new Size(192, 23);
-            this.channelsLabel.TabIndex = 14;
-            this.channelsLabel.Text = "2 Hours:";
+            this.size2HoursLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.size2HoursLabel.Location = new Point(400, 168);
+            this.size2HoursLabel.Name = "lblPPl120";
+            this.size2HoursLabel.Size = new Size(192, 23);
+            this.size2HoursLabel.TabIndex = 14;
+            this.size2HoursLabel.Text = "2 Hours:";
             //
             // lblPPl60
             //
-            this.sampleRateLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.sampleRateLabel.Location = new Point(400, 144);
-            this.sampleRateLabel.Name = "lblPPl60";
-            this.sampleRateLabel.Size = new Size(192, 23);
-            this.sampleRateLabel.TabIndex = 13;
-            this.sampleRateLabel.Text = "1 Hour: ";
+            this.size1HourLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.size1HourLabel.Location = new Point(400, 144);
+            this.size1HourLabel.Name = "lblPPl60";
+            this.size1HourLabel.Size = new Size(192, 23);
+            this.size1HourLabel.TabIndex = 13;
+            this.size1HourLabel.Text = "1 Hour: ";
             //
             // lblPPl43
             //
-            this.gopLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.gopLabel.Location = new Point(400, 120);
-            this.gopLabel.Name = "lblPPl43";
-            this.gopLabel.Size = new Size(192, 23);
-            this.gopLabel.TabIndex = 12;
-            this.gopLabel.Text = "43 Minutes:";
+            this.size43MinutesLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.size43MinutesLabel.Location = new Point(400, 120);
+            this.size43MinutesLabel.Name = "lblPPl43";
+            this.size43MinutesLabel.Size = new Size(192, 23);
+            this.size43MinutesLabel.TabIndex = 12;
+            this.size43MinutesLabel.Text = "43 Minutes:";
             //
             // lblPPl30
             //
-            this.framesLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.framesLabel.Location = new Point(400, 96);
-            this.framesLabel.Name = "lblPPl30";
-            this.framesLabel.Size = new Size(192, 23);
-            this.framesLabel.TabIndex = 11;
-            this.framesLabel.Text = "30 Minutes:";
+            this.size30MinutesLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.size30MinutesLabel.Location = new Point(400, 96);
+            this.size30MinutesLabel.Name = "lblPPl30";
+            this.size30MinutesLabel.Size = new Size(192, 23);
+            this.size30MinutesLabel.TabIndex = 11;
+            this.size30MinutesLabel.Text = "30 Minutes:";
             //
             // lblPPl23
             //
-            this.chapterLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.chapterLabel.Location = new Point(400, 72);
-            this.chapterLabel.Name = "lblPPl23";
-            this.chapterLabel.Size = new Size(192, 23);
-            this.chapterLabel.TabIndex = 10;
-            this.chapterLabel.Text = "23 Minutes:";
+            this.size23MinutesLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.size23MinutesLabel.Location = new Point(400, 72);
+            this.size23MinutesLabel.Name = "lblPPl23";
+            this.size23MinutesLabel.Size = new Size(192, 23);
+            this.size23MinutesLabel.TabIndex = 10;
+            this.size23MinutesLabel.Text = "23 Minutes:";
             //
             // lblPPtotal
             //
-            this.containerLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.containerLabel.Location = new Point(88, 168);
-            this.containerLabel.Name = "lblPPtotal";
-            this.containerLabel.Size = new Size(232, 24);
-            this.containerLabel.TabIndex = 9;
-            this.containerLabel.Text = "Total Size:";
+            this.totalSizeLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.totalSizeLabel.Location = new Point(88, 168);
+            this.totalSizeLabel.Name = "lblPPtotal";
+            this.totalSizeLabel.Size = new Size(232, 24);
+            this.totalSizeLabel.TabIndex = 9;
+            this.totalSizeLabel.Text = "Total Size:";
             //
             // lblPP9
             //
@@ -1399,12 +1399,12 @@ namespace pspVideo9
             //
             // txtVlMin
             //
-            this.artistBox.Location = new Point(128, 96);
-            this.artistBox.MaxLength = 2;
-            this.artistBox.Name = "txtVlMin";
-            this.artistBox.Size = new Size(24, 20);
-            this.artistBox.TabIndex = 5;
-            this.artistBox.Text = "0";
+            this.durationMinutesTextBox.Location = new Point(128, 96);
+            this.durationMinutesTextBox.MaxLength = 2;
+            this.durationMinutesTextBox.Name = "txtVlMin";
+            this.durationMinutesTextBox.Size = new Size(24, 20);
+            this.durationMinutesTextBox.TabIndex = 5;
+            this.durationMinutesTextBox.Text = "0";
             //
             // lblPP7
             //
@@ -1416,12 +1416,12 @@ namespace pspVideo9
             //
             // txtVlHour
             //
-            this.albumBox.Location = new Point(128, 72);
-            this.albumBox.MaxLength = 3;
-            this.albumBox.Name = "txtVlHour";
-            this.albumBox.Size = new Size(24, 20);
-            this.albumBox.TabIndex = 3;
-            this.albumBox.Text = "0";
+            this.durationHoursTextBox.Location = new Point(128, 72);
+            this.durationHoursTextBox.MaxLength = 3;
+            this.durationHoursTextBox.Name = "txtVlHour";
+            this.durationHoursTextBox.Size = new Size(24, 20);
+            this.durationHoursTextBox.TabIndex = 3;
+            this.durationHoursTextBox.Text = "0";
             //
             // lblPP6
             //
@@ -1448,17 +1448,17 @@ namespace pspVideo9
             this.PicButton1.Size = new Size(80, 24);
             this.PicButton1.TabIndex = 11;
             this.PicButton1.Text = "Save";
-            this.PicButton1.Click += new EventHandler(this.ApplyProfileSettings);
+            this.PicButton1.Click += new EventHandler(this.SaveDefaultProfile);
             //
             // cmbPPprof
             //
-            this.QueuePresetBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.QueuePresetBox.Location = new Point(232, 8);
-            this.QueuePresetBox.Name = "cmbPPprof";
-            this.QueuePresetBox.Size = new Size(312, 21);
-            this.QueuePresetBox.Sorted = true;
-            this.QueuePresetBox.TabIndex = 10;
-            this.QueuePresetBox.SelectedIndexChanged += new EventHandler(this.OnProfileChanged);
+            this.PickerProfileBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.PickerProfileBox.Location = new Point(232, 8);
+            this.PickerProfileBox.Name = "cmbPPprof";
+            this.PickerProfileBox.Size = new Size(312, 21);
+            this.PickerProfileBox.Sorted = true;
+            this.PickerProfileBox.TabIndex = 10;
+            this.PickerProfileBox.SelectedIndexChanged += new EventHandler(this.OnProfileChanged);
             //
             // lblPP1
             //
@@ -1504,44 +1504,44 @@ namespace pspVideo9
             //
             // lvPCFiles
             //
-            this.queueList.AllowDrop = true;
-            this.queueList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.queueList.Columns.AddRange(new ColumnHeader[] {
-                          this.StatusColumnHeader,
-                          this.ProgressColumnHeader,
-                          this.ElapsedColumnHeader,
-                          this.EtaColumnHeader});
-            this.queueList.FullRowSelect = true;
-            this.queueList.Location = new Point(0, 48);
-            this.queueList.Name = "lvPCFiles";
-            this.queueList.Size = new Size(392, 280);
-            this.queueList.TabIndex = 1;
-            this.queueList.View = View.Details;
-            this.queueList.MouseDown += new MouseEventHandler(this.OnPcListMouseDown);
-            this.queueList.DragDrop += new DragEventHandler(this.OnPcListDragDrop);
-            this.queueList.DragEnter += new DragEventHandler(this.OnPcListDragEnter);
-            this.queueList.MouseMove += new MouseEventHandler(this.OnPcListMouseMove);
-            this.queueList.SelectedIndexChanged += new EventHandler(this.OnLocalSelectionChanged);
+            this.pcFileList.AllowDrop = true;
+            this.pcFileList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.pcFileList.Columns.AddRange(new ColumnHeader[] {
+                          this.PcFileColumnHeader,
+                          this.PcSizeColumnHeader,
+                          this.PcTitleColumnHeader,
+                          this.PcDateColumnHeader});
+            this.pcFileList.FullRowSelect = true;
+            this.pcFileList.Location = new Point(0, 48);
+            this.pcFileList.Name = "lvPCFiles";
+            this.pcFileList.Size = new Size(392, 280);
+            this.pcFileList.TabIndex = 1;
+            this.pcFileList.View = View.Details;
+            this.pcFileList.MouseDown += new MouseEventHandler(this.OnPcListMouseDown);
+            this.pcFileList.DragDrop += new DragEventHandler(this.OnPcListDragDrop);
+            this.pcFileList.DragEnter += new DragEventHandler(this.OnPcListDragEnter);
+            this.pcFileList.MouseMove += new MouseEventHandler(this.OnPcListMouseMove);
+            this.pcFileList.SelectedIndexChanged += new EventHandler(this.OnLocalSelectionChanged);
             //
             // File
             //
-            this.StatusColumnHeader.Text = "File";
-            this.StatusColumnHeader.Width = 110;
+            this.PcFileColumnHeader.Text = "File";
+            this.PcFileColumnHeader.Width = 110;
             //
             // Size
             //
-            this.ProgressColumnHeader.Text = "Size";
-            this.ProgressColumnHeader.Width = 70;
+            this.PcSizeColumnHeader.Text = "Size";
+            this.PcSizeColumnHeader.Width = 70;
             //
             // Title
             //
-            this.ElapsedColumnHeader.Text = "Title";
-            this.ElapsedColumnHeader.Width = 300;
+            this.PcTitleColumnHeader.Text = "Title";
+            this.PcTitleColumnHeader.Width = 300;
             //
             // Creation Date
             //
-            this.EtaColumnHeader.Text = "Creation Date";
-            this.EtaColumnHeader.Width = 140;
+            this.PcDateColumnHeader.Text = "Creation Date";
+            this.PcDateColumnHeader.Width = 140;
             //
             // cmdCopyPSP
             //
@@ -1553,20 +1553,20 @@ namespace pspVideo9
             this.CopyButton4.Size = new Size(112, 32);
             this.CopyButton4.TabIndex = 6;
             this.CopyButton4.Text = "Copy Video to PSP";
-            this.CopyButton4.Click += new EventHandler(this.OnCopyToPcClick);
+            this.CopyButton4.Click += new EventHandler(this.OnCopyPcToPspClick);
             //
             // grpCurrJob
             //
             this.ConvertGroup1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.ConvertGroup1.Controls.AddRange(new Control[] {
-                          this.AlternateStatusLabel,
+                          this.StepStatusLabel,
                           this.FpsBox,
-                          this.BitrateBox,
-                          this.FrameCountBox,
+                          this.DataBox,
+                          this.PositionBox,
                           this.SpeedLabel,
-                          this.RemainingLabel,
-                          this.ElapsedLabel,
-                          this.ConversionProgressBar,
+                          this.DataLabel,
+                          this.PositionLabel,
+                          this.StepProgressBar,
                           this.ConvertButton1,
                           this.StatusLabel,
                           this.overallProgress});
@@ -1579,12 +1579,12 @@ namespace pspVideo9
             //
             // lblSubTitle
             //
-            this.AlternateStatusLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.AlternateStatusLabel.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            this.AlternateStatusLabel.Location = new Point(8, 88);
-            this.AlternateStatusLabel.Name = "lblSubTitle";
-            this.AlternateStatusLabel.Size = new Size(760, 24);
-            this.AlternateStatusLabel.TabIndex = 15;
+            this.StepStatusLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.StepStatusLabel.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            this.StepStatusLabel.Location = new Point(8, 88);
+            this.StepStatusLabel.Name = "lblSubTitle";
+            this.StepStatusLabel.Size = new Size(760, 24);
+            this.StepStatusLabel.TabIndex = 15;
             //
             // txtRate
             //
@@ -1597,21 +1597,21 @@ namespace pspVideo9
             //
             // txtData
             //
-            this.BitrateBox.Location = new Point(408, 144);
-            this.BitrateBox.Name = "txtData";
-            this.BitrateBox.ReadOnly = true;
-            this.BitrateBox.Size = new Size(96, 20);
-            this.BitrateBox.TabIndex = 13;
-            this.BitrateBox.Text = "";
+            this.DataBox.Location = new Point(408, 144);
+            this.DataBox.Name = "txtData";
+            this.DataBox.ReadOnly = true;
+            this.DataBox.Size = new Size(96, 20);
+            this.DataBox.TabIndex = 13;
+            this.DataBox.Text = "";
             //
             // txtFrame
             //
-            this.FrameCountBox.Location = new Point(160, 144);
-            this.FrameCountBox.Name = "txtFrame";
-            this.FrameCountBox.ReadOnly = true;
-            this.FrameCountBox.Size = new Size(96, 20);
-            this.FrameCountBox.TabIndex = 12;
-            this.FrameCountBox.Text = "";
+            this.PositionBox.Location = new Point(160, 144);
+            this.PositionBox.Name = "txtFrame";
+            this.PositionBox.ReadOnly = true;
+            this.PositionBox.Size = new Size(96, 20);
+            this.PositionBox.TabIndex = 12;
+            this.PositionBox.Text = "";
             //
             // lblRate
             //
@@ -1623,26 +1623,26 @@ namespace pspVideo9
             //
             // lblData
             //
-            this.RemainingLabel.Location = new Point(264, 148);
-            this.RemainingLabel.Name = "lblData";
-            this.RemainingLabel.Size = new Size(144, 16);
-            this.RemainingLabel.TabIndex = 10;
-            this.RemainingLabel.TextAlign = ContentAlignment.TopRight;
+            this.DataLabel.Location = new Point(264, 148);
+            this.DataLabel.Name = "lblData";
+            this.DataLabel.Size = new Size(144, 16);
+            this.DataLabel.TabIndex = 10;
+            this.DataLabel.TextAlign = ContentAlignment.TopRight;
             //
             // lblFrame
             //
-            this.ElapsedLabel.Location = new Point(16, 148);
-            this.ElapsedLabel.Name = "lblFrame";
-            this.ElapsedLabel.Size = new Size(144, 16);
-            this.ElapsedLabel.TabIndex = 9;
-            this.ElapsedLabel.TextAlign = ContentAlignment.TopRight;
+            this.PositionLabel.Location = new Point(16, 148);
+            this.PositionLabel.Name = "lblFrame";
+            this.PositionLabel.Size = new Size(144, 16);
+            this.PositionLabel.TabIndex = 9;
+            this.PositionLabel.TextAlign = ContentAlignment.TopRight;
             //
             // pbSub
             //
-            this.ConversionProgressBar.Location = new Point(8, 112);
-            this.ConversionProgressBar.Name = "pbSub";
-            this.ConversionProgressBar.Size = new Size(752, 24);
-            this.ConversionProgressBar.TabIndex = 7;
+            this.StepProgressBar.Location = new Point(8, 112);
+            this.StepProgressBar.Name = "pbSub";
+            this.StepProgressBar.Size = new Size(752, 24);
+            this.StepProgressBar.TabIndex = 7;
             //
             // cmdAbort
             //
@@ -1715,14 +1715,14 @@ namespace pspVideo9
             //
             // cmdQDel
             //
-            this.ApplyEditButton.Enabled = false;
-            this.ApplyEditButton.FlatStyle = FlatStyle.System;
-            this.ApplyEditButton.Location = new Point(8, 56);
-            this.ApplyEditButton.Name = "cmdQDel";
-            this.ApplyEditButton.Size = new Size(144, 32);
-            this.ApplyEditButton.TabIndex = 2;
-            this.ApplyEditButton.Text = "Remove Video From Queue";
-            this.ApplyEditButton.Click += new EventHandler(this.HandleRemoveClick);
+            this.RemoveFromQueueButton.Enabled = false;
+            this.RemoveFromQueueButton.FlatStyle = FlatStyle.System;
+            this.RemoveFromQueueButton.Location = new Point(8, 56);
+            this.RemoveFromQueueButton.Name = "cmdQDel";
+            this.RemoveFromQueueButton.Size = new Size(144, 32);
+            this.RemoveFromQueueButton.TabIndex = 2;
+            this.RemoveFromQueueButton.Text = "Remove Video From Queue";
+            this.RemoveFromQueueButton.Click += new EventHandler(this.HandleRemoveClick);
             //
             // grpEditJob
             //
@@ -1733,7 +1733,7 @@ namespace pspVideo9
                           this.OutputNameBox,
                           this.QueueActionButton,
                           this.ConvertText2,
-                          this.TargetPresetBox});
+                          this.JobProfileBox});
             this.EditGroupBox.Enabled = false;
             this.EditGroupBox.Location = new Point(320, 16);
             this.EditGroupBox.Name = "grpEditJob";
@@ -1788,22 +1788,22 @@ namespace pspVideo9
             //
             // cmbQEdit
             //
-            this.TargetPresetBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.TargetPresetBox.Location = new Point(96, 40);
-            this.TargetPresetBox.Name = "cmbQEdit";
-            this.TargetPresetBox.Size = new Size(256, 21);
-            this.TargetPresetBox.Sorted = true;
-            this.TargetPresetBox.TabIndex = 4;
+            this.JobProfileBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.JobProfileBox.Location = new Point(96, 40);
+            this.JobProfileBox.Name = "cmbQEdit";
+            this.JobProfileBox.Size = new Size(256, 21);
+            this.JobProfileBox.Sorted = true;
+            this.JobProfileBox.TabIndex = 4;
             //
             // pnlHeader
             //
             this.topPanel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.topPanel.BackgroundImage = ((Image)(resources.GetObject("pnlHeader.BackgroundImage")));
             this.topPanel.Controls.AddRange(new Control[] {
-                          this.iconBox,
-                          this.logoBox,
-                          this.previewBox,
-                          this.thumbnailBox,
+                          this.aboutPicture,
+                          this.setupPicture,
+                          this.copyPicture,
+                          this.convertPicture,
                           this.bannerBox});
             this.topPanel.Name = "pnlHeader";
             this.topPanel.Size = new Size(792, 60);
@@ -1811,59 +1811,59 @@ namespace pspVideo9
             //
             // picAbout
             //
-            this.iconBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.iconBox.BackgroundImage = ((Image)(resources.GetObject("picAbout.BackgroundImage")));
-            this.iconBox.Image = ((Image)(resources.GetObject("picAbout.Image")));
-            this.iconBox.Location = new Point(692, 0);
-            this.iconBox.Name = "picAbout";
-            this.iconBox.Size = new Size(100, 60);
-            this.iconBox.TabIndex = 4;
-            this.iconBox.TabStop = false;
-            this.iconBox.Click += new EventHandler(this.ShowQueuePanel);
-            this.iconBox.MouseEnter += new EventHandler(this.ToggleLogoImage);
-            this.iconBox.MouseLeave += new EventHandler(this.ToggleBannerImage);
+            this.aboutPicture.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.aboutPicture.BackgroundImage = ((Image)(resources.GetObject("picAbout.BackgroundImage")));
+            this.aboutPicture.Image = ((Image)(resources.GetObject("picAbout.Image")));
+            this.aboutPicture.Location = new Point(692, 0);
+            this.aboutPicture.Name = "picAbout";
+            this.aboutPicture.Size = new Size(100, 60);
+            this.aboutPicture.TabIndex = 4;
+            this.aboutPicture.TabStop = false;
+            this.aboutPicture.Click += new EventHandler(this.ShowAboutPanel);
+            this.aboutPicture.MouseEnter += new EventHandler(this.OnHeaderPictureEnter);
+            this.aboutPicture.MouseLeave += new EventHandler(this.OnHeaderPictureLeave);
             //
             // picSetup
             //
-            this.logoBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.logoBox.BackgroundImage = ((Image)(resources.GetObject("picSetup.BackgroundImage")));
-            this.logoBox.Image = ((Image)(resources.GetObject("picSetup.Image")));
-            this.logoBox.Location = new Point(592, 0);
-            this.logoBox.Name = "picSetup";
-            this.logoBox.Size = new Size(100, 60);
-            this.logoBox.TabIndex = 3;
-            this.logoBox.TabStop = false;
-            this.logoBox.Click += new EventHandler(this.ShowAdvancedPanel);
-            this.logoBox.MouseEnter += new EventHandler(this.ToggleLogoImage);
-            this.logoBox.MouseLeave += new EventHandler(this.ToggleBannerImage);
+            this.setupPicture.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.setupPicture.BackgroundImage = ((Image)(resources.GetObject("picSetup.BackgroundImage")));
+            this.setupPicture.Image = ((Image)(resources.GetObject("picSetup.Image")));
+            this.setupPicture.Location = new Point(592, 0);
+            this.setupPicture.Name = "picSetup";
+            this.setupPicture.Size = new Size(100, 60);
+            this.setupPicture.TabIndex = 3;
+            this.setupPicture.TabStop = false;
+            this.setupPicture.Click += new EventHandler(this.ShowSetupPanel);
+            this.setupPicture.MouseEnter += new EventHandler(this.OnHeaderPictureEnter);
+            this.setupPicture.MouseLeave += new EventHandler(this.OnHeaderPictureLeave);
             //
             // picCopy
             //
-            this.previewBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.previewBox.BackgroundImage = ((Image)(resources.GetObject("picCopy.BackgroundImage")));
-            this.previewBox.Image = ((Image)(resources.GetObject("picCopy.Image")));
-            this.previewBox.Location = new Point(492, 0);
-            this.previewBox.Name = "picCopy";
-            this.previewBox.Size = new Size(100, 60);
-            this.previewBox.TabIndex = 2;
-            this.previewBox.TabStop = false;
-            this.previewBox.Click += new EventHandler(this.ShowSummaryPanel);
-            this.previewBox.MouseEnter += new EventHandler(this.ToggleLogoImage);
-            this.previewBox.MouseLeave += new EventHandler(this.ToggleBannerImage);
+            this.copyPicture.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.copyPicture.BackgroundImage = ((Image)(resources.GetObject("picCopy.BackgroundImage")));
+            this.copyPicture.Image = ((Image)(resources.GetObject("picCopy.Image")));
+            this.copyPicture.Location = new Point(492, 0);
+            this.copyPicture.Name = "picCopy";
+            this.copyPicture.Size = new Size(100, 60);
+            this.copyPicture.TabIndex = 2;
+            this.copyPicture.TabStop = false;
+            this.copyPicture.Click += new EventHandler(this.ShowCopyPanel);
+            this.copyPicture.MouseEnter += new EventHandler(this.OnHeaderPictureEnter);
+            this.copyPicture.MouseLeave += new EventHandler(this.OnHeaderPictureLeave);
             //
             // picConvert
             //
-            this.thumbnailBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.thumbnailBox.BackgroundImage = ((Image)(resources.GetObject("picConvert.BackgroundImage")));
-            this.thumbnailBox.Image = ((Image)(resources.GetObject("picConvert.Image")));
-            this.thumbnailBox.Location = new Point(392, 0);
-            this.thumbnailBox.Name = "picConvert";
-            this.thumbnailBox.Size = new Size(100, 60);
-            this.thumbnailBox.TabIndex = 1;
-            this.thumbnailBox.TabStop = false;
-            this.thumbnailBox.Click += new EventHandler(this.ShowIntroPanel);
-            this.thumbnailBox.MouseEnter += new EventHandler(this.ToggleLogoImage);
-            this.thumbnailBox.MouseLeave += new EventHandler(this.ToggleBannerImage);
+            this.convertPicture.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.convertPicture.BackgroundImage = ((Image)(resources.GetObject("picConvert.BackgroundImage")));
+            this.convertPicture.Image = ((Image)(resources.GetObject("picConvert.Image")));
+            this.convertPicture.Location = new Point(392, 0);
+            this.convertPicture.Name = "picConvert";
+            this.convertPicture.Size = new Size(100, 60);
+            this.convertPicture.TabIndex = 1;
+            this.convertPicture.TabStop = false;
+            this.convertPicture.Click += new EventHandler(this.ShowConvertPanel);
+            this.convertPicture.MouseEnter += new EventHandler(this.OnHeaderPictureEnter);
+            this.convertPicture.MouseLeave += new EventHandler(this.OnHeaderPictureLeave);
             //
             // picLogo
             //
@@ -1875,14 +1875,14 @@ namespace pspVideo9
             //
             // pnlConvert
             //
-            this.IntroPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.IntroPanel.Controls.AddRange(new Control[] {
+            this.ConvertPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.ConvertPanel.Controls.AddRange(new Control[] {
                           this.ConvertGroup2,
                           this.ConvertGroup1});
-            this.IntroPanel.Location = new Point(0, 60);
-            this.IntroPanel.Name = "pnlConvert";
-            this.IntroPanel.Size = new Size(792, 470);
-            this.IntroPanel.TabIndex = 5;
+            this.ConvertPanel.Location = new Point(0, 60);
+            this.ConvertPanel.Name = "pnlConvert";
+            this.ConvertPanel.Size = new Size(792, 470);
+            this.ConvertPanel.TabIndex = 5;
             //
             // grpQueue
             //
@@ -1891,7 +1891,7 @@ namespace pspVideo9
                           this.ConvertButton3,
                           this.QueueListView,
                           this.ConvertButton2,
-                          this.ApplyEditButton,
+                          this.RemoveFromQueueButton,
                           this.EditGroupBox});
             this.ConvertGroup2.Location = new Point(8, 192);
             this.ConvertGroup2.Name = "grpQueue";
@@ -1912,27 +1912,27 @@ namespace pspVideo9
             //
             // pnlSetup
             //
-            this.AdvancedPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.AdvancedPanel.BackColor = Color.White;
-            this.AdvancedPanel.Controls.AddRange(new Control[] {
+            this.SetupPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.SetupPanel.BackColor = Color.White;
+            this.SetupPanel.Controls.AddRange(new Control[] {
                           this.mainTabs});
-            this.AdvancedPanel.Location = new Point(0, 60);
-            this.AdvancedPanel.Name = "pnlSetup";
-            this.AdvancedPanel.Size = new Size(792, 470);
-            this.AdvancedPanel.TabIndex = 6;
+            this.SetupPanel.Location = new Point(0, 60);
+            this.SetupPanel.Name = "pnlSetup";
+            this.SetupPanel.Size = new Size(792, 470);
+            this.SetupPanel.TabIndex = 6;
             //
             // pnlCopy
             //
-            this.SummaryPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.SummaryPanel.BackColor = Color.White;
-            this.SummaryPanel.Controls.AddRange(new Control[] {
+            this.CopyPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.CopyPanel.BackColor = Color.White;
+            this.CopyPanel.Controls.AddRange(new Control[] {
                           this.subTabs,
                           this.RightPanel,
                           this.LeftPanel});
-            this.SummaryPanel.Location = new Point(0, 60);
-            this.SummaryPanel.Name = "pnlCopy";
-            this.SummaryPanel.Size = new Size(792, 470);
-            this.SummaryPanel.TabIndex = 6;
+            this.CopyPanel.Location = new Point(0, 60);
+            this.CopyPanel.Name = "pnlCopy";
+            this.CopyPanel.Size = new Size(792, 470);
+            this.CopyPanel.TabIndex = 6;
             //
             // tabCopy
             //
@@ -1985,15 +1985,15 @@ namespace pspVideo9
             this.CopyButton6.Size = new Size(112, 32);
             this.CopyButton6.TabIndex = 9;
             this.CopyButton6.Text = "Copy Video to PC";
-            this.CopyButton6.Click += new EventHandler(this.OnImportFromPspClick);
+            this.CopyButton6.Click += new EventHandler(this.OnCopyPspToPcClick);
             //
             // grpMemStick
             //
             this.CopyGroup1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.CopyGroup1.Controls.AddRange(new Control[] {
-                          this.DetailLabel,
-                          this.contactLabel,
-                          this.licenseLabel,
+                          this.freeColorLabel,
+                          this.otherColorLabel,
+                          this.movieColorLabel,
                           this.MsTitle2,
                           this.MsTitle1,
                           this.MsTitle4,
@@ -2008,27 +2008,27 @@ namespace pspVideo9
             //
             // lblPieColor3
             //
-            this.DetailLabel.BackColor = Color.DodgerBlue;
-            this.DetailLabel.Location = new Point(168, 64);
-            this.DetailLabel.Name = "lblPieColor3";
-            this.DetailLabel.Size = new Size(16, 16);
-            this.DetailLabel.TabIndex = 7;
+            this.freeColorLabel.BackColor = Color.DodgerBlue;
+            this.freeColorLabel.Location = new Point(168, 64);
+            this.freeColorLabel.Name = "lblPieColor3";
+            this.freeColorLabel.Size = new Size(16, 16);
+            this.freeColorLabel.TabIndex = 7;
             //
             // lblPieColor2
             //
-            this.contactLabel.BackColor = Color.DeepSkyBlue;
-            this.contactLabel.Location = new Point(168, 40);
-            this.contactLabel.Name = "lblPieColor2";
-            this.contactLabel.Size = new Size(16, 16);
-            this.contactLabel.TabIndex = 6;
+            this.otherColorLabel.BackColor = Color.DeepSkyBlue;
+            this.otherColorLabel.Location = new Point(168, 40);
+            this.otherColorLabel.Name = "lblPieColor2";
+            this.otherColorLabel.Size = new Size(16, 16);
+            this.otherColorLabel.TabIndex = 6;
             //
             // lblPieColor1
             //
-            this.licenseLabel.BackColor = Color.IndianRed;
-            this.licenseLabel.Location = new Point(168, 16);
-            this.licenseLabel.Name = "lblPieColor1";
-            this.licenseLabel.Size = new Size(16, 16);
-            this.licenseLabel.TabIndex = 5;
+            this.movieColorLabel.BackColor = Color.IndianRed;
+            this.movieColorLabel.Location = new Point(168, 16);
+            this.movieColorLabel.Name = "lblPieColor1";
+            this.movieColorLabel.Size = new Size(16, 16);
+            this.movieColorLabel.TabIndex = 5;
             //
             // lblMSOther
             //
@@ -2084,7 +2084,7 @@ namespace pspVideo9
             this.CopyButton7.Size = new Size(112, 32);
             this.CopyButton7.TabIndex = 11;
             this.CopyButton7.Text = "Move Video to PC";
-            this.CopyButton7.Click += new EventHandler(this.OnMoveToPspClick);
+            this.CopyButton7.Click += new EventHandler(this.OnMovePspToPcClick);
             //
             // cmdMovePSP
             //
@@ -2096,7 +2096,7 @@ namespace pspVideo9
             this.CopyButton5.Size = new Size(112, 32);
             this.CopyButton5.TabIndex = 10;
             this.CopyButton5.Text = "Move Video to PSP";
-            this.CopyButton5.Click += new EventHandler(this.OnCopyToPspClick);
+            this.CopyButton5.Click += new EventHandler(this.OnMovePcToPspClick);
             //
             // cmdDelVid
             //
@@ -2127,13 +2127,13 @@ namespace pspVideo9
             // grpFileProp
             //
             this.CopyGroup2.Controls.AddRange(new Control[] {
-                          this.startDatePicker,
+                          this.timePicker,
                           this.datePicker,
-                          this.startDateLabel,
+                          this.runningTimeLabel,
                           this.CopyText4,
                           this.CopyButton10Alt,
                           this.fileNameTextBox,
-                          this.proxyPortBox,
+                          this.fileTitleBox,
                           this.CopyText1,
                           this.CopyText2,
                           this.CopyText3});
@@ -2146,12 +2146,12 @@ namespace pspVideo9
             //
             // dtpPropTime
             //
-            this.startDatePicker.Format = DateTimePickerFormat.Time;
-            this.startDatePicker.Location = new Point(232, 64);
-            this.startDatePicker.Name = "dtpPropTime";
-            this.startDatePicker.ShowUpDown = true;
-            this.startDatePicker.Size = new Size(88, 20);
-            this.startDatePicker.TabIndex = 25;
+            this.timePicker.Format = DateTimePickerFormat.Time;
+            this.timePicker.Location = new Point(232, 64);
+            this.timePicker.Name = "dtpPropTime";
+            this.timePicker.ShowUpDown = true;
+            this.timePicker.Size = new Size(88, 20);
+            this.timePicker.TabIndex = 25;
             //
             // dtpPropDate
             //
@@ -2164,12 +2164,12 @@ namespace pspVideo9
             //
             // lblPropTime
             //
-            this.startDateLabel.Location = new Point(336, 44);
-            this.startDateLabel.Name = "lblPropTime";
-            this.startDateLabel.Size = new Size(128, 16);
-            this.startDateLabel.TabIndex = 23;
-            this.startDateLabel.Text = "Running Time: 03:34:34";
-            this.startDateLabel.Visible = false;
+            this.runningTimeLabel.Location = new Point(336, 44);
+            this.runningTimeLabel.Name = "lblPropTime";
+            this.runningTimeLabel.Size = new Size(128, 16);
+            this.runningTimeLabel.TabIndex = 23;
+            this.runningTimeLabel.Text = "Running Time: 03:34:34";
+            this.runningTimeLabel.Visible = false;
             //
             // lblPropSize
             //
@@ -2199,11 +2199,11 @@ namespace pspVideo9
             //
             // txtPropTitle
             //
-            this.proxyPortBox.Location = new Point(72, 16);
-            this.proxyPortBox.Name = "txtPropTitle";
-            this.proxyPortBox.Size = new Size(248, 20);
-            this.proxyPortBox.TabIndex = 19;
-            this.proxyPortBox.Text = "";
+            this.fileTitleBox.Location = new Point(72, 16);
+            this.fileTitleBox.Name = "txtPropTitle";
+            this.fileTitleBox.Size = new Size(248, 20);
+            this.fileTitleBox.TabIndex = 19;
+            this.fileTitleBox.Text = "";
             //
             // lblProp1
             //
@@ -2251,7 +2251,7 @@ namespace pspVideo9
             this.CopyButton8.Size = new Size(112, 32);
             this.CopyButton8.TabIndex = 13;
             this.CopyButton8.Text = "Thumbnail from Video";
-            this.CopyButton8.Click += new EventHandler(this.OpenVideoEditor);
+            this.CopyButton8.Click += new EventHandler(this.OpenThumbnailFromVideo);
             //
             // picThm
             //
@@ -2265,11 +2265,11 @@ namespace pspVideo9
             // pnlPSPcopy
             //
             this.RightPanel.Controls.AddRange(new Control[] {
-                          this.infoIcon,
+                          this.pspIcon,
                           this.CopyTitle2,
-                          this.SecondaryDirectoryLabel,
+                          this.PspDirectoryLabel,
                           this.CopyButton1Alt,
-                          this.destinationListView});
+                          this.pspFileList});
             this.RightPanel.Location = new Point(400, 0);
             this.RightPanel.Name = "pnlPSPcopy";
             this.RightPanel.Size = new Size(392, 328);
@@ -2277,12 +2277,12 @@ namespace pspVideo9
             //
             // picPSP
             //
-            this.infoIcon.Image = ((Image)(resources.GetObject("picPSP.Image")));
-            this.infoIcon.Location = new Point(8, 6);
-            this.infoIcon.Name = "picPSP";
-            this.infoIcon.Size = new Size(40, 40);
-            this.infoIcon.TabIndex = 15;
-            this.infoIcon.TabStop = false;
+            this.pspIcon.Image = ((Image)(resources.GetObject("picPSP.Image")));
+            this.pspIcon.Location = new Point(8, 6);
+            this.pspIcon.Name = "picPSP";
+            this.pspIcon.Size = new Size(40, 40);
+            this.pspIcon.TabIndex = 15;
+            this.pspIcon.TabStop = false;
             //
             // lblMyPSP
             //
@@ -2295,11 +2295,11 @@ namespace pspVideo9
             //
             // lblDirPSP
             //
-            this.SecondaryDirectoryLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.SecondaryDirectoryLabel.Location = new Point(56, 32);
-            this.SecondaryDirectoryLabel.Name = "lblDirPSP";
-            this.SecondaryDirectoryLabel.Size = new Size(248, 16);
-            this.SecondaryDirectoryLabel.TabIndex = 19;
+            this.PspDirectoryLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.PspDirectoryLabel.Location = new Point(56, 32);
+            this.PspDirectoryLabel.Name = "lblDirPSP";
+            this.PspDirectoryLabel.Size = new Size(248, 16);
+            this.PspDirectoryLabel.TabIndex = 19;
             //
             // cmdRefreshPSP
             //
@@ -2314,50 +2314,50 @@ namespace pspVideo9
             //
             // lvPSPFiles
             //
-            this.destinationListView.AllowDrop = true;
-            this.destinationListView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.destinationListView.Columns.AddRange(new ColumnHeader[] {
-                          this.SettingsColumnHeader,
-                          this.DetailColumnHeader,
-                          this.NoteColumnHeader,
-                          this.LogColumnHeader});
-            this.destinationListView.FullRowSelect = true;
-            this.destinationListView.Location = new Point(0, 48);
-            this.destinationListView.Name = "lvPSPFiles";
-            this.destinationListView.Size = new Size(392, 280);
-            this.destinationListView.TabIndex = 0;
-            this.destinationListView.View = View.Details;
-            this.destinationListView.MouseDown += new MouseEventHandler(this.OnPspListMouseDown);
-            this.destinationListView.DragDrop += new DragEventHandler(this.OnPspListDragDrop);
-            this.destinationListView.DragEnter += new DragEventHandler(this.OnPspListDragEnter);
-            this.destinationListView.MouseMove += new MouseEventHandler(this.OnPspListMouseMove);
-            this.destinationListView.SelectedIndexChanged += new EventHandler(this.OnPspSelectionChanged);
+            this.pspFileList.AllowDrop = true;
+            this.pspFileList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.pspFileList.Columns.AddRange(new ColumnHeader[] {
+                          this.PspFileColumnHeader,
+                          this.PspSizeColumnHeader,
+                          this.PspTitleColumnHeader,
+                          this.PspDateColumnHeader});
+            this.pspFileList.FullRowSelect = true;
+            this.pspFileList.Location = new Point(0, 48);
+            this.pspFileList.Name = "lvPSPFiles";
+            this.pspFileList.Size = new Size(392, 280);
+            this.pspFileList.TabIndex = 0;
+            this.pspFileList.View = View.Details;
+            this.pspFileList.MouseDown += new MouseEventHandler(this.OnPspListMouseDown);
+            this.pspFileList.DragDrop += new DragEventHandler(this.OnPspListDragDrop);
+            this.pspFileList.DragEnter += new DragEventHandler(this.OnPspListDragEnter);
+            this.pspFileList.MouseMove += new MouseEventHandler(this.OnPspListMouseMove);
+            this.pspFileList.SelectedIndexChanged += new EventHandler(this.OnPspSelectionChanged);
             //
             // File
             //
-            this.SettingsColumnHeader.Text = "File";
-            this.SettingsColumnHeader.Width = 110;
+            this.PspFileColumnHeader.Text = "File";
+            this.PspFileColumnHeader.Width = 110;
             //
             // Size
             //
-            this.DetailColumnHeader.Text = "Size";
-            this.DetailColumnHeader.Width = 70;
+            this.PspSizeColumnHeader.Text = "Size";
+            this.PspSizeColumnHeader.Width = 70;
             //
             // Title
             //
-            this.NoteColumnHeader.Text = "Title";
-            this.NoteColumnHeader.Width = 300;
+            this.PspTitleColumnHeader.Text = "Title";
+            this.PspTitleColumnHeader.Width = 300;
             //
             // Creation Date
             //
-            this.LogColumnHeader.Text = "Creation Date";
-            this.LogColumnHeader.Width = 140;
+            this.PspDateColumnHeader.Text = "Creation Date";
+            this.PspDateColumnHeader.Width = 140;
             //
             // pnlPCcopy
             //
             this.LeftPanel.Controls.AddRange(new Control[] {
-                          this.queueList,
-                          this.warningIcon,
+                          this.pcFileList,
+                          this.pcIcon,
                           this.OutputDirectoryLabel,
                           this.CopyTitle1,
                           this.CopyButton1});
@@ -2367,12 +2367,12 @@ namespace pspVideo9
             //
             // picPC
             //
-            this.warningIcon.Image = ((Image)(resources.GetObject("picPC.Image")));
-            this.warningIcon.Location = new Point(8, 6);
-            this.warningIcon.Name = "picPC";
-            this.warningIcon.Size = new Size(40, 40);
-            this.warningIcon.TabIndex = 14;
-            this.warningIcon.TabStop = false;
+            this.pcIcon.Image = ((Image)(resources.GetObject("picPC.Image")));
+            this.pcIcon.Location = new Point(8, 6);
+            this.pcIcon.Name = "picPC";
+            this.pcIcon.Size = new Size(40, 40);
+            this.pcIcon.TabIndex = 14;
+            this.pcIcon.TabStop = false;
             //
             // lblDirPC
             //
@@ -2404,25 +2404,25 @@ namespace pspVideo9
             //
             // pnlAbout
             //
-            this.QueuePanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.QueuePanel.BackColor = Color.White;
-            this.QueuePanel.Controls.AddRange(new Control[] {
+            this.AboutPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.AboutPanel.BackColor = Color.White;
+            this.AboutPanel.Controls.AddRange(new Control[] {
                           this.AboutGroup2,
                           this.AboutGroup1,
-                          this.splashBox});
-            this.QueuePanel.Location = new Point(0, 60);
-            this.QueuePanel.Name = "pnlAbout";
-            this.QueuePanel.Size = new Size(792, 470);
-            this.QueuePanel.TabIndex = 6;
+                          this.zalnetraPicture});
+            this.AboutPanel.Location = new Point(0, 60);
+            this.AboutPanel.Name = "pnlAbout";
+            this.AboutPanel.Size = new Size(792, 470);
+            this.AboutPanel.TabIndex = 6;
             //
             // grpAbout
             //
             this.AboutGroup2.Anchor = AnchorStyles.Top;
             this.AboutGroup2.Controls.AddRange(new Control[] {
-                          this.progressLabel,
-                          this.errorLabel,
-                          this.warningLabel,
-                          this.AboutLabel,
+                          this.trademarksLabel,
+                          this.copyrightLabel,
+                          this.creditsLabel,
+                          this.VersionLabel,
                           this.descriptionLabel});
             this.AboutGroup2.Location = new Point(400, 8);
             this.AboutGroup2.Name = "grpAbout";
@@ -2433,40 +2433,40 @@ namespace pspVideo9
             //
             // lblAbout3
             //
-            this.progressLabel.Location = new Point(16, 184);
-            this.progressLabel.Name = "lblAbout3";
-            this.progressLabel.Size = new Size(360, 16);
-            this.progressLabel.TabIndex = 9;
-            this.progressLabel.Text = "All trademarks and copyrights are owned by their respective owners";
-            this.progressLabel.TextAlign = ContentAlignment.TopCenter;
+            this.trademarksLabel.Location = new Point(16, 184);
+            this.trademarksLabel.Name = "lblAbout3";
+            this.trademarksLabel.Size = new Size(360, 16);
+            this.trademarksLabel.TabIndex = 9;
+            this.trademarksLabel.Text = "All trademarks and copyrights are owned by their respective owners";
+            this.trademarksLabel.TextAlign = ContentAlignment.TopCenter;
             //
             // lblCopyright
             //
-            this.errorLabel.BackColor = Color.Transparent;
-            this.errorLabel.Location = new Point(16, 200);
-            this.errorLabel.Name = "lblCopyright";
-            this.errorLabel.Size = new Size(360, 16);
-            this.errorLabel.TabIndex = 8;
-            this.errorLabel.Text = "© 2005 Zalnetra Holdings. All Rights Reserved. ";
-            this.errorLabel.TextAlign = ContentAlignment.TopCenter;
+            this.copyrightLabel.BackColor = Color.Transparent;
+            this.copyrightLabel.Location = new Point(16, 200);
+            this.copyrightLabel.Name = "lblCopyright";
+            this.copyrightLabel.Size = new Size(360, 16);
+            this.copyrightLabel.TabIndex = 8;
+            this.copyrightLabel.Text = "© 2005 Zalnetra Holdings. All Rights Reserved. ";
+            this.copyrightLabel.TextAlign = ContentAlignment.TopCenter;
             //
             // lblAbout2
             //
-            this.warningLabel.Location = new Point(16, 80);
-            this.warningLabel.Name = "lblAbout2";
-            this.warningLabel.Size = new Size(360, 72);
-            this.warningLabel.TabIndex = 2;
-            this.warningLabel.Text = "x264 Team, FAAC Team, MEncoder Team, FFMPEG Team, PocketCoders, Jordan Ellis";
+            this.creditsLabel.Location = new Point(16, 80);
+            this.creditsLabel.Name = "lblAbout2";
+            this.creditsLabel.Size = new Size(360, 72);
+            this.creditsLabel.TabIndex = 2;
+            this.creditsLabel.Text = "x264 Team, FAAC Team, MEncoder Team, FFMPEG Team, PocketCoders, Jordan Ellis";
             //
             // lblVersion
             //
-            this.AboutLabel.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            this.AboutLabel.Location = new Point(8, 16);
-            this.AboutLabel.Name = "lblVersion";
-            this.AboutLabel.Size = new Size(368, 24);
-            this.AboutLabel.TabIndex = 1;
-            this.AboutLabel.Text = "Version";
-            this.AboutLabel.TextAlign = ContentAlignment.TopCenter;
+            this.VersionLabel.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            this.VersionLabel.Location = new Point(8, 16);
+            this.VersionLabel.Name = "lblVersion";
+            this.VersionLabel.Size = new Size(368, 24);
+            this.VersionLabel.TabIndex = 1;
+            this.VersionLabel.Text = "Version";
+            this.VersionLabel.TextAlign = ContentAlignment.TopCenter;
             //
             // lblAbout1
             //
@@ -2512,15 +2512,15 @@ namespace pspVideo9
             //
             // picZalnetra
             //
-            this.splashBox.Anchor = AnchorStyles.Top;
-            this.splashBox.Cursor = Cursors.Hand;
-            this.splashBox.Image = ((Image)(resources.GetObject("picZalnetra.Image")));
-            this.splashBox.Location = new Point(8, 242);
-            this.splashBox.Name = "picZalnetra";
-            this.splashBox.Size = new Size(776, 220);
-            this.splashBox.TabIndex = 0;
-            this.splashBox.TabStop = false;
-            this.splashBox.Click += new EventHandler(this.OnCastingLinkClick);
+            this.zalnetraPicture.Anchor = AnchorStyles.Top;
+            this.zalnetraPicture.Cursor = Cursors.Hand;
+            this.zalnetraPicture.Image = ((Image)(resources.GetObject("picZalnetra.Image")));
+            this.zalnetraPicture.Location = new Point(8, 242);
+            this.zalnetraPicture.Name = "picZalnetra";
+            this.zalnetraPicture.Size = new Size(776, 220);
+            this.zalnetraPicture.TabIndex = 0;
+            this.zalnetraPicture.TabStop = false;
+            this.zalnetraPicture.Click += new EventHandler(this.OnCastingLinkClick);
             //
             // trayIcon
             //
@@ -2553,11 +2553,11 @@ namespace pspVideo9
             this.BackColor = Color.White;
             this.ClientSize = new Size(792, 530);
             this.Controls.AddRange(new Control[] {
-                          this.IntroPanel,
+                          this.ConvertPanel,
                           this.topPanel,
-                          this.SummaryPanel,
-                          this.AdvancedPanel,
-                          this.QueuePanel});
+                          this.CopyPanel,
+                          this.SetupPanel,
+                          this.AboutPanel});
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Name = "pspVideo9";
             this.Text = "PSP Video 9 AVC";
@@ -2569,13 +2569,13 @@ namespace pspVideo9
             this.networkGroup.ResumeLayout(false);
             this.SetupTab2.ResumeLayout(false);
             this.ProGroup2.ResumeLayout(false);
-            this.qualityTrackBar.EndInit();
+            this.volumeTrackBar.EndInit();
             this.ProGroup1.ResumeLayout(false);
-            this.audioOptionsGroup.ResumeLayout(false);
-            this.heightUpDown.EndInit();
-            this.cropTopUpDown.EndInit();
-            this.widthUpDown.EndInit();
-            this.cropLeftUpDown.EndInit();
+            this.cropGroup.ResumeLayout(false);
+            this.bottomCropUpDown.EndInit();
+            this.rightCropUpDown.EndInit();
+            this.topCropUpDown.EndInit();
+            this.leftCropUpDown.EndInit();
             this.SetupTab3.ResumeLayout(false);
             this.PicGroup1.ResumeLayout(false);
             this.PicGroup3.ResumeLayout(false);
@@ -2584,10 +2584,10 @@ namespace pspVideo9
             this.ConvertGroup1.ResumeLayout(false);
             this.EditGroupBox.ResumeLayout(false);
             this.topPanel.ResumeLayout(false);
-            this.IntroPanel.ResumeLayout(false);
+            this.ConvertPanel.ResumeLayout(false);
             this.ConvertGroup2.ResumeLayout(false);
-            this.AdvancedPanel.ResumeLayout(false);
-            this.SummaryPanel.ResumeLayout(false);
+            this.SetupPanel.ResumeLayout(false);
+            this.CopyPanel.ResumeLayout(false);
             this.subTabs.ResumeLayout(false);
             this.CopyTab1.ResumeLayout(false);
             this.CopyGroup1.ResumeLayout(false);
@@ -2595,7 +2595,7 @@ namespace pspVideo9
             this.CopyGroup2.ResumeLayout(false);
             this.RightPanel.ResumeLayout(false);
             this.LeftPanel.ResumeLayout(false);
-            this.QueuePanel.ResumeLayout(false);
+            this.AboutPanel.ResumeLayout(false);
             this.AboutGroup2.ResumeLayout(false);
             this.AboutGroup1.ResumeLayout(false);
             this.ResumeLayout(false);

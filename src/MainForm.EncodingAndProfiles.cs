@@ -31,9 +31,9 @@ namespace pspVideo9
                     SetStatusMessage(false, "Encoding Audio");
 
                     //Audio & Video Position
-                    ElapsedLabel.Text = "Current Audio Position:";
+                    PositionLabel.Text = "Current Audio Position:";
 
-                    RemainingLabel.Text = "Audio Data:";
+                    DataLabel.Text = "Audio Data:";
 
                     // Encoders are expected in the apps folder beside the executable.
                     pAppPath = System.Windows.Forms.Application.StartupPath + "\\apps\\ffmpeg.exe";
@@ -49,9 +49,9 @@ namespace pspVideo9
                     SetStatusMessage(false, "Encoding Video");
 
                     //Audio & Video Position
-                    ElapsedLabel.Text = "Current Video Position:";
+                    PositionLabel.Text = "Current Video Position:";
 
-                    RemainingLabel.Text = "Current Video Frame:";
+                    DataLabel.Text = "Current Video Frame:";
 
                     SpeedLabel.Text = "Video Rendering Rate:";
 
@@ -194,7 +194,7 @@ namespace pspVideo9
 
                             string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
 
-                            BitrateBox.Text = pPst;
+                            DataBox.Text = pPst;
 
                             //Gets Current Time and displays
                             int startIndex1 = line.IndexOf("time=") + 5;
@@ -203,7 +203,7 @@ namespace pspVideo9
 
                             string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
 
-                            FrameCountBox.Text = pPst1;
+                            PositionBox.Text = pPst1;
 
                             System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
 
@@ -213,7 +213,7 @@ namespace pspVideo9
 
                             // The bar shows progress within this step only. For example,
                             // time=2512.8 of 5025.6 total seconds gives 50.
-                            ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
+                            StepProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
 
                             // The audio step fills 0–20 of the overall progress. For example,
                             // halfway through audio gives 10.
@@ -255,7 +255,7 @@ namespace pspVideo9
 
                         string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
 
-                        BitrateBox.Text = pPst;
+                        DataBox.Text = pPst;
 
                         //Gets Current Time and displays
                         int startIndex1 = line.IndexOf("Pos:") + 4;
@@ -264,7 +264,7 @@ namespace pspVideo9
 
                         string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
 
-                        FrameCountBox.Text = pPst1;
+                        PositionBox.Text = pPst1;
 
                         System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
 
@@ -273,7 +273,7 @@ namespace pspVideo9
 
                         double pPst2 = Double.Parse(pPst1, nFI);
 
-                        ConversionProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
+                        StepProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
 
                         // The video step fills 20–90 of the overall progress. For example, halfway
                         // through video gives 20 + 35 = 55.
@@ -302,9 +302,9 @@ namespace pspVideo9
                     {
                         // The label switches to the writing phase only once. After that the
                         // overall progress is fixed at 94.
-                        if (args.Text.StartsWith("Writing:") && (AlternateStatusLabel.Text == "Mux MP4 A/V - Importing Video"))
+                        if (args.Text.StartsWith("Writing:") && (StepStatusLabel.Text == "Mux MP4 A/V - Importing Video"))
                         {
-                            AlternateStatusLabel.Text = "Mux MP4 A/V - Writing Mux File";
+                            StepStatusLabel.Text = "Mux MP4 A/V - Writing Mux File";
                             SetProgress(94);
                         }
 
@@ -316,7 +316,7 @@ namespace pspVideo9
 
                         string pPst3 = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
 
-                        ConversionProgressBar.Value = Int32.Parse(pPst3);
+                        StepProgressBar.Value = Int32.Parse(pPst3);
                     }
 
                     break;
@@ -329,12 +329,12 @@ namespace pspVideo9
                     // track is written.
                     if (args.Text.StartsWith("VideoTrack"))
                     {
-                        ConversionProgressBar.Value = 50;
+                        StepProgressBar.Value = 50;
                     }
 
                     if (args.Text.StartsWith("AudioTrack"))
                     {
-                        ConversionProgressBar.Value = 100;
+                        StepProgressBar.Value = 100;
 
                     }
 
@@ -352,12 +352,12 @@ namespace pspVideo9
                     // gives 50 on the bar and 98 overall, and video gives 100 on both.
                     if (args.Text.StartsWith("Output"))
                     {
-                        ConversionProgressBar.Value = 25;
+                        StepProgressBar.Value = 25;
                     }
 
                     if (args.Text.StartsWith("frame"))
                     {
-                        ConversionProgressBar.Value = 50;
+                        StepProgressBar.Value = 50;
 
                     }
 
@@ -368,7 +368,7 @@ namespace pspVideo9
 
                     if (args.Text.StartsWith("video"))
                     {
-                        ConversionProgressBar.Value = 100;
+                        StepProgressBar.Value = 100;
 
                     }
 
@@ -583,13 +583,13 @@ namespace pspVideo9
 
             SetStatusMessage(true, Translate("transTitle7"));
 
-            AlternateStatusLabel.Text = "";
+            StepStatusLabel.Text = "";
 
             overallProgress.Value = 0;
 
             RefreshFileList(0, OutputDirectoryLabel.Text);
 
-            if (SecondaryTimerCheckBox.Checked)
+            if (AutoCopyCheckBox.Checked)
             {
                 CopyFileToDestination(CurrentJob.GetOutputFileName());
             }
@@ -620,7 +620,7 @@ namespace pspVideo9
         private void OnProfileSelected(object sender, EventArgs e)
         {
             // With no selection there is nothing to load, so the editor is left as it is.
-            string fullname = (string)DefaultPresetBox.SelectedItem;
+            string fullname = (string)ExistingProfilesBox.SelectedItem;
 
             if (fullname == null)
             {
@@ -632,7 +632,7 @@ namespace pspVideo9
 
                 profileNameBox.Text = profile.getName();
 
-                aspectRatioBox.Text = profile.GetVideoMode();
+                videoModeBox.Text = profile.GetVideoMode();
 
                 resolutionBox.Text = profile.GetResolution();
 
@@ -657,42 +657,42 @@ namespace pspVideo9
                     channelsBox.Text = "Stereo";
                 }
 
-                qualityPercentBox.Text = profile.GetVolume().ToString() + "%";
+                volumeBox.Text = profile.GetVolume().ToString() + "%";
 
                 // The track bar runs 0–10 in steps of 20%, so values above 200 are pinned at 10.
                 // Below that the value is truncated: 150% shows 7, and moving the bar then gives
                 // 140%.
                 if (profile.GetVolume() > 200)
                 {
-                    qualityTrackBar.Value = 10;
+                    volumeTrackBar.Value = 10;
                 }
                 else
                 {
-                    qualityTrackBar.Value = profile.GetVolume() / 20;
+                    volumeTrackBar.Value = profile.GetVolume() / 20;
                 }
 
                 sampleRateBox.Text = profile.GetSampleRate() + " Hz";
 
                 extraArgsBox.Text = profile.GetCustomFlags();
 
-                audioOptionsCheck.Checked = profile.IsCropEnabled();
+                cropCheckBox.Checked = profile.IsCropEnabled();
 
-                audioOptionsGroup.Enabled = audioOptionsCheck.Checked;
+                cropGroup.Enabled = cropCheckBox.Checked;
 
                 // These Value assignments take the stored numbers as they are.
-                widthUpDown.Value = (decimal)profile.GetCropTop();
+                topCropUpDown.Value = (decimal)profile.GetCropTop();
 
-                heightUpDown.Value = (decimal)profile.GetCropBottom();
+                bottomCropUpDown.Value = (decimal)profile.GetCropBottom();
 
-                cropLeftUpDown.Value = (decimal)profile.GetCropLeft();
+                leftCropUpDown.Value = (decimal)profile.GetCropLeft();
 
-                cropTopUpDown.Value = (decimal)profile.GetCropRight();
+                rightCropUpDown.Value = (decimal)profile.GetCropRight();
 
                 aviSynthPathBox.Text = profile.GetAvsFile();
 
-                parametersBox.Text = profile.GetAspect();
+                aspectBox.Text = profile.GetAspect();
 
-                saveProfileButton.Enabled = true;
+                removeProfileButton.Enabled = true;
 
                 // Mode 2 marks the editor as showing an existing profile. OnSaveProfileClicked
                 // uses it to update instead of add.
@@ -707,7 +707,7 @@ namespace pspVideo9
             // Mode 1 makes the next save create a new profile from the editor fields.
             PresetList.SetVersion(1);
 
-            saveProfileButton.Enabled = false;
+            removeProfileButton.Enabled = false;
 
             profileNameBox.Text = "";
         }
@@ -715,18 +715,18 @@ namespace pspVideo9
         private void OnDeleteProfileClicked(object sender, EventArgs e)
         {
             // The last remaining profile cannot be deleted, so there is always one to select.
-            if (DefaultPresetBox.Items.Count == 1)
+            if (ExistingProfilesBox.Items.Count == 1)
             {
                 MessageBox.Show(Translate("proMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            DialogResult dialogResult = MessageBox.Show(Translate("proMsgBoxText2") + DefaultPresetBox.SelectedItem, "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult dialogResult = MessageBox.Show(Translate("proMsgBoxText2") + ExistingProfilesBox.SelectedItem, "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dialogResult == DialogResult.Yes)
             {
-                saveProfileButton.Enabled = false;
+                removeProfileButton.Enabled = false;
 
-                PresetList.RemoveProfile(DefaultPresetBox.SelectedItem);
+                PresetList.RemoveProfile(ExistingProfilesBox.SelectedItem);
 
                 RefreshProfileLists();
                 // After a delete the editor is idle. Neither add nor update applies until a
@@ -746,24 +746,24 @@ namespace pspVideo9
             {
                 Profile newProfile = new Profile();
 
-                newProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+                newProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, videoModeBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, volumeBox.Text, sampleRateBox.Text, cropCheckBox.Checked, topCropUpDown.Text, bottomCropUpDown.Text, leftCropUpDown.Text, rightCropUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, aspectBox.Text);
 
                 PresetList.AddOrUpdateProfile(newProfile);
 
                 RefreshProfileLists();
 
-                DefaultPresetBox.Text = newProfile.getName();
+                ExistingProfilesBox.Text = newProfile.getName();
 
-                saveProfileButton.Enabled = false;
+                removeProfileButton.Enabled = false;
             }
             else if (PresetList.GetVersion() == 2)
             {
 
-                Profile selectedProfile = PresetList.GetProfile(DefaultPresetBox.SelectedItem);
+                Profile selectedProfile = PresetList.GetProfile(ExistingProfilesBox.SelectedItem);
 
                 // The old entry is removed from the combo box first. RefreshProfileLists then
                 // rebuilds the list from PresetList.
-                DefaultPresetBox.Items.Remove(DefaultPresetBox.SelectedItem);
+                ExistingProfilesBox.Items.Remove(ExistingProfilesBox.SelectedItem);
 
                 // A rename re-keys the profile: it is removed under the old name and added under
                 // the new one. This keeps PresetList lookups by name working.
@@ -776,15 +776,15 @@ namespace pspVideo9
                     PresetList.AddOrUpdateProfile(selectedProfile);
                 }
 
-                selectedProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, aspectRatioBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, qualityPercentBox.Text, sampleRateBox.Text, audioOptionsCheck.Checked, widthUpDown.Text, heightUpDown.Text, cropLeftUpDown.Text, cropTopUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, parametersBox.Text);
+                selectedProfile.UpdateFromStrings(profileNameBox.Text, resolutionBox.Text, videoModeBox.Text, videoBitrateBox.Text, frameRateBox.Text, audioBitrateBox.Text, channelsBox.Text, volumeBox.Text, sampleRateBox.Text, cropCheckBox.Checked, topCropUpDown.Text, bottomCropUpDown.Text, leftCropUpDown.Text, rightCropUpDown.Text, extraArgsBox.Text, aviSynthPathBox.Text, aspectBox.Text);
 
                 PresetList.SetDirty(true);
 
                 RefreshProfileLists();
 
-                DefaultPresetBox.Text = selectedProfile.getName();
+                ExistingProfilesBox.Text = selectedProfile.getName();
 
-                saveProfileButton.Enabled = false;
+                removeProfileButton.Enabled = false;
             }
 
             // Every save path ends back in idle mode 0.
@@ -795,32 +795,32 @@ namespace pspVideo9
         private void RefreshProfileLists()
         {
             // All four combo boxes are rebuilt from the same list. Each one except
-            // DefaultPresetBox is reset to the default profile name.
-            DefaultPresetBox.Items.Clear();
-            FillPresetList(DefaultPresetBox, PresetList.GetProfileTable());
+            // ExistingProfilesBox is reset to the default profile name.
+            ExistingProfilesBox.Items.Clear();
+            FillPresetList(ExistingProfilesBox, PresetList.GetProfileTable());
 
-            InputPresetBox.Items.Clear();
-            FillPresetList(InputPresetBox, PresetList.GetProfileTable());
-            InputPresetBox.Text = AppSettings.GetDefaultProfile();
+            DefaultProfileBox.Items.Clear();
+            FillPresetList(DefaultProfileBox, PresetList.GetProfileTable());
+            DefaultProfileBox.Text = AppSettings.GetDefaultProfile();
 
-            TargetPresetBox.Items.Clear();
-            FillPresetList(TargetPresetBox, PresetList.GetProfileTable());
-            TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+            JobProfileBox.Items.Clear();
+            FillPresetList(JobProfileBox, PresetList.GetProfileTable());
+            JobProfileBox.Text = AppSettings.GetDefaultProfile();
 
-            QueuePresetBox.Items.Clear();
-            FillPresetList(QueuePresetBox, PresetList.GetProfileTable());
-            QueuePresetBox.Text = AppSettings.GetDefaultProfile();
+            PickerProfileBox.Items.Clear();
+            FillPresetList(PickerProfileBox, PresetList.GetProfileTable());
+            PickerProfileBox.Text = AppSettings.GetDefaultProfile();
         }
 
-        private void OnQualityScrolled(object sender, EventArgs e)
+        private void OnVolumeScrolled(object sender, EventArgs e)
         {
             // This is the reverse of the track bar mapping: each step is 20%, so 7 gives 140%.
-            qualityPercentBox.Text = (qualityTrackBar.Value * 20) + "%";
+            volumeBox.Text = (volumeTrackBar.Value * 20) + "%";
         }
 
-        private void OnAudioOptionsToggled(object sender, EventArgs e)
+        private void OnCropToggled(object sender, EventArgs e)
         {
-            audioOptionsGroup.Enabled = audioOptionsCheck.Checked;
+            cropGroup.Enabled = cropCheckBox.Checked;
         }
 
         private void OnBrowseAviSynthClicked(object sender, EventArgs e)
@@ -954,7 +954,7 @@ namespace pspVideo9
             }
 
             // PASS VALIDATION TEST
-            if (qualityPercentBox.Text.EndsWith("%") == false)
+            if (volumeBox.Text.EndsWith("%") == false)
             {
                 MessageBox.Show(Translate("proMsgBoxText16"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -965,7 +965,7 @@ namespace pspVideo9
             {
 
                 // Only the trailing '%' is removed, so the volume must be a whole number.
-                int.Parse(qualityPercentBox.Text.Substring(0, qualityPercentBox.Text.Length - 1));
+                int.Parse(volumeBox.Text.Substring(0, volumeBox.Text.Length - 1));
 
             }
             catch (Exception)
@@ -977,7 +977,7 @@ namespace pspVideo9
 
             // Width, height and both crop values must be even. The % 2 == 1 test rejects positive
             // odd values.
-            if (widthUpDown.Value % 2 == 1)
+            if (topCropUpDown.Value % 2 == 1)
             {
 
                 MessageBox.Show(Translate("proMsgBoxText18"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -986,7 +986,7 @@ namespace pspVideo9
 
             }
 
-            if (heightUpDown.Value % 2 == 1)
+            if (bottomCropUpDown.Value % 2 == 1)
             {
 
                 MessageBox.Show(Translate("proMsgBoxText19"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -995,7 +995,7 @@ namespace pspVideo9
 
             }
 
-            if (cropLeftUpDown.Value % 2 == 1)
+            if (leftCropUpDown.Value % 2 == 1)
             {
 
                 MessageBox.Show(Translate("proMsgBoxText20"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1004,7 +1004,7 @@ namespace pspVideo9
 
             }
 
-            if (cropTopUpDown.Value % 2 == 1)
+            if (rightCropUpDown.Value % 2 == 1)
             {
 
                 MessageBox.Show(Translate("proMsgBoxText21"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);

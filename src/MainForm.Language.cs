@@ -4,7 +4,7 @@ namespace pspVideo9 {
 	public partial class MainForm : System.Windows.Forms.Form {
 		/// <summary>
 		/// Puts the chosen language's texts on every labelled control, then copies the texts that
-		/// later dialogs and status updates need into PresetTable. Each control reads its own key,
+		/// later dialogs and status updates need into LanguageStrings. Each control reads its own key,
 		/// so a key missing from one language file affects only the controls and entries that use
 		/// it.
 		/// </summary>
@@ -31,9 +31,9 @@ namespace pspVideo9 {
 			ConvertGroup2.Text = lang.GetElement("convertGroup2").GetData();
 			ConvertButton2.Text = lang.GetElement("convertButton2").GetData();
 			ConvertButton3.Text = lang.GetElement("convertButton3").GetData();
-			// Key numbers do not follow control names. ApplyEditButton reads "convertButton4", and
+			// Key numbers do not follow control names. RemoveFromQueueButton reads "convertButton4", and
 			// QueueActionButton reads "convertButton5".
-			ApplyEditButton.Text = lang.GetElement("convertButton4").GetData();
+			RemoveFromQueueButton.Text = lang.GetElement("convertButton4").GetData();
 			EditGroupBox.Text = lang.GetElement("convertGroup3").GetData();
 			ConvertText1.Text = lang.GetElement("convertText1").GetData();
 			ConvertText2.Text = lang.GetElement("convertText2").GetData();
@@ -46,16 +46,16 @@ namespace pspVideo9 {
 			CopyButton1.Text = lang.GetElement("copyButton1").GetData();
 			// Both copy buttons show the same "copyButton1" text. Changing that key changes both.
 			CopyButton1Alt.Text = lang.GetElement("copyButton1").GetData();
-			StatusColumnHeader.Text = lang.GetElement("copyColumn1").GetData();
-			ProgressColumnHeader.Text = lang.GetElement("copyColumn2").GetData();
-			ElapsedColumnHeader.Text = lang.GetElement("copyColumn3").GetData();
-			EtaColumnHeader.Text = lang.GetElement("copyColumn4").GetData();
+			PcFileColumnHeader.Text = lang.GetElement("copyColumn1").GetData();
+			PcSizeColumnHeader.Text = lang.GetElement("copyColumn2").GetData();
+			PcTitleColumnHeader.Text = lang.GetElement("copyColumn3").GetData();
+			PcDateColumnHeader.Text = lang.GetElement("copyColumn4").GetData();
 			// The second list's four headers reuse the "copyColumn1" to "copyColumn4" keys of the
 			// first list, so each pair of columns shows identical captions.
-			SettingsColumnHeader.Text = lang.GetElement("copyColumn1").GetData();
-			DetailColumnHeader.Text = lang.GetElement("copyColumn2").GetData();
-			NoteColumnHeader.Text = lang.GetElement("copyColumn3").GetData();
-			LogColumnHeader.Text = lang.GetElement("copyColumn4").GetData();
+			PspFileColumnHeader.Text = lang.GetElement("copyColumn1").GetData();
+			PspSizeColumnHeader.Text = lang.GetElement("copyColumn2").GetData();
+			PspTitleColumnHeader.Text = lang.GetElement("copyColumn3").GetData();
+			PspDateColumnHeader.Text = lang.GetElement("copyColumn4").GetData();
 			CopyTab1.Text = lang.GetElement("copyTab1").GetData();
 			CopyTab2.Text = lang.GetElement("copyTab2").GetData();
 			CopyButton2.Text = lang.GetElement("copyButton2").GetData();
@@ -65,7 +65,7 @@ namespace pspVideo9 {
 			CopyButton6.Text = lang.GetElement("copyButton6").GetData();
 			CopyButton7.Text = lang.GetElement("copyButton7").GetData();
 			CopyGroup1.Text = lang.GetElement("copyGroup1").GetData();
-			// The colon is added only for the label. The PresetTable copies of msTitle1 to
+			// The colon is added only for the label. The LanguageStrings copies of msTitle1 to
 			// msTitle4 hold the text without it.
 			MsTitle1.Text = lang.GetElement("msTitle1").GetData() + ":";
 			MsTitle2.Text = lang.GetElement("msTitle2").GetData() + ":";
@@ -103,15 +103,13 @@ namespace pspVideo9 {
 			SetButton1.Text = lang.GetElement("setButton1").GetData();
 			SetButton2.Text = lang.GetElement("setButton2").GetData();
 			// "setButton1" labels four buttons (SetButton1, SetButton1Second, SetButton1Alt,
-			// SetButton1Third), and it is also kept in PresetTable.
+			// SetButton1Third), and it is also kept in LanguageStrings.
 			SetButton1Second.Text = lang.GetElement("setButton1").GetData();
 			SetButton3.Text = lang.GetElement("setButton3").GetData();
 			SetButton1Alt.Text = lang.GetElement("setButton1").GetData();
 			SetButton4.Text = lang.GetElement("setButton4").GetData();
-			// The checkbox keys cross over: SecondaryTimerCheckBox takes "setCheck1" and
-			// PrimaryTimerCheckBox takes "setCheck2".
-			SecondaryTimerCheckBox.Text = lang.GetElement("setCheck1").GetData();
-			PrimaryTimerCheckBox.Text = lang.GetElement("setCheck2").GetData();
+			AutoCopyCheckBox.Text = lang.GetElement("setCheck1").GetData();
+			AutoQueueCheckBox.Text = lang.GetElement("setCheck2").GetData();
 			ProGroup1.Text = lang.GetElement("proGroup1").GetData();
 			ProGroup2.Text = lang.GetElement("proGroup2").GetData();
 			ProText1.Text = lang.GetElement("proText1").GetData();
@@ -124,14 +122,14 @@ namespace pspVideo9 {
 			ProText11.Text = lang.GetElement("proText11").GetData();
 			ProText12.Text = lang.GetElement("proText12").GetData();
 			ProText13.Text = lang.GetElement("proText13").GetData();
-			// HintLabel is driven by "proText14", and saveProfileButton below by "proButton2".
+			// volumeLabel is driven by "proText14", and removeProfileButton below by "proButton2".
 			// Renaming keys in the language files must follow these pairs, not the control names.
-			HintLabel.Text = lang.GetElement("proText14").GetData();
+			volumeLabel.Text = lang.GetElement("proText14").GetData();
 			ProButton1.Text = lang.GetElement("proButton1").GetData();
-			saveProfileButton.Text = lang.GetElement("proButton2").GetData();
+			removeProfileButton.Text = lang.GetElement("proButton2").GetData();
 			SetButton1Third.Text = lang.GetElement("setButton1").GetData();
 			CopyButton10.Text = lang.GetElement("copyButton10").GetData();
-			audioOptionsCheck.Text = lang.GetElement("proCheck1").GetData();
+			cropCheckBox.Text = lang.GetElement("proCheck1").GetData();
 			PicGroup1.Text = lang.GetElement("picGroup1").GetData();
 			PicGroup2.Text = lang.GetElement("picGroup2").GetData();
 			PicGroup3.Text = lang.GetElement("picGroup3").GetData();
@@ -157,120 +155,120 @@ namespace pspVideo9 {
 			AboutText1.Text = lang.GetElement("aboutText1").GetData();
 			AboutText2.Text = lang.GetElement("aboutText2").GetData();
 			// From here on, texts are stored by their own key for use outside this method. The
-			// entries are added, not assigned. If PresetTable rejects duplicate keys, as
+			// entries are added, not assigned. If LanguageStrings rejects duplicate keys, as
 			// Dictionary and Hashtable do, it has to be emptied before this method runs again.
-			PresetTable.Add("transTitle1", lang.GetElement("transTitle1").GetData());
-			PresetTable.Add("transTitle2", lang.GetElement("transTitle2").GetData());
-			PresetTable.Add("transTitle3", lang.GetElement("transTitle3").GetData());
-			PresetTable.Add("transTitle4", lang.GetElement("transTitle4").GetData());
-			PresetTable.Add("transTitle5", lang.GetElement("transTitle5").GetData());
-			PresetTable.Add("transTitle6", lang.GetElement("transTitle6").GetData());
-			PresetTable.Add("transTitle7", lang.GetElement("transTitle7").GetData());
-			PresetTable.Add("transError1", lang.GetElement("transError1").GetData());
-			PresetTable.Add("transError2", lang.GetElement("transError2").GetData());
-			PresetTable.Add("transError3", lang.GetElement("transError3").GetData());
-			PresetTable.Add("transError4", lang.GetElement("transError4").GetData());
-			PresetTable.Add("transError5", lang.GetElement("transError5").GetData());
-			PresetTable.Add("transError6", lang.GetElement("transError6").GetData());
-			PresetTable.Add("transStats1", lang.GetElement("transStats1").GetData());
-			PresetTable.Add("transStats2", lang.GetElement("transStats2").GetData());
-			PresetTable.Add("transStats3", lang.GetElement("transStats3").GetData());
-			PresetTable.Add("transStats4", lang.GetElement("transStats4").GetData());
-			PresetTable.Add("transStats5", lang.GetElement("transStats5").GetData());
+			LanguageStrings.Add("transTitle1", lang.GetElement("transTitle1").GetData());
+			LanguageStrings.Add("transTitle2", lang.GetElement("transTitle2").GetData());
+			LanguageStrings.Add("transTitle3", lang.GetElement("transTitle3").GetData());
+			LanguageStrings.Add("transTitle4", lang.GetElement("transTitle4").GetData());
+			LanguageStrings.Add("transTitle5", lang.GetElement("transTitle5").GetData());
+			LanguageStrings.Add("transTitle6", lang.GetElement("transTitle6").GetData());
+			LanguageStrings.Add("transTitle7", lang.GetElement("transTitle7").GetData());
+			LanguageStrings.Add("transError1", lang.GetElement("transError1").GetData());
+			LanguageStrings.Add("transError2", lang.GetElement("transError2").GetData());
+			LanguageStrings.Add("transError3", lang.GetElement("transError3").GetData());
+			LanguageStrings.Add("transError4", lang.GetElement("transError4").GetData());
+			LanguageStrings.Add("transError5", lang.GetElement("transError5").GetData());
+			LanguageStrings.Add("transError6", lang.GetElement("transError6").GetData());
+			LanguageStrings.Add("transStats1", lang.GetElement("transStats1").GetData());
+			LanguageStrings.Add("transStats2", lang.GetElement("transStats2").GetData());
+			LanguageStrings.Add("transStats3", lang.GetElement("transStats3").GetData());
+			LanguageStrings.Add("transStats4", lang.GetElement("transStats4").GetData());
+			LanguageStrings.Add("transStats5", lang.GetElement("transStats5").GetData());
 			// "convertGroup3" and "convertButton5" are both shown on controls above and kept here.
 			// Later code can read the original texts by key after it has changed those controls.
-			PresetTable.Add("convertGroup3", lang.GetElement("convertGroup3").GetData());
-			PresetTable.Add("convertGroup4", lang.GetElement("convertGroup4").GetData());
-			PresetTable.Add("convertButton5", lang.GetElement("convertButton5").GetData());
-			PresetTable.Add("convertButton6", lang.GetElement("convertButton6").GetData());
-			PresetTable.Add("convertMsgBoxText1", lang.GetElement("convertMsgBoxText1").GetData());
-			PresetTable.Add("convertMsgBoxText2", lang.GetElement("convertMsgBoxText2").GetData());
-			PresetTable.Add("convertMsgBoxTitle1", lang.GetElement("convertMsgBoxTitle1").GetData());
-			PresetTable.Add("convertMsgBoxTitle2", lang.GetElement("convertMsgBoxTitle2").GetData());
-			PresetTable.Add("convertOpenDlgTitle", lang.GetElement("convertOpenDlgTitle").GetData());
-			PresetTable.Add("msTitle1", lang.GetElement("msTitle1").GetData());
-			PresetTable.Add("msTitle2", lang.GetElement("msTitle2").GetData());
-			PresetTable.Add("msTitle3", lang.GetElement("msTitle3").GetData());
-			PresetTable.Add("msTitle4", lang.GetElement("msTitle4").GetData());
+			LanguageStrings.Add("convertGroup3", lang.GetElement("convertGroup3").GetData());
+			LanguageStrings.Add("convertGroup4", lang.GetElement("convertGroup4").GetData());
+			LanguageStrings.Add("convertButton5", lang.GetElement("convertButton5").GetData());
+			LanguageStrings.Add("convertButton6", lang.GetElement("convertButton6").GetData());
+			LanguageStrings.Add("convertMsgBoxText1", lang.GetElement("convertMsgBoxText1").GetData());
+			LanguageStrings.Add("convertMsgBoxText2", lang.GetElement("convertMsgBoxText2").GetData());
+			LanguageStrings.Add("convertMsgBoxTitle1", lang.GetElement("convertMsgBoxTitle1").GetData());
+			LanguageStrings.Add("convertMsgBoxTitle2", lang.GetElement("convertMsgBoxTitle2").GetData());
+			LanguageStrings.Add("convertOpenDlgTitle", lang.GetElement("convertOpenDlgTitle").GetData());
+			LanguageStrings.Add("msTitle1", lang.GetElement("msTitle1").GetData());
+			LanguageStrings.Add("msTitle2", lang.GetElement("msTitle2").GetData());
+			LanguageStrings.Add("msTitle3", lang.GetElement("msTitle3").GetData());
+			LanguageStrings.Add("msTitle4", lang.GetElement("msTitle4").GetData());
 			// "copyText4" is shown on CopyText4 and also kept here. The table copy does not change
 			// if the label text is later changed.
-			PresetTable.Add("copyText4", lang.GetElement("copyText4").GetData());
-			PresetTable.Add("copyMsgBoxText1", lang.GetElement("copyMsgBoxText1").GetData());
-			PresetTable.Add("copyMsgBoxText2", lang.GetElement("copyMsgBoxText2").GetData());
-			PresetTable.Add("copyMsgBoxText3", lang.GetElement("copyMsgBoxText3").GetData());
-			PresetTable.Add("copyMsgBoxText4", lang.GetElement("copyMsgBoxText4").GetData());
-			PresetTable.Add("copyMsgText1", lang.GetElement("copyMsgText1").GetData());
-			PresetTable.Add("copyMsgText2", lang.GetElement("copyMsgText2").GetData());
-			PresetTable.Add("copyMsgText3", lang.GetElement("copyMsgText3").GetData());
-			PresetTable.Add("copyMsgText4", lang.GetElement("copyMsgText4").GetData());
-			PresetTable.Add("copyMsgText5", lang.GetElement("copyMsgText5").GetData());
-			PresetTable.Add("copyMsgBoxTitle1", lang.GetElement("copyMsgBoxTitle1").GetData());
-			PresetTable.Add("setButton1", lang.GetElement("setButton1").GetData());
-			PresetTable.Add("setMsgBoxText1", lang.GetElement("setMsgBoxText1").GetData());
-			PresetTable.Add("setMsgBoxText2", lang.GetElement("setMsgBoxText2").GetData());
-			PresetTable.Add("setMsgBoxText3", lang.GetElement("setMsgBoxText3").GetData());
-			PresetTable.Add("setMsgBoxText4", lang.GetElement("setMsgBoxText4").GetData());
-			PresetTable.Add("setMsgBoxText5", lang.GetElement("setMsgBoxText5").GetData());
-			PresetTable.Add("setMsgBoxText6", lang.GetElement("setMsgBoxText6").GetData());
-			PresetTable.Add("setMsgBoxText7", lang.GetElement("setMsgBoxText7").GetData());
-			PresetTable.Add("proMsgBoxText1", lang.GetElement("proMsgBoxText1").GetData());
-			PresetTable.Add("proMsgBoxText2", lang.GetElement("proMsgBoxText2").GetData());
-			PresetTable.Add("proMsgBoxText3", lang.GetElement("proMsgBoxText3").GetData());
-			PresetTable.Add("proMsgBoxText4", lang.GetElement("proMsgBoxText4").GetData());
-			PresetTable.Add("proMsgBoxText5", lang.GetElement("proMsgBoxText5").GetData());
-			PresetTable.Add("proMsgBoxText6", lang.GetElement("proMsgBoxText6").GetData());
-			PresetTable.Add("proMsgBoxText7", lang.GetElement("proMsgBoxText7").GetData());
-			PresetTable.Add("proMsgBoxText8", lang.GetElement("proMsgBoxText8").GetData());
-			PresetTable.Add("proMsgBoxText9", lang.GetElement("proMsgBoxText9").GetData());
-			PresetTable.Add("proMsgBoxText10", lang.GetElement("proMsgBoxText10").GetData());
-			PresetTable.Add("proMsgBoxText11", lang.GetElement("proMsgBoxText11").GetData());
-			PresetTable.Add("proMsgBoxText12", lang.GetElement("proMsgBoxText12").GetData());
-			PresetTable.Add("proMsgBoxText13", lang.GetElement("proMsgBoxText13").GetData());
-			PresetTable.Add("proMsgBoxText14", lang.GetElement("proMsgBoxText14").GetData());
-			PresetTable.Add("proMsgBoxText15", lang.GetElement("proMsgBoxText15").GetData());
-			PresetTable.Add("proMsgBoxText16", lang.GetElement("proMsgBoxText16").GetData());
-			PresetTable.Add("proMsgBoxText17", lang.GetElement("proMsgBoxText17").GetData());
-			PresetTable.Add("proMsgBoxText18", lang.GetElement("proMsgBoxText18").GetData());
-			PresetTable.Add("proMsgBoxText19", lang.GetElement("proMsgBoxText19").GetData());
-			PresetTable.Add("proMsgBoxText20", lang.GetElement("proMsgBoxText20").GetData());
-			PresetTable.Add("proMsgBoxText21", lang.GetElement("proMsgBoxText21").GetData());
-			PresetTable.Add("proMsgBoxText22", lang.GetElement("proMsgBoxText22").GetData());
+			LanguageStrings.Add("copyText4", lang.GetElement("copyText4").GetData());
+			LanguageStrings.Add("copyMsgBoxText1", lang.GetElement("copyMsgBoxText1").GetData());
+			LanguageStrings.Add("copyMsgBoxText2", lang.GetElement("copyMsgBoxText2").GetData());
+			LanguageStrings.Add("copyMsgBoxText3", lang.GetElement("copyMsgBoxText3").GetData());
+			LanguageStrings.Add("copyMsgBoxText4", lang.GetElement("copyMsgBoxText4").GetData());
+			LanguageStrings.Add("copyMsgText1", lang.GetElement("copyMsgText1").GetData());
+			LanguageStrings.Add("copyMsgText2", lang.GetElement("copyMsgText2").GetData());
+			LanguageStrings.Add("copyMsgText3", lang.GetElement("copyMsgText3").GetData());
+			LanguageStrings.Add("copyMsgText4", lang.GetElement("copyMsgText4").GetData());
+			LanguageStrings.Add("copyMsgText5", lang.GetElement("copyMsgText5").GetData());
+			LanguageStrings.Add("copyMsgBoxTitle1", lang.GetElement("copyMsgBoxTitle1").GetData());
+			LanguageStrings.Add("setButton1", lang.GetElement("setButton1").GetData());
+			LanguageStrings.Add("setMsgBoxText1", lang.GetElement("setMsgBoxText1").GetData());
+			LanguageStrings.Add("setMsgBoxText2", lang.GetElement("setMsgBoxText2").GetData());
+			LanguageStrings.Add("setMsgBoxText3", lang.GetElement("setMsgBoxText3").GetData());
+			LanguageStrings.Add("setMsgBoxText4", lang.GetElement("setMsgBoxText4").GetData());
+			LanguageStrings.Add("setMsgBoxText5", lang.GetElement("setMsgBoxText5").GetData());
+			LanguageStrings.Add("setMsgBoxText6", lang.GetElement("setMsgBoxText6").GetData());
+			LanguageStrings.Add("setMsgBoxText7", lang.GetElement("setMsgBoxText7").GetData());
+			LanguageStrings.Add("proMsgBoxText1", lang.GetElement("proMsgBoxText1").GetData());
+			LanguageStrings.Add("proMsgBoxText2", lang.GetElement("proMsgBoxText2").GetData());
+			LanguageStrings.Add("proMsgBoxText3", lang.GetElement("proMsgBoxText3").GetData());
+			LanguageStrings.Add("proMsgBoxText4", lang.GetElement("proMsgBoxText4").GetData());
+			LanguageStrings.Add("proMsgBoxText5", lang.GetElement("proMsgBoxText5").GetData());
+			LanguageStrings.Add("proMsgBoxText6", lang.GetElement("proMsgBoxText6").GetData());
+			LanguageStrings.Add("proMsgBoxText7", lang.GetElement("proMsgBoxText7").GetData());
+			LanguageStrings.Add("proMsgBoxText8", lang.GetElement("proMsgBoxText8").GetData());
+			LanguageStrings.Add("proMsgBoxText9", lang.GetElement("proMsgBoxText9").GetData());
+			LanguageStrings.Add("proMsgBoxText10", lang.GetElement("proMsgBoxText10").GetData());
+			LanguageStrings.Add("proMsgBoxText11", lang.GetElement("proMsgBoxText11").GetData());
+			LanguageStrings.Add("proMsgBoxText12", lang.GetElement("proMsgBoxText12").GetData());
+			LanguageStrings.Add("proMsgBoxText13", lang.GetElement("proMsgBoxText13").GetData());
+			LanguageStrings.Add("proMsgBoxText14", lang.GetElement("proMsgBoxText14").GetData());
+			LanguageStrings.Add("proMsgBoxText15", lang.GetElement("proMsgBoxText15").GetData());
+			LanguageStrings.Add("proMsgBoxText16", lang.GetElement("proMsgBoxText16").GetData());
+			LanguageStrings.Add("proMsgBoxText17", lang.GetElement("proMsgBoxText17").GetData());
+			LanguageStrings.Add("proMsgBoxText18", lang.GetElement("proMsgBoxText18").GetData());
+			LanguageStrings.Add("proMsgBoxText19", lang.GetElement("proMsgBoxText19").GetData());
+			LanguageStrings.Add("proMsgBoxText20", lang.GetElement("proMsgBoxText20").GetData());
+			LanguageStrings.Add("proMsgBoxText21", lang.GetElement("proMsgBoxText21").GetData());
+			LanguageStrings.Add("proMsgBoxText22", lang.GetElement("proMsgBoxText22").GetData());
 			// "picText3" and "picText4" also label PicText3 and PicText4 above. The table copies
 			// are plain texts, not links to those labels.
-			PresetTable.Add("picText3", lang.GetElement("picText3").GetData());
-			PresetTable.Add("picText4", lang.GetElement("picText4").GetData());
-			PresetTable.Add("picText11", lang.GetElement("picText11").GetData());
-			PresetTable.Add("picText12", lang.GetElement("picText12").GetData());
-			PresetTable.Add("picText13", lang.GetElement("picText13").GetData());
-			PresetTable.Add("picText14", lang.GetElement("picText14").GetData());
-			PresetTable.Add("picText15", lang.GetElement("picText15").GetData());
-			PresetTable.Add("picText16", lang.GetElement("picText16").GetData());
-			PresetTable.Add("picText17", lang.GetElement("picText17").GetData());
-			PresetTable.Add("picText18", lang.GetElement("picText18").GetData());
-			PresetTable.Add("picText19", lang.GetElement("picText19").GetData());
-			PresetTable.Add("picText20", lang.GetElement("picText20").GetData());
-			PresetTable.Add("picText21", lang.GetElement("picText21").GetData());
-			PresetTable.Add("picMsgBoxText1", lang.GetElement("picMsgBoxText1").GetData());
-			PresetTable.Add("aboutText3", lang.GetElement("aboutText3").GetData());
+			LanguageStrings.Add("picText3", lang.GetElement("picText3").GetData());
+			LanguageStrings.Add("picText4", lang.GetElement("picText4").GetData());
+			LanguageStrings.Add("picText11", lang.GetElement("picText11").GetData());
+			LanguageStrings.Add("picText12", lang.GetElement("picText12").GetData());
+			LanguageStrings.Add("picText13", lang.GetElement("picText13").GetData());
+			LanguageStrings.Add("picText14", lang.GetElement("picText14").GetData());
+			LanguageStrings.Add("picText15", lang.GetElement("picText15").GetData());
+			LanguageStrings.Add("picText16", lang.GetElement("picText16").GetData());
+			LanguageStrings.Add("picText17", lang.GetElement("picText17").GetData());
+			LanguageStrings.Add("picText18", lang.GetElement("picText18").GetData());
+			LanguageStrings.Add("picText19", lang.GetElement("picText19").GetData());
+			LanguageStrings.Add("picText20", lang.GetElement("picText20").GetData());
+			LanguageStrings.Add("picText21", lang.GetElement("picText21").GetData());
+			LanguageStrings.Add("picMsgBoxText1", lang.GetElement("picMsgBoxText1").GetData());
+			LanguageStrings.Add("aboutText3", lang.GetElement("aboutText3").GetData());
 			// The pre, fst and about entries below have no control on this form. They exist only
 			// as stored texts for other windows and dialogs.
-			PresetTable.Add("preTitle1", lang.GetElement("preTitle1").GetData());
-			PresetTable.Add("preTitle2", lang.GetElement("preTitle2").GetData());
-			PresetTable.Add("preTitle3", lang.GetElement("preTitle3").GetData());
-			PresetTable.Add("preGroup1", lang.GetElement("preGroup1").GetData());
-			PresetTable.Add("preText1", lang.GetElement("preText1").GetData());
-			PresetTable.Add("preText2", lang.GetElement("preText2").GetData());
-			PresetTable.Add("preMsgBoxText1", lang.GetElement("preMsgBoxText1").GetData());
-			PresetTable.Add("fstText1", lang.GetElement("fstText1").GetData());
-			PresetTable.Add("fstText2", lang.GetElement("fstText2").GetData());
-			PresetTable.Add("fstText3", lang.GetElement("fstText3").GetData());
-			PresetTable.Add("fstTitle1", lang.GetElement("fstTitle1").GetData());
-			PresetTable.Add("fstTitle2", lang.GetElement("fstTitle2").GetData());
-			PresetTable.Add("fstTitle3", lang.GetElement("fstTitle3").GetData());
-			PresetTable.Add("fstTitle4", lang.GetElement("fstTitle4").GetData());
-			PresetTable.Add("fstCheck1", lang.GetElement("fstCheck1").GetData());
-			PresetTable.Add("fstButton1", lang.GetElement("fstButton1").GetData());
-			PresetTable.Add("fstButton2", lang.GetElement("fstButton2").GetData());
+			LanguageStrings.Add("preTitle1", lang.GetElement("preTitle1").GetData());
+			LanguageStrings.Add("preTitle2", lang.GetElement("preTitle2").GetData());
+			LanguageStrings.Add("preTitle3", lang.GetElement("preTitle3").GetData());
+			LanguageStrings.Add("preGroup1", lang.GetElement("preGroup1").GetData());
+			LanguageStrings.Add("preText1", lang.GetElement("preText1").GetData());
+			LanguageStrings.Add("preText2", lang.GetElement("preText2").GetData());
+			LanguageStrings.Add("preMsgBoxText1", lang.GetElement("preMsgBoxText1").GetData());
+			LanguageStrings.Add("fstText1", lang.GetElement("fstText1").GetData());
+			LanguageStrings.Add("fstText2", lang.GetElement("fstText2").GetData());
+			LanguageStrings.Add("fstText3", lang.GetElement("fstText3").GetData());
+			LanguageStrings.Add("fstTitle1", lang.GetElement("fstTitle1").GetData());
+			LanguageStrings.Add("fstTitle2", lang.GetElement("fstTitle2").GetData());
+			LanguageStrings.Add("fstTitle3", lang.GetElement("fstTitle3").GetData());
+			LanguageStrings.Add("fstTitle4", lang.GetElement("fstTitle4").GetData());
+			LanguageStrings.Add("fstCheck1", lang.GetElement("fstCheck1").GetData());
+			LanguageStrings.Add("fstButton1", lang.GetElement("fstButton1").GetData());
+			LanguageStrings.Add("fstButton2", lang.GetElement("fstButton2").GetData());
 		}
 	}
 }

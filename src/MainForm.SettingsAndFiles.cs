@@ -35,29 +35,29 @@ namespace pspVideo9
                 // Window bounds as "top,left,width,height", e.g. "100,200,800,600".
                 string ab = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
                 // Eleven column widths, comma-separated, in the order HandleFormLoad reads them.
-                string bb = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + StatusColumnHeader.Width + "," + ProgressColumnHeader.Width + ","
-                    + ElapsedColumnHeader.Width + "," + EtaColumnHeader.Width + "," + SettingsColumnHeader.Width + "," + DetailColumnHeader.Width + "," + NoteColumnHeader.Width + "," + LogColumnHeader.Width;
-                AppSettings.Update (OutputDirectoryBox.Text, InputPresetBox.Text, JobNumberBox.Text, SecondaryDirectoryBox.Text, SecondaryTimerCheckBox.Checked
-                    , SecondaryIntervalBox.Text, PrimaryTimerCheckBox.Checked, PrimaryIntervalBox.Text, ExtraOptionsBox.Text, EncoderPathBox.Text, ab, bb, LanguageBox.Text);
+                string bb = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + ","
+                    + PcTitleColumnHeader.Width + "," + PcDateColumnHeader.Width + "," + PspFileColumnHeader.Width + "," + PspSizeColumnHeader.Width + "," + PspTitleColumnHeader.Width + "," + PspDateColumnHeader.Width;
+                AppSettings.Update (OutputDirectoryBox.Text, DefaultProfileBox.Text, JobNumberBox.Text, PspDirectoryBox.Text, AutoCopyCheckBox.Checked
+                    , AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, ab, bb, LanguageBox.Text);
             // Saved after Update so the file holds the values just entered.
             Settings.Save (Application.StartupPath, AppSettings);
             // The list, transfer and disk-usage code read these labels, not the boxes, so edited
             // paths only take effect once saved here.
             OutputDirectoryLabel.Text = OutputDirectoryBox.Text;
-            SecondaryDirectoryLabel.Text = SecondaryDirectoryBox.Text;
-            TargetPresetBox.Text = AppSettings.GetDefaultProfile ();
-            QueuePresetBox.Text = AppSettings.GetDefaultProfile ();
+            PspDirectoryLabel.Text = PspDirectoryBox.Text;
+            JobProfileBox.Text = AppSettings.GetDefaultProfile ();
+            PickerProfileBox.Text = AppSettings.GetDefaultProfile ();
             // An empty interval leaves the timer's current interval unchanged.
             if (AppSettings.GetAutoQTime () != "")
             {
                 // The setting is in minutes; Interval is in milliseconds. Example: 5 becomes
                 // 300000. Values above 35791 minutes do not fit in an int. A non-numeric value
                 // throws into the catch below.
-                PrimaryTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
+                AutoQueueTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
             }       
             if (AppSettings.GetAutoCTime () != "")
             {
-                SecondaryTimer.Interval = int.Parse(AppSettings.GetAutoCTime()) * 60 * 1000;
+                AutoCopyTimer.Interval = int.Parse(AppSettings.GetAutoCTime()) * 60 * 1000;
             }
             }
             catch(Exception ex)
@@ -66,7 +66,7 @@ namespace pspVideo9
             }
             // Runs outside the try, so autostart is updated even when saving the settings failed;
             // registry errors are not caught here.
-            if (ShellIntegrationCheckBox.Checked)
+            if (LaunchAtStartupCheckBox.Checked)
             {
                 AutoStartRegistry skrf2 = new AutoStartRegistry();
                 // Written on every save, so repeated saves overwrite the same value.
@@ -93,9 +93,9 @@ namespace pspVideo9
             this.OutputDirectoryBox.Text = folder.Self.Path;
         }
 
-        private void OnOpenSettingsClick(object sender, EventArgs e)
+        private void OnFindPspClick(object sender, EventArgs e)
         {
-            FirstStartForm m = new FirstStartForm(this, PresetTable);
+            FirstStartForm m = new FirstStartForm(this, LanguageStrings);
             m.Show();
         }
 
@@ -109,8 +109,8 @@ namespace pspVideo9
         /// </summary>
         public void SetPspFolder(string s)
         {
-            SecondaryDirectoryBox.Text = s;
-            this.SecondaryDirectoryLabel.Text = SecondaryDirectoryBox.Text;
+            PspDirectoryBox.Text = s;
+            this.PspDirectoryLabel.Text = PspDirectoryBox.Text;
             AppSettings.SetPspDir(s);
         }
 
@@ -153,50 +153,50 @@ namespace pspVideo9
                 return false;
             }
             
-            // validate secondary timer interval
+            // validate automatic copying interval
             try
             {
                 // The interval is only parsed when its timer is enabled; with the timer off, any
                 // text passes.
-                if (SecondaryTimerCheckBox.Checked)
+                if (AutoCopyCheckBox.Checked)
                 {
-                    numTemp = int.Parse(SecondaryIntervalBox.Text);
+                    numTemp = int.Parse(AutoCopyIntervalBox.Text);
                 }
             }
             catch(Exception ex)
             {
                 MessageBox.Show (Translate("setMsgBoxText5"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                SecondaryIntervalBox.Text = AppSettings.GetAutoCTime ();
+                AutoCopyIntervalBox.Text = AppSettings.GetAutoCTime ();
                 // With no saved interval to restore, the timer is turned off so the next save does
                 // not fail on the same empty field.
-                if (SecondaryIntervalBox.Text == "") SecondaryTimerCheckBox.Checked = false;
+                if (AutoCopyIntervalBox.Text == "") AutoCopyCheckBox.Checked = false;
                 return false;
             }
             
-            // validate primary timer interval
+            // validate automatic queuing interval
             try
             {
-                if (PrimaryTimerCheckBox.Checked)
+                if (AutoQueueCheckBox.Checked)
                 {
-                    numTemp = int.Parse(PrimaryIntervalBox.Text);
+                    numTemp = int.Parse(AutoQueueIntervalBox.Text);
                 }
             }
             catch(Exception ex)
             {
                 MessageBox.Show (Translate("setMsgBoxText6"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                PrimaryIntervalBox.Text = AppSettings.GetAutoQTime ();
+                AutoQueueIntervalBox.Text = AppSettings.GetAutoQTime ();
                 // With no saved interval to restore, the timer is turned off so the next save does
                 // not fail on the same empty field.
-                if (PrimaryIntervalBox.Text == "") PrimaryTimerCheckBox.Checked = false;
+                if (AutoQueueIntervalBox.Text == "") AutoQueueCheckBox.Checked = false;
                 return false;
             }
 
             // create the second directory if needed
-            if (!Directory.Exists(ExtraOptionsBox.Text) && PrimaryTimerCheckBox.Checked)
+            if (!Directory.Exists(AutoQueueFolderBox.Text) && AutoQueueCheckBox.Checked)
             {
                 try
                 {
-                    DirectoryInfo d = Directory.CreateDirectory(ExtraOptionsBox.Text);
+                    DirectoryInfo d = Directory.CreateDirectory(AutoQueueFolderBox.Text);
                 }
                 catch(Exception ex) 
                 {
@@ -219,11 +219,11 @@ namespace pspVideo9
             // either list.
             if (source == 0)
             {
-                queueList.Items.Clear();
+                pcFileList.Items.Clear();
             }
             else if(source == 1)
             {
-                destinationListView.Items.Clear();
+                pspFileList.Items.Clear();
             }
             else return;
             
@@ -309,11 +309,11 @@ namespace pspVideo9
                                 = new ListViewItem(exdata, 0);
                             if (source == 0)
                             {
-                                queueList.Items.Add(item1);
+                                pcFileList.Items.Add(item1);
                             }
                             if (source == 1)
                             {
-                                destinationListView.Items.Add(item1);
+                                pspFileList.Items.Add(item1);
                             }
                         }
                     }
@@ -391,12 +391,12 @@ namespace pspVideo9
 
         private void UpdateDiskUsage()
         {
-            if(!Directory.Exists(SecondaryDirectoryLabel.Text) ) return;
+            if(!Directory.Exists(PspDirectoryLabel.Text) ) return;
             
             string ddrive;
             // First two characters, e.g. "E:" from "E:\PSP\VIDEO"; the path must start with a
             // drive letter.
-            ddrive = SecondaryDirectoryLabel.Text.Substring(0,2);
+            ddrive = PspDirectoryLabel.Text.Substring(0,2);
 	
 		    ulong ulFreeBytesAvailableToCaller = 0;
 		    ulong ulTotalNumberOfBytes = 0;
@@ -591,15 +591,15 @@ namespace pspVideo9
             
             // Clearing the other list's selection fires its handler with no selection; these early
             // returns keep that from bouncing back.
-            if(queueList.SelectedItems.Count == 0)
+            if(pcFileList.SelectedItems.Count == 0)
             {
                 return;
             }
 
             // only select PC or PSP, can't have both at same time
-            if(queueList.SelectedItems.Count > 0)
+            if(pcFileList.SelectedItems.Count > 0)
             {
-                destinationListView.SelectedItems.Clear();
+                pspFileList.SelectedItems.Clear();
             }
 
             CopyButton2.Enabled = true;
@@ -614,8 +614,8 @@ namespace pspVideo9
             CopyButton9.Enabled = true;
 
             // Cutting three characters keeps the dot: "clip.mp4" gives "clip.THM".
-            string thumbtemp = queueList.SelectedItems[0].Text.Substring(0, 
-                queueList.SelectedItems[0].Text.Length-3) + "THM";
+            string thumbtemp = pcFileList.SelectedItems[0].Text.Substring(0, 
+                pcFileList.SelectedItems[0].Text.Length-3) + "THM";
             // Falls back to the bundled placeholder when the video has no thumbnail.
             string thumbpath = Application.StartupPath + "\\nothumb.gif";
             if (System.IO.File.Exists(OutputDirectoryLabel.Text + "\\" + thumbtemp)) 
@@ -625,13 +625,13 @@ namespace pspVideo9
             using (FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read))
                 coverBox.Image = System.Drawing.Image.FromStream(stream);
 
-            // get the info from queueList - index 0 is item name; 
+            // get the info from pcFileList - index 0 is item name; 
             // 1 is size; 2 is title tag; 3 is date
-            proxyPortBox.Text = queueList.SelectedItems[0].SubItems[2].Text;
-            fileNameTextBox.Text = queueList.SelectedItems[0].Text;
-            FileInfo fInfo = new FileInfo(OutputDirectoryLabel.Text + "\\" + queueList.SelectedItems[0].Text);
+            fileTitleBox.Text = pcFileList.SelectedItems[0].SubItems[2].Text;
+            fileNameTextBox.Text = pcFileList.SelectedItems[0].Text;
+            FileInfo fInfo = new FileInfo(OutputDirectoryLabel.Text + "\\" + pcFileList.SelectedItems[0].Text);
             datePicker.Value = fInfo.CreationTime;
-            startDatePicker.Value = fInfo.CreationTime;
+            timePicker.Value = fInfo.CreationTime;
             CopyText4.Text = Translate("copyText4") + ": " + FormatFileSize(fInfo.Length);
             
         }
@@ -639,14 +639,14 @@ namespace pspVideo9
         private void OnPspSelectionChanged(object sender, System.EventArgs e)
         {
             
-            if(destinationListView.SelectedItems.Count == 0)
+            if(pspFileList.SelectedItems.Count == 0)
             {
                 return;
             }
 
-            if(destinationListView.SelectedItems.Count > 0)
+            if(pspFileList.SelectedItems.Count > 0)
             {
-                queueList.SelectedItems.Clear();
+                pcFileList.SelectedItems.Clear();
             }
             
             CopyButton2.Enabled = false;
@@ -661,21 +661,21 @@ namespace pspVideo9
             CopyButton8.Enabled = false;
 
             // Cutting three characters keeps the dot: "clip.mp4" gives "clip.THM".
-            string thumbtemp = destinationListView.SelectedItems[0].Text.Substring(0, 
-                destinationListView.SelectedItems[0].Text.Length-3) + "THM";
+            string thumbtemp = pspFileList.SelectedItems[0].Text.Substring(0, 
+                pspFileList.SelectedItems[0].Text.Length-3) + "THM";
             string thumbpath = Application.StartupPath + "\\nothumb.gif";
-            if (System.IO.File.Exists(SecondaryDirectoryLabel.Text + "\\" + thumbtemp)) thumbpath = SecondaryDirectoryLabel.Text + "\\" + thumbtemp;
+            if (System.IO.File.Exists(PspDirectoryLabel.Text + "\\" + thumbtemp)) thumbpath = PspDirectoryLabel.Text + "\\" + thumbtemp;
             // The stream is closed even when the file is no image.
             using (FileStream stream = new FileStream(thumbpath, FileMode.Open, FileAccess.Read))
                 coverBox.Image = System.Drawing.Image.FromStream(stream);
             
-            // get the info from destinationListView - index 0 is item name; 
+            // get the info from pspFileList - index 0 is item name; 
             // 1 is size; 2 is title tag; 3 is date
-            proxyPortBox.Text = destinationListView.SelectedItems[0].SubItems[2].Text;
-            fileNameTextBox.Text = destinationListView.SelectedItems[0].Text;
-            FileInfo fInfo = new FileInfo(SecondaryDirectoryLabel.Text + "\\" + destinationListView.SelectedItems[0].Text);
+            fileTitleBox.Text = pspFileList.SelectedItems[0].SubItems[2].Text;
+            fileNameTextBox.Text = pspFileList.SelectedItems[0].Text;
+            FileInfo fInfo = new FileInfo(PspDirectoryLabel.Text + "\\" + pspFileList.SelectedItems[0].Text);
             datePicker.Value = fInfo.CreationTime;
-            startDatePicker.Value = fInfo.CreationTime;
+            timePicker.Value = fInfo.CreationTime;
             CopyText4.Text = Translate("copyText4") + ": " + FormatFileSize(fInfo.Length);
         }
 
@@ -689,14 +689,14 @@ namespace pspVideo9
 
         private void OnRefreshPspClick(object sender, System.EventArgs e)
         {
-            RefreshFileList(1, SecondaryDirectoryLabel.Text);
+            RefreshFileList(1, PspDirectoryLabel.Text);
             UpdateDiskUsage();
         }
 
         private void OnOpenFileClick(object sender, System.EventArgs e)
         {
             // Opening needs exactly one selected video.
-            if(queueList.SelectedItems.Count != 1)
+            if(pcFileList.SelectedItems.Count != 1)
             {
                 CopyButton2.Enabled = false;
                 return;
@@ -705,7 +705,7 @@ namespace pspVideo9
             // The video is started by file name in its directory, so Windows opens it with its
             // associated program; failures are ignored.
             Process transcoder = new Process(); 
-            transcoder.StartInfo.FileName = queueList.SelectedItems[0].Text;
+            transcoder.StartInfo.FileName = pcFileList.SelectedItems[0].Text;
             transcoder.StartInfo.WorkingDirectory = OutputDirectoryLabel.Text;
 
              try
@@ -723,55 +723,55 @@ namespace pspVideo9
         {
             // Acts only when exactly one of the two lists has a selection; the buttons are
             // disabled either way.
-            if(destinationListView.SelectedItems.Count == 0 && queueList.SelectedItems.Count != 0)
+            if(pspFileList.SelectedItems.Count == 0 && pcFileList.SelectedItems.Count != 0)
             {
-                TransferSelectedFiles(2, queueList, OutputDirectoryLabel.Text, "");
+                TransferSelectedFiles(2, pcFileList, OutputDirectoryLabel.Text, "");
                 RefreshFileList(0, OutputDirectoryLabel.Text);
             }
-            else if (destinationListView.SelectedItems.Count != 0 && queueList.SelectedItems.Count == 0)
+            else if (pspFileList.SelectedItems.Count != 0 && pcFileList.SelectedItems.Count == 0)
             {
-                TransferSelectedFiles(2, destinationListView, SecondaryDirectoryLabel.Text, "");
-                RefreshFileList(1, SecondaryDirectoryLabel.Text);
+                TransferSelectedFiles(2, pspFileList, PspDirectoryLabel.Text, "");
+                RefreshFileList(1, PspDirectoryLabel.Text);
                 UpdateDiskUsage();
             }
 
             SetTransferButtonsEnabled(false); 
         }
 
-        private void OnCopyToPcClick(object sender, System.EventArgs e)
+        private void OnCopyPcToPspClick(object sender, System.EventArgs e)
         {
             // Copies selected PC videos to the PSP directory, so only the PSP list and disk usage
             // change.
-            TransferSelectedFiles(0, queueList, OutputDirectoryLabel.Text,SecondaryDirectoryLabel.Text);
-            RefreshFileList(1, SecondaryDirectoryLabel.Text);
+            TransferSelectedFiles(0, pcFileList, OutputDirectoryLabel.Text,PspDirectoryLabel.Text);
+            RefreshFileList(1, PspDirectoryLabel.Text);
             UpdateDiskUsage();
         }
 
 
-        private void OnImportFromPspClick(object sender, System.EventArgs e)
+        private void OnCopyPspToPcClick(object sender, System.EventArgs e)
         {
             // Copies PSP videos to the PC; disk usage on the device is unchanged, so it is not
             // refreshed.
-            TransferSelectedFiles(0, destinationListView, SecondaryDirectoryLabel.Text, OutputDirectoryLabel.Text);
+            TransferSelectedFiles(0, pspFileList, PspDirectoryLabel.Text, OutputDirectoryLabel.Text);
             RefreshFileList(0, OutputDirectoryLabel.Text);
         }
 
-        private void OnCopyToPspClick(object sender, System.EventArgs e)
+        private void OnMovePcToPspClick(object sender, System.EventArgs e)
         {
             // Mode 1 moves the files, so both lists and disk usage change.
-            TransferSelectedFiles(1, queueList, OutputDirectoryLabel.Text, SecondaryDirectoryLabel.Text);
+            TransferSelectedFiles(1, pcFileList, OutputDirectoryLabel.Text, PspDirectoryLabel.Text);
             RefreshFileList(0, OutputDirectoryLabel.Text);
-            RefreshFileList(1, SecondaryDirectoryLabel.Text);
+            RefreshFileList(1, PspDirectoryLabel.Text);
             UpdateDiskUsage();
             SetTransferButtonsEnabled(false);
         }
 
-        private void OnMoveToPspClick(object sender, System.EventArgs e)
+        private void OnMovePspToPcClick(object sender, System.EventArgs e)
         {
             // Mode 1 moves the files, so both lists and disk usage change.
-            TransferSelectedFiles(1, destinationListView, SecondaryDirectoryLabel.Text, OutputDirectoryLabel.Text);
+            TransferSelectedFiles(1, pspFileList, PspDirectoryLabel.Text, OutputDirectoryLabel.Text);
             RefreshFileList(0, OutputDirectoryLabel.Text);
-            RefreshFileList(1, SecondaryDirectoryLabel.Text);
+            RefreshFileList(1, PspDirectoryLabel.Text);
             UpdateDiskUsage();
             SetTransferButtonsEnabled(false);
         }
@@ -790,12 +790,12 @@ namespace pspVideo9
         private void OnPspListMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // Set on press and cleared after a drop, so mouse moves without a press start no drag.
-            translationsLoaded = true;
+            pspListPressed = true;
         }
 
         private void OnPspListMouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if(translationsLoaded == false)
+            if(pspListPressed == false)
             {
                 return;
             }
@@ -806,7 +806,7 @@ namespace pspVideo9
             }
                                     
             // The text "PSP" marks where a drag started; the PC list only accepts this tag.
-            destinationListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
+            pspFileList.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         private void OnPspListDragDrop(object sender, System.Windows.Forms.DragEventArgs e)
@@ -815,14 +815,14 @@ namespace pspVideo9
             // the list's own tag does nothing.
             if(e.Data.GetData(DataFormats.Text).ToString() == "PC")
             {
-                TransferSelectedFiles(0, queueList, OutputDirectoryLabel.Text,SecondaryDirectoryLabel.Text);
-                RefreshFileList(1, SecondaryDirectoryLabel.Text);
+                TransferSelectedFiles(0, pcFileList, OutputDirectoryLabel.Text,PspDirectoryLabel.Text);
+                RefreshFileList(1, PspDirectoryLabel.Text);
                 UpdateDiskUsage();
                 
             }
             // Both flags are cleared so the next drag needs a fresh press.
-            translationsLoaded = false;
-            isDirty = false;
+            pspListPressed = false;
+            pcListPressed = false;
         }
 
         private void OnPspListDragEnter(object sender, System.Windows.Forms.DragEventArgs e)
@@ -840,19 +840,19 @@ namespace pspVideo9
 
         private void OnPcListMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            isDirty = true;
+            pcListPressed = true;
         }
 
         private void OnPcListMouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             
-            if(isDirty == false)
+            if(pcListPressed == false)
                 return;
 
             if(e.Button == MouseButtons.Right)
                 return;
                                     
-            destinationListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
+            pspFileList.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         private void OnPcListDragDrop(object sender, System.Windows.Forms.DragEventArgs e)
@@ -860,11 +860,11 @@ namespace pspVideo9
             // Only the "PSP" tag triggers a copy; a drag from this list onto itself is ignored.
             if(e.Data.GetData(DataFormats.Text).ToString() == "PSP")
             {
-                TransferSelectedFiles(0, destinationListView, SecondaryDirectoryLabel.Text, OutputDirectoryLabel.Text);
+                TransferSelectedFiles(0, pspFileList, PspDirectoryLabel.Text, OutputDirectoryLabel.Text);
                 RefreshFileList(0, OutputDirectoryLabel.Text);
             }
-            translationsLoaded = false;
-            isDirty = false;
+            pspListPressed = false;
+            pcListPressed = false;
         }
 
         private void OnPcListDragEnter(object sender, System.Windows.Forms.DragEventArgs e)
@@ -904,7 +904,7 @@ namespace pspVideo9
         {
             // Stopped first so the window is hidden at most once per start.
             StartupTimer.Stop();
-            if(ShowFirstRunDialog)
+            if(HideOnStart)
             {
                 TrayIcon.Visible = true;
                 this.Hide();

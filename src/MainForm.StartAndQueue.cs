@@ -43,7 +43,7 @@ namespace pspVideo9
 				LanguageBox.Text = AppSettings.GetLang();
 
 				//init hashtable for later
-				PresetTable = new Hashtable();
+				LanguageStrings = new Hashtable();
 
 				// Load the language strings.
 				if (LanguageBox.Text != "English - United States [en-US]")
@@ -67,16 +67,16 @@ namespace pspVideo9
 				{
 					// All four boxes get the same preset names; FillPresetList selects index 0,
 					// which throws if the list is empty.
-					FillPresetList(DefaultPresetBox, PresetList.GetProfileTable());
-					FillPresetList(InputPresetBox, PresetList.GetProfileTable());
-					FillPresetList(TargetPresetBox, PresetList.GetProfileTable());
-					FillPresetList(QueuePresetBox, PresetList.GetProfileTable());
+					FillPresetList(ExistingProfilesBox, PresetList.GetProfileTable());
+					FillPresetList(DefaultProfileBox, PresetList.GetProfileTable());
+					FillPresetList(JobProfileBox, PresetList.GetProfileTable());
+					FillPresetList(PickerProfileBox, PresetList.GetProfileTable());
 				}
 				// Set first run flag.
 				if (AppSettings.IsFirstTime())
 				{
-					ShowFirstRunDialog = true;
-					FirstStartForm firstStartForm = new FirstStartForm(this, PresetTable);
+					HideOnStart = true;
+					FirstStartForm firstStartForm = new FirstStartForm(this, LanguageStrings);
 					firstStartForm.Show();
 					AppSettings.SetFirstTime(false);
 				}
@@ -84,8 +84,8 @@ namespace pspVideo9
 				// Insert settings data.
 				OutputDirectoryBox.Text = AppSettings.GetOutputDir();//psp output folder
 				OutputDirectoryLabel.Text = AppSettings.GetOutputDir();
-				SecondaryDirectoryBox.Text = AppSettings.GetPspDir();
-				SecondaryDirectoryLabel.Text = AppSettings.GetPspDir();
+				PspDirectoryBox.Text = AppSettings.GetPspDir();
+				PspDirectoryLabel.Text = AppSettings.GetPspDir();
 
 				//no output folder set, use MP_ROOT\100ANV01 below the program folder
 				if (OutputDirectoryBox.Text == "")
@@ -94,54 +94,54 @@ namespace pspVideo9
 					OutputDirectoryLabel.Text = OutputDirectoryBox.Text;
 				}
 
-				InputPresetBox.Text = AppSettings.GetDefaultProfile();//profile selection box
-				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
-				QueuePresetBox.Text = AppSettings.GetDefaultProfile();
+				DefaultProfileBox.Text = AppSettings.GetDefaultProfile();//profile selection box
+				JobProfileBox.Text = AppSettings.GetDefaultProfile();
+				PickerProfileBox.Text = AppSettings.GetDefaultProfile();
 				JobNumberBox.Text = AppSettings.GetVideoNumber();
-                PrimaryTimerCheckBox.Checked = AppSettings.IsAutoQEnabled();
+                AutoQueueCheckBox.Checked = AppSettings.IsAutoQEnabled();
 
-                ExtraOptionsBox.Text = AppSettings.GetAutoQDir();
+                AutoQueueFolderBox.Text = AppSettings.GetAutoQDir();
                 
-                PrimaryIntervalBox.Text = AppSettings.GetAutoQTime();
+                AutoQueueIntervalBox.Text = AppSettings.GetAutoQTime();
 
 				if (AppSettings.GetAutoQTime() != "")
 				{
 					// The interval setting is in minutes, converted to milliseconds: "5" gives 5 *
 					// 60 * 1000 = 300000. A non-number throws and aborts the rest of the load.
-					PrimaryTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
+					AutoQueueTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
 				}
-				PrimaryTimer.Tick += new EventHandler(QueueTimerTick);
+				AutoQueueTimer.Tick += new EventHandler(QueueTimerTick);
 				// The tick handler is attached before the timer may start, so the first tick is
 				// never missed.
-				if (PrimaryTimerCheckBox.Checked) PrimaryTimer.Start();
+				if (AutoQueueCheckBox.Checked) AutoQueueTimer.Start();
 
-                SecondaryTimerCheckBox.Checked = AppSettings.IsAutoCEnabled();
+                AutoCopyCheckBox.Checked = AppSettings.IsAutoCEnabled();
 
-                SecondaryIntervalBox.Text = AppSettings.GetAutoCTime();
+                AutoCopyIntervalBox.Text = AppSettings.GetAutoCTime();
 
 				if (AppSettings.GetAutoCTime() != "")
 				{
-					// Same minutes-to-milliseconds conversion as the primary timer.
-					SecondaryTimer.Interval = int.Parse(AppSettings.GetAutoCTime()) * 60 * 1000;
+					// Same minutes-to-milliseconds conversion as the queuing timer.
+					AutoCopyTimer.Interval = int.Parse(AppSettings.GetAutoCTime()) * 60 * 1000;
 				}
-				SecondaryTimer.Tick += new EventHandler(CopyTimerTick);
-                if (SecondaryTimerCheckBox.Checked)
+				AutoCopyTimer.Tick += new EventHandler(CopyTimerTick);
+                if (AutoCopyCheckBox.Checked)
                 {
-                    SecondaryTimer.Start();
+                    AutoCopyTimer.Start();
                 }
 
-				EncoderPathBox.Text = AppSettings.GetVideoRaDir();
-				UpdatePspFolderState();
+				ZalnetraDirectoryBox.Text = AppSettings.GetVideoRaDir();
+				UpdateZalnetraState();
 
-				// Checking whether the shell integration for PSPVideo9 is present
+				// Checking whether PSPVideo9 is launched during startup
 				AutoStartRegistry shellIntegration = new AutoStartRegistry();
 				if (shellIntegration.ReadValue("PSPVideo9AVC") == null)
 				{
-					ShellIntegrationCheckBox.Checked = false;
+					LaunchAtStartupCheckBox.Checked = false;
 				}
 				else
 				{
-					ShellIntegrationCheckBox.Checked = true;
+					LaunchAtStartupCheckBox.Checked = true;
 				}
                 
                 //restores size and position of gui window and queuelist columns width
@@ -172,20 +172,20 @@ namespace pspVideo9
 					SourceColumnHeader.Width = Int32.Parse(columnValues[0]);
 					OutputColumnHeader.Width = Int32.Parse(columnValues[1]);
 					ProfileColumnHeader.Width = Int32.Parse(columnValues[2]);
-					StatusColumnHeader.Width = Int32.Parse(columnValues[3]);
-					ProgressColumnHeader.Width = Int32.Parse(columnValues[4]);
-					ElapsedColumnHeader.Width = Int32.Parse(columnValues[5]);
-					EtaColumnHeader.Width = Int32.Parse(columnValues[6]);
-					SettingsColumnHeader.Width = Int32.Parse(columnValues[7]);
-					DetailColumnHeader.Width = Int32.Parse(columnValues[8]);
-					NoteColumnHeader.Width = Int32.Parse(columnValues[9]);
-					LogColumnHeader.Width = Int32.Parse(columnValues[10]);
+					PcFileColumnHeader.Width = Int32.Parse(columnValues[3]);
+					PcSizeColumnHeader.Width = Int32.Parse(columnValues[4]);
+					PcTitleColumnHeader.Width = Int32.Parse(columnValues[5]);
+					PcDateColumnHeader.Width = Int32.Parse(columnValues[6]);
+					PspFileColumnHeader.Width = Int32.Parse(columnValues[7]);
+					PspSizeColumnHeader.Width = Int32.Parse(columnValues[8]);
+					PspTitleColumnHeader.Width = Int32.Parse(columnValues[9]);
+					PspDateColumnHeader.Width = Int32.Parse(columnValues[10]);
 				}
 
 				ShowPanel(3);
 
-				//The first time 'pspVideo9avc.exe' is run the initial settings dialog must be shown to the user...
-				if (ShowFirstRunDialog)
+				// Started with -t, or on the first run while the first-start window is open, the window goes to the tray.
+				if (HideOnStart)
 				{
 					// A short one-shot delay lets the main window appear first, so the first-run
 					// window shows over a visible main form.
@@ -195,7 +195,7 @@ namespace pspVideo9
 					StartupTimer.Start();
 				}
 
-				AboutLabel.Text = Translate("aboutText3") + ": 0.51";
+				VersionLabel.Text = Translate("aboutText3") + ": 0.51";
 			}
 			catch (Exception ex)
 			{
@@ -233,10 +233,10 @@ namespace pspVideo9
 				string columnWidths = "";//holds the return value
                 // The order here must match the order read back on load, eleven values from Source
                 // to Log.
-                columnWidths = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + StatusColumnHeader.Width + "," + ProgressColumnHeader.Width + "," + ElapsedColumnHeader.Width + "," + EtaColumnHeader.Width + "," + SettingsColumnHeader.Width + "," + DetailColumnHeader.Width + "," + NoteColumnHeader.Width + "," + LogColumnHeader.Width;
+                columnWidths = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + "," + PcTitleColumnHeader.Width + "," + PcDateColumnHeader.Width + "," + PspFileColumnHeader.Width + "," + PspSizeColumnHeader.Width + "," + PspTitleColumnHeader.Width + "," + PspDateColumnHeader.Width;
 		
 				//add all current settings to the instance of class Settings
-                AppSettings.Update(OutputDirectoryBox.Text, InputPresetBox.Text, JobNumberBox.Text, SecondaryDirectoryBox.Text, SecondaryTimerCheckBox.Checked, SecondaryIntervalBox.Text, PrimaryTimerCheckBox.Checked, PrimaryIntervalBox.Text, ExtraOptionsBox.Text, EncoderPathBox.Text, thisWindowSizeposStrg, columnWidths, LanguageBox.Text);
+                AppSettings.Update(OutputDirectoryBox.Text, DefaultProfileBox.Text, JobNumberBox.Text, PspDirectoryBox.Text, AutoCopyCheckBox.Checked, AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, thisWindowSizeposStrg, columnWidths, LanguageBox.Text);
 				
 				//write settings to settings.ini
 				Settings.Save(Application.StartupPath, AppSettings);
@@ -262,10 +262,10 @@ namespace pspVideo9
 			// gives (800/2)-8 = 392 per panel.
 			int width = this.Size.Width - 8;
 			LeftPanel.Width = width / 2 - 8;
-			LeftPanel.Height = SummaryPanel.Height - 144;
+			LeftPanel.Height = CopyPanel.Height - 144;
 			RightPanel.Location = new Point(LeftPanel.Width + 8, RightPanel.Location.Y);
 			RightPanel.Width = width / 2 - 8;
-			RightPanel.Height = SummaryPanel.Height - 144;
+			RightPanel.Height = CopyPanel.Height - 144;
 		}
 
 		private void FillPresetList(ListControl control, Hashtable items)
@@ -296,7 +296,7 @@ namespace pspVideo9
 			control.SelectedIndex = 0;
 		}
 
-		private void ToggleLogoImage(object sender, System.EventArgs e)
+		private void OnHeaderPictureEnter(object sender, System.EventArgs e)
 		{
 			PictureBox pb = (PictureBox)sender;
 			Image i = pb.Image;
@@ -304,7 +304,7 @@ namespace pspVideo9
 			pb.BackgroundImage = i;
 		}
 
-		private void ToggleBannerImage(object sender, System.EventArgs e)
+		private void OnHeaderPictureLeave(object sender, System.EventArgs e)
 		{
 			PictureBox pb = (PictureBox)sender;
 			Image i = pb.Image;
@@ -312,22 +312,22 @@ namespace pspVideo9
 			pb.BackgroundImage = i;
 		}
 
-		private void ShowIntroPanel(object sender, System.EventArgs e)
+		private void ShowConvertPanel(object sender, System.EventArgs e)
 		{
 			ShowPanel(0);
 		}
 
-		private void ShowSummaryPanel(object sender, System.EventArgs e)
+		private void ShowCopyPanel(object sender, System.EventArgs e)
 		{
 			ShowPanel(1);
 		}
 
-		private void ShowAdvancedPanel(object sender, System.EventArgs e)
+		private void ShowSetupPanel(object sender, System.EventArgs e)
 		{
 			ShowPanel(2);
 		}
 
-		private void ShowQueuePanel(object sender, System.EventArgs e)
+		private void ShowAboutPanel(object sender, System.EventArgs e)
 		{
 			ShowPanel(3);
 		}
@@ -337,28 +337,28 @@ namespace pspVideo9
 			// This function sets the various panels to visible or not as needed by the various tab clicks.
 			if (CurrentPanelIndex == panelIndex) return;
 			CurrentPanelIndex = panelIndex;
-			IntroPanel.Visible = false;
-			SummaryPanel.Visible = false;
-			AdvancedPanel.Visible = false;
-			QueuePanel.Visible = false;
+			ConvertPanel.Visible = false;
+			CopyPanel.Visible = false;
+			SetupPanel.Visible = false;
+			AboutPanel.Visible = false;
 			switch (CurrentPanelIndex)
 			{
 				case 0:
-					IntroPanel.Visible = true;
+					ConvertPanel.Visible = true;
 					break;
 				// The summary values are refreshed each time this panel is shown, so they reflect
 				// current directory settings.
 				case 1:
 					RefreshFileList(0, OutputDirectoryLabel.Text);
-					RefreshFileList(1, SecondaryDirectoryLabel.Text);
+					RefreshFileList(1, PspDirectoryLabel.Text);
 					UpdateDiskUsage();
-					SummaryPanel.Visible = true;
+					CopyPanel.Visible = true;
 					break;
 				case 2:
-					AdvancedPanel.Visible = true;
+					SetupPanel.Visible = true;
 					break;
 				case 3:
-					QueuePanel.Visible = true;
+					AboutPanel.Visible = true;
 					break;
 			}
 		}
@@ -377,8 +377,8 @@ namespace pspVideo9
 			EditGroupBox.Text = Translate("convertGroup3");
 			QueueActionButton.Text = Translate("convertButton5");
 			OutputNameBox.Text = QueueListView.SelectedItems[0].SubItems[1].Text;
-			TargetPresetBox.Text = QueueListView.SelectedItems[0].SubItems[2].Text;
-			ApplyEditButton.Enabled = true;
+			JobProfileBox.Text = QueueListView.SelectedItems[0].SubItems[2].Text;
+			RemoveFromQueueButton.Enabled = true;
 			EditGroupBox.Enabled = true;
 		}
 
@@ -401,14 +401,14 @@ namespace pspVideo9
 					// generated script path replaces the file name.
 					if (!o.FileName.EndsWith(".avs"))
 					{ // If this isn't an AVS, process it.
-						string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
+						string scriptTemplate = PresetList.GetProfile(DefaultProfileBox.Text).GetAvsFile();
 						// When the preset has no template, a generic open script below the program
 						// folder is used.
 						if (scriptTemplate == "" || scriptTemplate == null)
 						{ // Should never happen, but just in case...
 							scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 						}
-						AvsScriptBuilder script = new AvsScriptBuilder(o.FileName, scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+						AvsScriptBuilder script = new AvsScriptBuilder(o.FileName, scriptTemplate, PresetList.GetProfile(DefaultProfileBox.Text));
 						o.FileName = script.GetScriptFile();
 					}
 					if (ConversionState == 0)
@@ -418,7 +418,7 @@ namespace pspVideo9
 							LogTextBox.Text = LogTextBox.Text + "*** Queue Empty" + Environment.NewLine;
 							LogTextBox.Text = LogTextBox.Text + "*** Transcoding: " + o.FileName + Environment.NewLine;
 						}
-						StartConversion(o.FileName, InputPresetBox.Text);
+						StartConversion(o.FileName, DefaultProfileBox.Text);
 					}
 					else
 					{ // An encode is running. Add this to the queue.
@@ -431,7 +431,7 @@ namespace pspVideo9
 						// name matches what a direct conversion would use.
 						string outputName = GetFileNameFromPath(o.FileName).Substring(0, GetFileNameFromPath(o.FileName).Length - 4);
 						ListViewItem.ListViewSubItem outputSubItem = new ListViewItem.ListViewSubItem(item, outputName);
-						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, InputPresetBox.Text);
+						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, DefaultProfileBox.Text);
 						item.SubItems.Add(outputSubItem);
 						item.SubItems.Add(profileSubItem);
 						QueueListView.Items.Add(item);
@@ -447,12 +447,12 @@ namespace pspVideo9
 					{ // Run the first file.
 						if (!fileNames[0].EndsWith(".avs"))
 						{ // If this isn't an AVS, process it.
-							string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
+							string scriptTemplate = PresetList.GetProfile(DefaultProfileBox.Text).GetAvsFile();
 							if (scriptTemplate == "" || scriptTemplate == null)
 							{ // Should never happen, but just in case...
 								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 							}
-							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[0], scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[0], scriptTemplate, PresetList.GetProfile(DefaultProfileBox.Text));
 							fileNames[0] = script.GetScriptFile();
 						}
 						if (LogEnabledCheckBox.Checked)
@@ -460,19 +460,19 @@ namespace pspVideo9
 							LogTextBox.Text = LogTextBox.Text + "*** Queue Empty" + Environment.NewLine;
 							LogTextBox.Text = LogTextBox.Text + "*** Transcoding: " + fileNames[0] + Environment.NewLine;
 						}
-						StartConversion(fileNames[0], InputPresetBox.Text);
+						StartConversion(fileNames[0], DefaultProfileBox.Text);
 						i++;
 					}
 					for (int ii = i; ii < fileNames.Length; ii++)
 					{ // Add the rest to the queue.
 						if (!fileNames[ii].EndsWith(".avs"))
 						{ // If this isn't an AVS, process it.
-							string scriptTemplate = PresetList.GetProfile(InputPresetBox.Text).GetAvsFile();
+							string scriptTemplate = PresetList.GetProfile(DefaultProfileBox.Text).GetAvsFile();
 							if (scriptTemplate == "" || scriptTemplate == null)
 							{ // Should never happen, but just in case...
 								scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 							}
-							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[ii], scriptTemplate, PresetList.GetProfile(InputPresetBox.Text));
+							AvsScriptBuilder script = new AvsScriptBuilder(fileNames[ii], scriptTemplate, PresetList.GetProfile(DefaultProfileBox.Text));
 							fileNames[ii] = script.GetScriptFile();
 						}
 						if (LogEnabledCheckBox.Checked)
@@ -482,7 +482,7 @@ namespace pspVideo9
 						ListViewItem item = new ListViewItem(fileNames[ii]);
 						string outputName = GetFileNameFromPath(fileNames[ii]).Substring(0, GetFileNameFromPath(fileNames[ii]).Length - 4);
 						ListViewItem.ListViewSubItem outputSubItem = new ListViewItem.ListViewSubItem(item, outputName);
-						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, InputPresetBox.Text);
+						ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, DefaultProfileBox.Text);
 						item.SubItems.Add(outputSubItem);
 						item.SubItems.Add(profileSubItem);
 						QueueListView.Items.Add(item);
@@ -503,8 +503,8 @@ namespace pspVideo9
 				{// no files left in the queue
 					HasQueuedFiles = false;
 				}
-				ApplyEditButton.Enabled = false;
-				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+				RemoveFromQueueButton.Enabled = false;
+				JobProfileBox.Text = AppSettings.GetDefaultProfile();
 				EditGroupBox.Enabled = false;
 			}
 		}
@@ -515,7 +515,7 @@ namespace pspVideo9
             EditGroupBox.Text = Translate("convertGroup4");
             QueueActionButton.Text = Translate("convertButton6");
             OutputNameBox.Text = "";
-            TargetPresetBox.Text = InputPresetBox.Text;
+            JobProfileBox.Text = DefaultProfileBox.Text;
             EditGroupBox.Enabled = true;
 
 			OpenFileDialog o = new OpenFileDialog();
@@ -538,25 +538,25 @@ namespace pspVideo9
 			{ // If it's "Apply" (Edit)
 				if (QueueListView.SelectedItems.Count == 0 || QueueListView.Items.Count == 0)
 				{ // Cancel out of edit. This should never happen; but just in case...
-					TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+					JobProfileBox.Text = AppSettings.GetDefaultProfile();
 					EditGroupBox.Enabled = false;
 					return;
 				}
 				// Else...
 				// Change the selected entries.
 				QueueListView.SelectedItems[0].SubItems[1].Text = OutputNameBox.Text;
-				QueueListView.SelectedItems[0].SubItems[2].Text = TargetPresetBox.Text;
+				QueueListView.SelectedItems[0].SubItems[2].Text = JobProfileBox.Text;
 			}
 			else if (QueueActionButton.Text == Translate("convertButton6"))
 			{ // If it's "Add" (Open File)
 				if (!SourceFileLabel.Text.EndsWith(".avs"))
 				{ // If this isn't an AVS, process it.
-					string scriptTemplate = PresetList.GetProfile(TargetPresetBox.Text).GetAvsFile();
+					string scriptTemplate = PresetList.GetProfile(JobProfileBox.Text).GetAvsFile();
 					if (scriptTemplate == "" || scriptTemplate == null)
 					{ // Should never happen, but just in case...
 						scriptTemplate = Application.StartupPath + "\\avs\\genericOpen.avs";
 					}
-					AvsScriptBuilder script = new AvsScriptBuilder(SourceFileLabel.Text, scriptTemplate, PresetList.GetProfile(TargetPresetBox.Text));
+					AvsScriptBuilder script = new AvsScriptBuilder(SourceFileLabel.Text, scriptTemplate, PresetList.GetProfile(JobProfileBox.Text));
 					SourceFileLabel.Text = script.GetScriptFile();
 				}
 				if (ConversionState == 0)
@@ -568,7 +568,7 @@ namespace pspVideo9
 					}//pass filename, output filename, profile name via textboxes
 					// This overload takes the output name from the edit box instead of deriving it
 					// from the file name.
-					StartConversion(SourceFileLabel.Text, OutputNameBox.Text, TargetPresetBox.Text);
+					StartConversion(SourceFileLabel.Text, OutputNameBox.Text, JobProfileBox.Text);
 				}
 				else
 				{// a file is being transcoded, queue next one
@@ -578,7 +578,7 @@ namespace pspVideo9
 					}
 					ListViewItem item = new ListViewItem(SourceFileLabel.Text);
 					ListViewItem.ListViewSubItem outputSubItem = new ListViewItem.ListViewSubItem(item, OutputNameBox.Text);
-					ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, TargetPresetBox.Text);
+					ListViewItem.ListViewSubItem profileSubItem = new ListViewItem.ListViewSubItem(item, JobProfileBox.Text);
 					item.SubItems.Add(outputSubItem);
 					item.SubItems.Add(profileSubItem);
 					QueueListView.Items.Add(item);
@@ -587,7 +587,7 @@ namespace pspVideo9
 				// Reset the Edit Box.
 				EditGroupBox.Text = Translate("convertGroup3");
 				OutputNameBox.Text = "";
-				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+				JobProfileBox.Text = AppSettings.GetDefaultProfile();
 				QueueActionButton.Text = Translate("convertButton5");
 				EditGroupBox.Enabled = false; 
 			}
@@ -631,7 +631,7 @@ namespace pspVideo9
 				HasQueuedFiles = false;
 				EditGroupBox.Text = Translate("convertGroup3");
 				OutputNameBox.Text = "";
-				TargetPresetBox.Text = AppSettings.GetDefaultProfile();
+				JobProfileBox.Text = AppSettings.GetDefaultProfile();
 				QueueActionButton.Text = Translate("convertButton5");
 				EditGroupBox.Enabled = false;
 			}
@@ -645,16 +645,16 @@ namespace pspVideo9
 			}
 			else
 			{
-				AlternateStatusLabel.Text = message;
+				StepStatusLabel.Text = message;
 			}
 			// Progress and timing readouts are cleared on every status change, whichever label is
 			// updated.
-			ConversionProgressBar.Value = 0;
-			ElapsedLabel.Text = "";
-			RemainingLabel.Text = "";
+			StepProgressBar.Value = 0;
+			PositionLabel.Text = "";
+			DataLabel.Text = "";
 			SpeedLabel.Text = "";
-			FrameCountBox.Text = "";
-			BitrateBox.Text = "";
+			PositionBox.Text = "";
+			DataBox.Text = "";
 			FpsBox.Text = "";
 		}
 

@@ -13,14 +13,14 @@ namespace pspVideo9
 		private GroupBox ConvertGroup1;
 		private Button ConvertButton1;
 		private GroupBox EditGroupBox;
-		private Button ApplyEditButton;
+		private Button RemoveFromQueueButton;
 		private Button ConvertButton2;
 		private Button QueueActionButton;
 		private Button SetButton1;
 		private Button SetButton4;
 		private Label StatusLabel;
 		private ProgressBar overallProgress;
-		private ComboBox TargetPresetBox;
+		private ComboBox JobProfileBox;
 		private Label ConvertText2;
 		private ListView QueueListView;
 		private Label SetText2;
@@ -30,26 +30,26 @@ namespace pspVideo9
 		private ColumnHeader SourceColumnHeader;
 		private ColumnHeader ProfileColumnHeader;
 		private Label SetText1;
-		private ComboBox InputPresetBox;
+		private ComboBox DefaultProfileBox;
 		private IContainer components;
 		private Label SetText4;
 		private TextBox JobNumberBox;
 		private CheckBox LogEnabledCheckBox;
 		private TabPage SetupTab2;
-		private Button saveProfileButton;
+		private Button removeProfileButton;
 		private Button ProButton1;
 		private Label ProText1;
-		private ComboBox DefaultPresetBox;
+		private ComboBox ExistingProfilesBox;
 		private Button CopyButton10;
 		private TextBox profileNameBox;
 		private Label ProText2;
 		private GroupBox ProGroup2;
-		private TrackBar qualityTrackBar;
+		private TrackBar volumeTrackBar;
 		private Label ProText12;
 		private ComboBox channelsBox;
-		private TextBox qualityPercentBox;
+		private TextBox volumeBox;
 		private ComboBox audioBitrateBox;
-		private Label HintLabel;
+		private Label volumeLabel;
 		private Label ProText11;
 		private GroupBox ProGroup1;
 		private ComboBox frameRateBox;
@@ -57,19 +57,19 @@ namespace pspVideo9
 		private ComboBox resolutionBox;
 		private Label ProText4;
 		private Label ProText3;
-		private PictureBox thumbnailBox;
-		private PictureBox previewBox;
-		private PictureBox logoBox;
-		private PictureBox iconBox;
+		private PictureBox convertPicture;
+		private PictureBox copyPicture;
+		private PictureBox setupPicture;
+		private PictureBox aboutPicture;
 		private Panel topPanel;
 		private PictureBox bannerBox;
-		private Panel IntroPanel;
-		private Panel AdvancedPanel;
-		private Panel SummaryPanel;
-		private Panel QueuePanel;
+		private Panel ConvertPanel;
+		private Panel SetupPanel;
+		private Panel CopyPanel;
+		private Panel AboutPanel;
 		private GroupBox ConvertGroup2;
-		private ColumnHeader SettingsColumnHeader;
-		private ColumnHeader DetailColumnHeader;
+		private ColumnHeader PspFileColumnHeader;
+		private ColumnHeader PspSizeColumnHeader;
 		private ComboBox sampleRateBox;
 		private Label ProText13;
 		private Button CopyButton4;
@@ -79,30 +79,30 @@ namespace pspVideo9
 		private Button CopyButton5;
 		private Button CopyButton7;
 		private Button CopyButton3;
-		private ListView queueList;
-		private ListView destinationListView;
+		private ListView pcFileList;
+		private ListView pspFileList;
 		private GroupBox CopyGroup1;
 		private System.Drawing.PieChart.PieChartControl usageChart;
-		private PictureBox warningIcon;
-		private PictureBox infoIcon;
+		private PictureBox pcIcon;
+		private PictureBox pspIcon;
 		private Label CopyTitle1;
 		private Label OutputDirectoryLabel;
 		private Label CopyTitle2;
-		private Label SecondaryDirectoryLabel;
+		private Label PspDirectoryLabel;
 		private Button CopyButton1;
 		private Button CopyButton1Alt;
 		private Panel RightPanel;
 		private Panel LeftPanel;
-		private ComboBox SecondaryDirectoryBox;
+		private ComboBox PspDirectoryBox;
 		private Label MsTitle3;
 		private Label MsTitle4;
 		private Label MsTitle1;
 		private Label MsTitle2;
-		private Label licenseLabel;
-		private Label contactLabel;
-		private Label DetailLabel;
-		private ColumnHeader NoteColumnHeader;
-		private ColumnHeader LogColumnHeader;
+		private Label movieColorLabel;
+		private Label otherColorLabel;
+		private Label freeColorLabel;
+		private ColumnHeader PspTitleColumnHeader;
+		private ColumnHeader PspDateColumnHeader;
 		/// <summary>
 		/// The tray icon is separate from the window, so it can stay in the notification area after
 		/// the form is hidden until it is hidden or disposed.
@@ -115,57 +115,57 @@ namespace pspVideo9
 		private ContextMenu trayMenu;
 		private MenuItem showMenuItem;
 		private MenuItem exitMenuItem;
-		private PictureBox splashBox;
+		private PictureBox zalnetraPicture;
 		private GroupBox AboutGroup1;
 		private GroupBox AboutGroup2;
 		private Label AboutText1;
 		private LinkLabel AboutText2;
 		private Label descriptionLabel;
-		private Label AboutLabel;
-		private Label warningLabel;
-		private Label errorLabel;
-		private Label progressLabel;
+		private Label VersionLabel;
+		private Label creditsLabel;
+		private Label copyrightLabel;
+		private Label trademarksLabel;
 		private Label SetText5;
-		private CheckBox ShellIntegrationCheckBox;
-		private CheckBox SecondaryTimerCheckBox;
+		private CheckBox LaunchAtStartupCheckBox;
+		private CheckBox AutoCopyCheckBox;
 		private Label SetText9;
-		private TextBox ExtraOptionsBox;
+		private TextBox AutoQueueFolderBox;
 		private Button SetButton1Alt;
 		private Label SetText12;
-		private TextBox PrimaryIntervalBox;
+		private TextBox AutoQueueIntervalBox;
 		private Label SetText13;
 		private Label SetText11;
-		private TextBox SecondaryIntervalBox;
+		private TextBox AutoCopyIntervalBox;
 		private Label SetText13Alt;
 		private ListBox pendingListBox;
 		private Label SetText10;
 		private Button SetButton3;
-		private CheckBox PrimaryTimerCheckBox;
+		private CheckBox AutoQueueCheckBox;
 		/// <summary>
 		/// These are Windows Forms timers: Tick is raised on the UI thread, so handlers may update
 		/// controls directly, but any long work in a handler freezes the window until it returns.
 		/// </summary>
-		private Timer SecondaryTimer;
-		private Timer PrimaryTimer;
+		private Timer AutoCopyTimer;
+		private Timer AutoQueueTimer;
 		private Timer StartupTimer;
 		private GroupBox networkGroup;
 		private Label SetText8;
 		private Label SetText7;
-		private TextBox EncoderPathBox;
+		private TextBox ZalnetraDirectoryBox;
 		private Button SetButton1Second;
-		private Label pspNotFoundHintLabel;
+		private Label zalnetraMissingLabel;
 		private TextBox extraArgsBox;
 		private Button SetButton2;
-		private CheckBox audioOptionsCheck;
-		private NumericUpDown cropLeftUpDown;
-		private NumericUpDown widthUpDown;
-		private NumericUpDown cropTopUpDown;
-		private NumericUpDown heightUpDown;
-		private GroupBox audioOptionsGroup;
-		private ColumnHeader StatusColumnHeader;
-		private ColumnHeader ProgressColumnHeader;
-		private ColumnHeader ElapsedColumnHeader;
-		private ColumnHeader EtaColumnHeader;
+		private CheckBox cropCheckBox;
+		private NumericUpDown leftCropUpDown;
+		private NumericUpDown topCropUpDown;
+		private NumericUpDown rightCropUpDown;
+		private NumericUpDown bottomCropUpDown;
+		private GroupBox cropGroup;
+		private ColumnHeader PcFileColumnHeader;
+		private ColumnHeader PcSizeColumnHeader;
+		private ColumnHeader PcTitleColumnHeader;
+		private ColumnHeader PcDateColumnHeader;
 		private TabPage SetupTab3;
 		private Label SetText1Alt;
 		private Label PicText8;
@@ -177,28 +177,28 @@ namespace pspVideo9
 		private Label PicText4;
 		private Label PicText5;
 		private Label resolutionLabel;
-		private Label aspectLabel;
+		private Label videoQualityLabel;
 		private Label audioQualityLabel;
-		private Label containerLabel;
-		private Label chapterLabel;
-		private Label framesLabel;
-		private Label gopLabel;
-		private Label sampleRateLabel;
-		private Label channelsLabel;
+		private Label totalSizeLabel;
+		private Label size23MinutesLabel;
+		private Label size30MinutesLabel;
+		private Label size43MinutesLabel;
+		private Label size1HourLabel;
+		private Label size2HoursLabel;
 		private Label PicText6;
 		private Label PicText7;
-		private ComboBox QueuePresetBox;
+		private ComboBox PickerProfileBox;
 		private Button PicButton1;
 		private Button PicButton2;
-		private ComboBox encoderCombo;
+		private ComboBox videoBitrateComboBox;
 		private ComboBox audioBitrateComboBox;
 		private GroupBox PicGroup1;
 		private GroupBox PicGroup2;
 		private Label ProText8;
 		private GroupBox PicGroup3;
 		private TextBox durationSecondsTextBox;
-		private TextBox artistBox;
-		private TextBox albumBox;
+		private TextBox durationMinutesTextBox;
+		private TextBox durationHoursTextBox;
 		private ColumnHeader OutputColumnHeader;
 		private TextBox OutputNameBox;
 		private Label ConvertText1;
@@ -218,36 +218,36 @@ namespace pspVideo9
 		private Label CopyText1;
 		private Label CopyText2;
 		private PictureBox coverBox;
-		private DateTimePicker startDatePicker;
+		private DateTimePicker timePicker;
 		private DateTimePicker datePicker;
-		private Label startDateLabel;
+		private Label runningTimeLabel;
 		private Label CopyText4;
 		private Button CopyButton10Alt;
 		private TextBox fileNameTextBox;
-		private TextBox proxyPortBox;
+		private TextBox fileTitleBox;
 		private Label CopyText3;
 		private Transcoder ActiveTranscoder;
 		private VideoJob CurrentJob;
 		private ProfileList PresetList;
 		private Settings AppSettings;
-		private ComboBox aspectRatioBox;
-		private Label themeLabel;
+		private ComboBox videoModeBox;
+		private Label videoModeLabel;
 		private Label ProGroup3;
-		private Label ElapsedLabel;
-		private Label RemainingLabel;
+		private Label PositionLabel;
+		private Label DataLabel;
 		private Label SpeedLabel;
-		private TextBox FrameCountBox;
-		private TextBox BitrateBox;
+		private TextBox PositionBox;
+		private TextBox DataBox;
 		private TextBox FpsBox;
-		private Label AlternateStatusLabel;
-		private ProgressBar ConversionProgressBar;
-		private Label elapsedLabel;
-		private ComboBox parametersBox;
+		private Label StepStatusLabel;
+		private ProgressBar StepProgressBar;
+		private Label aspectRatioLabel;
+		private ComboBox aspectBox;
 		/// <summary>
 		/// Non-generic table: keys and values come back as object and need a cast, and reading a
 		/// missing key yields null rather than throwing.
 		/// </summary>
-		private Hashtable PresetTable;
+		private Hashtable LanguageStrings;
 		/// <summary>
 		/// Win32 disk query; all three counts are in bytes and fit only a 64-bit unsigned type.
 		/// lpFreeBytesAvailable is what the calling user may use, which quotas can make smaller
@@ -262,9 +262,9 @@ namespace pspVideo9
 		/// start at zero.
 		/// </summary>
 		private bool HasQueuedFiles = false;
-		private bool ShowFirstRunDialog = false;
-		private bool translationsLoaded = false;
-		private bool isDirty = false;
+		private bool HideOnStart = false;
+		private bool pspListPressed = false;
+		private bool pcListPressed = false;
 		private int CurrentPanelIndex = 0;
 		private int ConversionState = 0;
 		public MainForm()
@@ -272,15 +272,15 @@ namespace pspVideo9
 			this.InitializeComponent();
 		}
 		/// <summary>
-		/// Only the value 1 turns on the first-run dialog; any other value builds the same form as
-		/// the parameterless constructor.
+		/// Only the value 1 hides the window to the tray once it has started; any other value builds
+		/// the same form as the parameterless constructor.
 		/// </summary>
 		public MainForm(int i)
 		{
 			this.InitializeComponent();
 			if (i == 1)
 			{
-				this.ShowFirstRunDialog = true;
+				this.HideOnStart = true;
 			}
 		}
 		/// <summary>

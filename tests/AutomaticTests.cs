@@ -29,20 +29,20 @@ namespace Tests
 			Ui.Choices.Enqueue(new[] { zalnetra });
 			Ui.Run(() =>
 			{
-				CheckBox autoQueue = Ui.Get<CheckBox>(form, "PrimaryTimerCheckBox");
+				CheckBox autoQueue = Ui.Get<CheckBox>(form, "AutoQueueCheckBox");
 				Assert.False(autoQueue.Enabled);
-				Ui.Call(form, "BrowsePspFolder", null, EventArgs.Empty);
+				Ui.Call(form, "BrowseZalnetraFolder", null, EventArgs.Empty);
 				Assert.True(autoQueue.Enabled);
 				autoQueue.Checked = true;
-				Ui.Get<TextBox>(form, "ExtraOptionsBox").Text = watch;
-				Ui.Get<TextBox>(form, "PrimaryIntervalBox").Text = "5";
+				Ui.Get<TextBox>(form, "AutoQueueFolderBox").Text = watch;
+				Ui.Get<TextBox>(form, "AutoQueueIntervalBox").Text = "5";
 				Ui.Call(form, "OnSaveClick", null, EventArgs.Empty);
-				Assert.Equal(5 * 60 * 1000, Ui.Get<Timer>(form, "PrimaryTimer").Interval);
+				Assert.Equal(5 * 60 * 1000, Ui.Get<Timer>(form, "AutoQueueTimer").Interval);
 				// A tick while the watched folder is missing leaves the timer running.
-				Ui.Get<TextBox>(form, "ExtraOptionsBox").Text = watch + "/missing";
+				Ui.Get<TextBox>(form, "AutoQueueFolderBox").Text = watch + "/missing";
 				Ui.Call(form, "QueueTimerTick", null, EventArgs.Empty);
-				Assert.True(Ui.Get<Timer>(form, "PrimaryTimer").Enabled);
-				Ui.Get<TextBox>(form, "ExtraOptionsBox").Text = watch;
+				Assert.True(Ui.Get<Timer>(form, "AutoQueueTimer").Enabled);
+				Ui.Get<TextBox>(form, "AutoQueueFolderBox").Text = watch;
 
 				Ui.Call(form, "QueueTimerTick", null, EventArgs.Empty);
 				Assert.NotEqual(0, Ui.Get<int>(form, "ConversionState"));

@@ -40,7 +40,7 @@ namespace Tests
 			Ui.Run(() =>
 			{
 				// The convert panel is shown, so that its bar repaints on each new value.
-				Ui.Call(form, "ShowIntroPanel", null, EventArgs.Empty);
+				Ui.Call(form, "ShowConvertPanel", null, EventArgs.Empty);
 				ProgressBar bar = Ui.Get<ProgressBar>(form, "overallProgress");
 				bar.Invalidated += (s, e) => values.Add(bar.Value);
 			});
@@ -85,7 +85,7 @@ namespace Tests
 			{
 				Assert.Equal("10002", Ui.Get<TextBox>(form, "JobNumberBox").Text);
 				Assert.Equal("Transcode Complete", Ui.Get<Label>(form, "StatusLabel").Text);
-				ListView pcList = Ui.Get<ListView>(form, "queueList");
+				ListView pcList = Ui.Get<ListView>(form, "pcFileList");
 				Assert.Equal("MAQ10001.MP4", pcList.Items[0].Text);
 				Assert.Equal("clip", pcList.Items[0].SubItems[2].Text);
 			});
@@ -134,7 +134,7 @@ namespace Tests
 				queue.Items[0].Selected = true;
 				Ui.Call(form, "HandleQueueSelectionChanged", null, EventArgs.Empty);
 				Ui.Get<TextBox>(form, "OutputNameBox").Text = "renamed";
-				Ui.Get<ComboBox>(form, "TargetPresetBox").Text = "320x240 - 768 kbps (Best)";
+				Ui.Get<ComboBox>(form, "JobProfileBox").Text = "320x240 - 768 kbps (Best)";
 				Ui.Call(form, "HandleActionButtonClick", null, EventArgs.Empty);
 
 				queue.Items[0].Selected = false;
@@ -161,7 +161,7 @@ namespace Tests
 			MainForm form = StartLogging(output);
 			Ui.Choices.Enqueue(new[] { longClip, Clip(Root + "/a.avi") });
 			Ui.Run(() => Ui.Call(form, "HandleAddFilesClick", null, EventArgs.Empty));
-			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 2 && Ui.Get<TextBox>(form, "FrameCountBox").Text != "");
+			Ui.WaitFor(() => Ui.Get<int>(form, "ConversionState") == 2 && Ui.Get<TextBox>(form, "PositionBox").Text != "");
 			Ui.Run(() => Ui.Call(form, "HandleCancelClick", null, EventArgs.Empty));
 			Ui.WaitFor(() => Log(form).Contains("*** Deleting: " + Ui.Dir + "\\temp\\MAQ10001.264"));
 			Assert.False(File.Exists(Ui.Dir + "/temp/MAQ10001.264"));

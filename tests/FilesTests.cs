@@ -39,7 +39,7 @@ namespace Tests
 
 		static ListView List(MainForm form, int source)
 		{
-			return Ui.Get<ListView>(form, source == 0 ? "queueList" : "destinationListView");
+			return Ui.Get<ListView>(form, source == 0 ? "pcFileList" : "pspFileList");
 		}
 
 		static string[][] Rows(MainForm form, int source)
@@ -65,7 +65,7 @@ namespace Tests
 			File.WriteAllText(pc + "/notes.txt", "not listed");
 			Mp4(psp + "/M4V00003.MP4", "PSP title");
 			MainForm form = Ui.Start(Ui.Settings(pc, Psp));
-			Ui.Run(() => Ui.Call(form, "ShowSummaryPanel", null, EventArgs.Empty));
+			Ui.Run(() => Ui.Call(form, "ShowCopyPanel", null, EventArgs.Empty));
 			return form;
 		}
 
@@ -92,12 +92,12 @@ namespace Tests
 		{
 			MainForm form = Start();
 			Select(form, 0, "M4V00001.MP4");
-			Ui.Run(() => Ui.Call(form, "OnCopyToPcClick", null, EventArgs.Empty));
+			Ui.Run(() => Ui.Call(form, "OnCopyPcToPspClick", null, EventArgs.Empty));
 			Assert.Equal(new[] { "M4V00001.MP4", "M4V00001.THM", "M4V00003.MP4" }, Ui.Names(psp));
 			Assert.Contains("M4V00001.THM", Ui.Names(pc));
 
 			Select(form, 0, "M4V00002.MP4");
-			Ui.Run(() => Ui.Call(form, "OnCopyToPspClick", null, EventArgs.Empty));
+			Ui.Run(() => Ui.Call(form, "OnMovePcToPspClick", null, EventArgs.Empty));
 			Assert.DoesNotContain("M4V00002.MP4", Ui.Names(pc));
 			Assert.Contains("M4V00002.MP4", Ui.Names(psp));
 			Assert.Equal(3, Rows(form, 1).Length);
@@ -108,12 +108,12 @@ namespace Tests
 			Assert.Contains("M4V00001.THM", Ui.Names(pc));
 
 			Select(form, 1, "M4V00003.MP4");
-			Ui.Run(() => Ui.Call(form, "OnImportFromPspClick", null, EventArgs.Empty));
+			Ui.Run(() => Ui.Call(form, "OnCopyPspToPcClick", null, EventArgs.Empty));
 			Assert.Contains("M4V00003.MP4", Ui.Names(pc));
 			Assert.Contains("M4V00003.MP4", Ui.Names(psp));
 
 			Select(form, 1, "M4V00002.MP4");
-			Ui.Run(() => Ui.Call(form, "OnMoveToPspClick", null, EventArgs.Empty));
+			Ui.Run(() => Ui.Call(form, "OnMovePspToPcClick", null, EventArgs.Empty));
 			Assert.Equal(new[] { "M4V00003.MP4" }, Ui.Names(psp));
 			Assert.Contains("M4V00002.MP4", Ui.Names(pc));
 
@@ -140,11 +140,11 @@ namespace Tests
 			Ui.Run(() =>
 			{
 				Assert.Equal(ImageFormat.Jpeg, Ui.Get<PictureBox>(form, "coverBox").Image.RawFormat);
-				Assert.Equal("PC title", Ui.Get<TextBox>(form, "proxyPortBox").Text);
+				Assert.Equal("PC title", Ui.Get<TextBox>(form, "fileTitleBox").Text);
 				Assert.Equal("M4V00001.MP4", Ui.Get<TextBox>(form, "fileNameTextBox").Text);
 				Assert.Equal("File Size: 0 MB", Ui.Get<Label>(form, "CopyText4").Text);
 				Assert.Equal(new FileInfo(pc + "/M4V00001.MP4").CreationTime.Date, Ui.Get<DateTimePicker>(form, "datePicker").Value.Date);
-				Ui.Get<TextBox>(form, "proxyPortBox").Text = "Changed title";
+				Ui.Get<TextBox>(form, "fileTitleBox").Text = "Changed title";
 				Ui.Get<TextBox>(form, "fileNameTextBox").Text = "M4V00009.MP4";
 				Ui.Call(form, "ApplyFileChanges", null, EventArgs.Empty);
 				Assert.Equal("M4V00009.MP4", List(form, 0).SelectedItems[0].Text);
@@ -225,7 +225,7 @@ namespace Tests
 			Ui.Folder("/E/VIDEO");
 			Ui.Run(() =>
 			{
-				Ui.Get<Label>(form, "SecondaryDirectoryLabel").Text = "/E/VIDEO";
+				Ui.Get<Label>(form, "PspDirectoryLabel").Text = "/E/VIDEO";
 				Ui.Call(form, "OnRefreshPspClick", null, EventArgs.Empty);
 				Assert.Equal("Movie Files: 0 MB", Ui.Get<Label>(form, "MsTitle1").Text);
 			});

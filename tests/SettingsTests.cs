@@ -12,7 +12,7 @@ namespace Tests
 	public class SettingsTests
 	{
 		const string Root = "/tmp/pspv-tests/settings";
-		static readonly string[] Columns = { "SourceColumnHeader", "OutputColumnHeader", "ProfileColumnHeader", "StatusColumnHeader", "ProgressColumnHeader", "ElapsedColumnHeader", "EtaColumnHeader", "SettingsColumnHeader", "DetailColumnHeader", "NoteColumnHeader", "LogColumnHeader" };
+		static readonly string[] Columns = { "SourceColumnHeader", "OutputColumnHeader", "ProfileColumnHeader", "PcFileColumnHeader", "PcSizeColumnHeader", "PcTitleColumnHeader", "PcDateColumnHeader", "PspFileColumnHeader", "PspSizeColumnHeader", "PspTitleColumnHeader", "PspDateColumnHeader" };
 
 		static T C<T>(MainForm form, string name)
 		{
@@ -38,12 +38,12 @@ namespace Tests
 			Ui.Run(() =>
 			{
 				Ui.Call(form, "OnBrowseFolderClick", null, EventArgs.Empty);
-				Ui.Call(form, "BrowsePspFolder", null, EventArgs.Empty);
-				C<ComboBox>(form, "InputPresetBox").Text = "320x240 - 768 kbps (Best)";
-				C<ComboBox>(form, "SecondaryDirectoryBox").Text = "F:\\MP_ROOT\\100ANV01";
-				C<CheckBox>(form, "SecondaryTimerCheckBox").Checked = true;
-				C<CheckBox>(form, "PrimaryTimerCheckBox").Checked = true;
-				C<TextBox>(form, "ExtraOptionsBox").Text = Root + "/file/watch";
+				Ui.Call(form, "BrowseZalnetraFolder", null, EventArgs.Empty);
+				C<ComboBox>(form, "DefaultProfileBox").Text = "320x240 - 768 kbps (Best)";
+				C<ComboBox>(form, "PspDirectoryBox").Text = "F:\\MP_ROOT\\100ANV01";
+				C<CheckBox>(form, "AutoCopyCheckBox").Checked = true;
+				C<CheckBox>(form, "AutoQueueCheckBox").Checked = true;
+				C<TextBox>(form, "AutoQueueFolderBox").Text = Root + "/file/watch";
 				form.SetBounds(30, 40, 700, 500);
 				for (int i = 0; i < Columns.Length; i++)
 					C<ColumnHeader>(form, Columns[i]).Width = 50 + i;
@@ -57,21 +57,21 @@ namespace Tests
 					Assert.Equal("10001", C<TextBox>(form, "JobNumberBox").Text);
 				}
 				C<TextBox>(form, "JobNumberBox").Text = "20000";
-				C<TextBox>(form, "SecondaryIntervalBox").Text = "x";
+				C<TextBox>(form, "AutoCopyIntervalBox").Text = "x";
 				Save(form);
-				Assert.False(C<CheckBox>(form, "SecondaryTimerCheckBox").Checked);
-				C<CheckBox>(form, "SecondaryTimerCheckBox").Checked = true;
-				C<TextBox>(form, "SecondaryIntervalBox").Text = "3";
-				C<TextBox>(form, "PrimaryIntervalBox").Text = "1.5";
+				Assert.False(C<CheckBox>(form, "AutoCopyCheckBox").Checked);
+				C<CheckBox>(form, "AutoCopyCheckBox").Checked = true;
+				C<TextBox>(form, "AutoCopyIntervalBox").Text = "3";
+				C<TextBox>(form, "AutoQueueIntervalBox").Text = "1.5";
 				Save(form);
-				Assert.False(C<CheckBox>(form, "PrimaryTimerCheckBox").Checked);
-				C<CheckBox>(form, "PrimaryTimerCheckBox").Checked = true;
-				C<TextBox>(form, "PrimaryIntervalBox").Text = "7";
+				Assert.False(C<CheckBox>(form, "AutoQueueCheckBox").Checked);
+				C<CheckBox>(form, "AutoQueueCheckBox").Checked = true;
+				C<TextBox>(form, "AutoQueueIntervalBox").Text = "7";
 				Save(form);
-				C<TextBox>(form, "ExtraOptionsBox").Text = Root + "/watch";
+				C<TextBox>(form, "AutoQueueFolderBox").Text = Root + "/watch";
 				Save(form);
-				Assert.Equal(7 * 60000, C<Timer>(form, "PrimaryTimer").Interval);
-				Assert.Equal(3 * 60000, C<Timer>(form, "SecondaryTimer").Interval);
+				Assert.Equal(7 * 60000, C<Timer>(form, "AutoQueueTimer").Interval);
+				Assert.Equal(3 * 60000, C<Timer>(form, "AutoCopyTimer").Interval);
 				Assert.Equal(output, C<Label>(form, "OutputDirectoryLabel").Text);
 			});
 			Assert.Equal(new[]
@@ -89,14 +89,14 @@ namespace Tests
 			Ui.Run(() =>
 			{
 				Assert.Equal(output, C<TextBox>(form, "OutputDirectoryBox").Text);
-				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "InputPresetBox").Text);
+				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "DefaultProfileBox").Text);
 				Assert.Equal("20000", C<TextBox>(form, "JobNumberBox").Text);
-				Assert.Equal("F:\\MP_ROOT\\100ANV01", C<ComboBox>(form, "SecondaryDirectoryBox").Text);
-				Assert.Equal(zalnetra, C<TextBox>(form, "EncoderPathBox").Text);
-				Assert.True(C<CheckBox>(form, "PrimaryTimerCheckBox").Checked && C<CheckBox>(form, "SecondaryTimerCheckBox").Enabled);
-				Assert.Equal(Root + "/watch", C<TextBox>(form, "ExtraOptionsBox").Text);
-				Assert.Equal(7 * 60000, C<Timer>(form, "PrimaryTimer").Interval);
-				Assert.Equal("3", C<TextBox>(form, "SecondaryIntervalBox").Text);
+				Assert.Equal("F:\\MP_ROOT\\100ANV01", C<ComboBox>(form, "PspDirectoryBox").Text);
+				Assert.Equal(zalnetra, C<TextBox>(form, "ZalnetraDirectoryBox").Text);
+				Assert.True(C<CheckBox>(form, "AutoQueueCheckBox").Checked && C<CheckBox>(form, "AutoCopyCheckBox").Enabled);
+				Assert.Equal(Root + "/watch", C<TextBox>(form, "AutoQueueFolderBox").Text);
+				Assert.Equal(7 * 60000, C<Timer>(form, "AutoQueueTimer").Interval);
+				Assert.Equal("3", C<TextBox>(form, "AutoCopyIntervalBox").Text);
 				Assert.Equal(new[] { 30, 40, 700, 500 }, new[] { form.Left, form.Top, form.Width, form.Height });
 				for (int i = 0; i < Columns.Length; i++)
 					Assert.Equal(50 + i, C<ColumnHeader>(form, Columns[i]).Width);
@@ -117,21 +117,21 @@ namespace Tests
 			MainForm form = Ui.Start(Ui.Settings(Root, ""));
 			Ui.Run(() =>
 			{
-				Assert.False(C<CheckBox>(form, "ShellIntegrationCheckBox").Checked);
-				C<CheckBox>(form, "ShellIntegrationCheckBox").Checked = true;
+				Assert.False(C<CheckBox>(form, "LaunchAtStartupCheckBox").Checked);
+				C<CheckBox>(form, "LaunchAtStartupCheckBox").Checked = true;
 				Save(form);
 			});
 			Assert.Equal(Ui.Dir + "\\pspvideo9avc.exe -t", Run().GetValue("PSPVideo9AVC"));
 			form = Ui.Start(null);
 			Ui.Run(() =>
 			{
-				Assert.True(C<CheckBox>(form, "ShellIntegrationCheckBox").Checked);
-				C<CheckBox>(form, "ShellIntegrationCheckBox").Checked = false;
+				Assert.True(C<CheckBox>(form, "LaunchAtStartupCheckBox").Checked);
+				C<CheckBox>(form, "LaunchAtStartupCheckBox").Checked = false;
 				Save(form);
 			});
 			Assert.Null(Run().GetValue("PSPVideo9AVC"));
 			form = Ui.Start(null);
-			Assert.False(Ui.Run(() => C<CheckBox>(form, "ShellIntegrationCheckBox").Checked));
+			Assert.False(Ui.Run(() => C<CheckBox>(form, "LaunchAtStartupCheckBox").Checked));
 			Ui.CloseAll();
 
 			// Deleting the key keeps the startup values of other programs.
@@ -145,18 +145,18 @@ namespace Tests
 		public void ProfileEditorAddsUpdatesRenamesAndRemovesProfilesSavedOnClosing()
 		{
 			MainForm form = Ui.Start(Ui.Settings(Root, ""));
-			ComboBox profiles = Ui.Run(() => C<ComboBox>(form, "DefaultPresetBox"));
+			ComboBox profiles = Ui.Run(() => C<ComboBox>(form, "ExistingProfilesBox"));
 			Ui.Run(() =>
 			{
 				profiles.Text = "320x240 - 768 kbps (Best)";
 				Assert.Equal(new[] { "320x240 - 768 kbps (Best)", "320x240", "768 kbps", "29.97 fps", "128 kbps", "Stereo", "100%", "48000 Hz" },
-					new[] { "profileNameBox", "resolutionBox", "videoBitrateBox", "frameRateBox", "audioBitrateBox", "channelsBox", "qualityPercentBox", "sampleRateBox" }.Select(n => C<Control>(form, n).Text));
+					new[] { "profileNameBox", "resolutionBox", "videoBitrateBox", "frameRateBox", "audioBitrateBox", "channelsBox", "volumeBox", "sampleRateBox" }.Select(n => C<Control>(form, n).Text));
 
 				Ui.Call(form, "OnNewProfileClicked", null, EventArgs.Empty);
 				C<TextBox>(form, "profileNameBox").Text = "Mine";
 				C<ComboBox>(form, "audioBitrateBox").Text = "96 kbps";
 				Ui.Call(form, "OnSaveProfileClicked", null, EventArgs.Empty);
-				foreach (string box in new[] { "DefaultPresetBox", "InputPresetBox", "TargetPresetBox", "QueuePresetBox" })
+				foreach (string box in new[] { "ExistingProfilesBox", "DefaultProfileBox", "JobProfileBox", "PickerProfileBox" })
 					Assert.Equal(3, C<ComboBox>(form, box).Items.Count);
 				Assert.Equal("Mine", profiles.Text);
 
@@ -164,7 +164,7 @@ namespace Tests
 				C<TextBox>(form, "profileNameBox").Text = "Renamed";
 				C<ComboBox>(form, "videoBitrateBox").Text = "768 kbps";
 				Ui.Call(form, "OnSaveProfileClicked", null, EventArgs.Empty);
-				Assert.Equal(new[] { "320x240 - 768 kbps (Best)", "Mine", "Renamed" }, C<ComboBox>(form, "QueuePresetBox").Items.Cast<string>());
+				Assert.Equal(new[] { "320x240 - 768 kbps (Best)", "Mine", "Renamed" }, C<ComboBox>(form, "PickerProfileBox").Items.Cast<string>());
 
 				profiles.Text = "320x240 - 768 kbps (Best)";
 				Ui.Call(form, "OnDeleteProfileClicked", null, EventArgs.Empty);
@@ -196,21 +196,21 @@ namespace Tests
 				new object[] { "audioBitrateBox", "x kbps", "proMsgBoxText13" },
 				new object[] { "sampleRateBox", "48000", "proMsgBoxText14" },
 				new object[] { "sampleRateBox", "high Hz", "proMsgBoxText15" },
-				new object[] { "qualityPercentBox", "100", "proMsgBoxText16" },
-				new object[] { "qualityPercentBox", "loud%", "proMsgBoxText17" },
-				new object[] { "widthUpDown", 3m, "proMsgBoxText18" },
-				new object[] { "heightUpDown", 3m, "proMsgBoxText19" },
-				new object[] { "cropLeftUpDown", 3m, "proMsgBoxText20" },
-				new object[] { "cropTopUpDown", 3m, "proMsgBoxText21" },
+				new object[] { "volumeBox", "100", "proMsgBoxText16" },
+				new object[] { "volumeBox", "loud%", "proMsgBoxText17" },
+				new object[] { "topCropUpDown", 3m, "proMsgBoxText18" },
+				new object[] { "bottomCropUpDown", 3m, "proMsgBoxText19" },
+				new object[] { "leftCropUpDown", 3m, "proMsgBoxText20" },
+				new object[] { "rightCropUpDown", 3m, "proMsgBoxText21" },
 				new object[] { "aviSynthPathBox", Root + "/missing.avs", "proMsgBoxText22" },
 			};
-			Hashtable texts = Ui.Run(() => Ui.Get<Hashtable>(form, "PresetTable"));
+			Hashtable texts = Ui.Run(() => Ui.Get<Hashtable>(form, "LanguageStrings"));
 			foreach (object[] c in cases)
 			{
 				Ui.Messages.Clear();
 				Ui.Run(() =>
 				{
-					Ui.Get<ComboBox>(form, "DefaultPresetBox").Text = "320x240 - 384 kbps (Normal)";
+					Ui.Get<ComboBox>(form, "ExistingProfilesBox").Text = "320x240 - 384 kbps (Normal)";
 					Ui.Call(form, "OnProfileSelected", null, EventArgs.Empty);
 					Control control = C<Control>(form, (string)c[0]);
 					if (control is NumericUpDown)
@@ -231,25 +231,25 @@ namespace Tests
 			MainForm form = Ui.Start(Ui.Settings(Root, ""));
 			Ui.Run(() =>
 			{
-				C<ComboBox>(form, "QueuePresetBox").Text = "320x240 - 768 kbps (Best)";
+				C<ComboBox>(form, "PickerProfileBox").Text = "320x240 - 768 kbps (Best)";
 				Assert.Equal("Good for 4:3 content (TV, SDTV, VCD, Pan && Scan)", C<Label>(form, "resolutionLabel").Text);
-				Assert.Equal("Best - More Fluid", C<Label>(form, "aspectLabel").Text);
+				Assert.Equal("Best - More Fluid", C<Label>(form, "videoQualityLabel").Text);
 				Assert.Equal("Best - Stereo", C<Label>(form, "audioQualityLabel").Text);
-				Assert.Equal("23 Minutes: 150.94 MB", C<Label>(form, "chapterLabel").Text);
-				Assert.Equal("2 Hours: 787.5 MB", C<Label>(form, "channelsLabel").Text);
+				Assert.Equal("23 Minutes: 150.94 MB", C<Label>(form, "size23MinutesLabel").Text);
+				Assert.Equal("2 Hours: 787.5 MB", C<Label>(form, "size2HoursLabel").Text);
 
-				C<ComboBox>(form, "encoderCombo").Text = "384 kbps";
+				C<ComboBox>(form, "videoBitrateComboBox").Text = "384 kbps";
 				C<ComboBox>(form, "audioBitrateComboBox").Text = "64 kbps";
-				C<TextBox>(form, "albumBox").Text = "1";
-				C<TextBox>(form, "artistBox").Text = "30";
-				Ui.Call(form, "OnBitrateChanged", null, EventArgs.Empty);
-				Assert.Equal("Total Size: 295.31 MB", C<Label>(form, "containerLabel").Text);
-				C<TextBox>(form, "artistBox").Text = "half";
-				Ui.Call(form, "OnBitrateChanged", null, EventArgs.Empty);
+				C<TextBox>(form, "durationHoursTextBox").Text = "1";
+				C<TextBox>(form, "durationMinutesTextBox").Text = "30";
+				Ui.Call(form, "OnCalculateClick", null, EventArgs.Empty);
+				Assert.Equal("Total Size: 295.31 MB", C<Label>(form, "totalSizeLabel").Text);
+				C<TextBox>(form, "durationMinutesTextBox").Text = "half";
+				Ui.Call(form, "OnCalculateClick", null, EventArgs.Empty);
 
-				Ui.Call(form, "ApplyProfileSettings", null, EventArgs.Empty);
-				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "InputPresetBox").Text);
-				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "TargetPresetBox").Text);
+				Ui.Call(form, "SaveDefaultProfile", null, EventArgs.Empty);
+				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "DefaultProfileBox").Text);
+				Assert.Equal("320x240 - 768 kbps (Best)", C<ComboBox>(form, "JobProfileBox").Text);
 			});
 			Assert.Equal(new[] { "You must enter only whole number for the video length" }, Ui.Messages);
 			Ui.CloseAll();
@@ -272,9 +272,9 @@ namespace Tests
 				Ui.Run(() =>
 				{
 					Assert.Equal(lang.GetElement("convertGroup1").GetData(), C<GroupBox>(form, "ConvertGroup1").Text);
-					Assert.Equal(lang.GetElement("aboutText3").GetData() + ": 0.51", C<Label>(form, "AboutLabel").Text);
+					Assert.Equal(lang.GetElement("aboutText3").GetData() + ": 0.51", C<Label>(form, "VersionLabel").Text);
 					// A finished job shows transTitle7's own text.
-					Assert.Equal(lang.GetElement("transTitle7").GetData(), C<Hashtable>(form, "PresetTable")["transTitle7"]);
+					Assert.Equal(lang.GetElement("transTitle7").GetData(), C<Hashtable>(form, "LanguageStrings")["transTitle7"]);
 				});
 				Assert.Empty(Ui.Messages);
 			}

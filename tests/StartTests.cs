@@ -14,9 +14,9 @@ namespace Tests
 			MainForm form = Ui.Start(null);
 			Ui.Run(() =>
 			{
-				foreach (string box in new[] { "DefaultPresetBox", "InputPresetBox", "TargetPresetBox", "QueuePresetBox" })
+				foreach (string box in new[] { "ExistingProfilesBox", "DefaultProfileBox", "JobProfileBox", "PickerProfileBox" })
 					Assert.Equal(2, Ui.Get<ComboBox>(form, box).Items.Count);
-				Assert.Equal("320x240 - 384 kbps (Normal)", Ui.Get<ComboBox>(form, "InputPresetBox").Text);
+				Assert.Equal("320x240 - 384 kbps (Normal)", Ui.Get<ComboBox>(form, "DefaultProfileBox").Text);
 				Assert.Equal(Ui.Dir + "\\MP_ROOT\\100ANV01", Ui.Get<TextBox>(form, "OutputDirectoryBox").Text);
 			});
 			Ui.WaitFor(() => !form.Visible && Ui.Get<NotifyIcon>(form, "TrayIcon").Visible);
@@ -27,7 +27,7 @@ namespace Tests
 				Ui.Get<Button>(first, "cmdDone").PerformClick();
 			});
 			Ui.WaitFor(() => form.Visible);
-			Ui.Run(() => Assert.Equal("E:\\MP_ROOT\\100ANV01", Ui.Get<Label>(form, "SecondaryDirectoryLabel").Text));
+			Ui.Run(() => Assert.Equal("E:\\MP_ROOT\\100ANV01", Ui.Get<Label>(form, "PspDirectoryLabel").Text));
 			Ui.Run(() => form.Close());
 
 			form = Ui.Start(null);

@@ -57,9 +57,9 @@ namespace Tests
 			Ui.Run(() =>
 			{
 				Ui.Call(form, "OnRefreshPcClick", null, EventArgs.Empty);
-				Ui.Call(form, "OpenVideoEditor", null, EventArgs.Empty);
-				Ui.Get<ListView>(form, "queueList").Items[0].Selected = true;
-				Ui.Call(form, "OpenVideoEditor", null, EventArgs.Empty);
+				Ui.Call(form, "OpenThumbnailFromVideo", null, EventArgs.Empty);
+				Ui.Get<ListView>(form, "pcFileList").Items[0].Selected = true;
+				Ui.Call(form, "OpenThumbnailFromVideo", null, EventArgs.Empty);
 			});
 			PreviewForm preview = Ui.Run(() => Application.OpenForms.OfType<PreviewForm>().Single());
 			Ui.Run(() => Click(preview, "2"));
