@@ -216,33 +216,33 @@ namespace pspVideo9
 
         private bool FindPsp()
         {
-            string path1;
-            string path2;
-            string path3;
-            for (int i = 0x41; i <= 90; i++)
+            string saveDataPath;
+            string gamePath;
+            string videoPath;
+            for (int i = 'A'; i <= 'Z'; i++)
             {
-                path1 = ((char) i) + ":\\PSP\\SAVEDATA";
-                path2 = ((char) i) + ":\\PSP\\GAME";
-                path3 = ((char) i) + ":\\MP_ROOT\\100ANV01";
-                if (Directory.Exists(path3))
+                saveDataPath = ((char) i) + ":\\PSP\\SAVEDATA";
+                gamePath = ((char) i) + ":\\PSP\\GAME";
+                videoPath = ((char) i) + ":\\MP_ROOT\\100ANV01";
+                if (Directory.Exists(videoPath))
                 {
-                    this.cmbPspDir.Text = path3;
+                    this.cmbPspDir.Text = videoPath;
                     return true;
                 }
-                if (Directory.Exists(path1) && Directory.Exists(path2))
+                if (Directory.Exists(saveDataPath) && Directory.Exists(gamePath))
                 {
-                    if (Directory.Exists(path3) != true)
+                    if (Directory.Exists(videoPath) != true)
                     {
                         try
                         {
-                            Directory.CreateDirectory(path3);
+                            Directory.CreateDirectory(videoPath);
                         }
                         catch
                         {
                             continue;
                         }
                     }
-                    this.cmbPspDir.Text = path3;
+                    this.cmbPspDir.Text = videoPath;
                     return true;
                 }
             }

@@ -27,7 +27,7 @@ namespace pspVideo9
         private Label lblTitle;
         private TextBox txtSource;
         private Button cmdSource;
-        private GroupBox groupBox1;
+        private GroupBox sourceGroupBox;
 
         public PreviewForm(MainForm mainForm, string dir, string filename, Hashtable langStrings)
         {
@@ -38,11 +38,11 @@ namespace pspVideo9
             this.thmFilename = filename.Substring(0, filename.Length - 4) + ".THM";
             this.seconds = 1;
 
-            string v = "file:///" + dir.Replace('\\', '/') + "/" + filename;
+            string movieUrl = "file:///" + dir.Replace('\\', '/') + "/" + filename;
 
             this.strings = langStrings;
             this.Text = this.GetString("preTitle1");
-            this.groupBox1.Text = this.GetString("preGroup1");
+            this.sourceGroupBox.Text = this.GetString("preGroup1");
             this.cmdSource.Text = this.GetString("setButton1");
 
             this.webBrowser.Navigate("about:blank", ref this.nothing, ref this.nothing, ref this.nothing, ref this.nothing);
@@ -53,7 +53,7 @@ namespace pspVideo9
             }
 
             mshtml.IHTMLElement body = this.mshtmlDoc.body;
-            body.innerHTML = "<div align=\"center\"><OBJECT CLASSID=\"clsid:02BF25D5-8C17-4B23-BC80-D3488ABDDC6B\"  WIDTH=\"480\" HEIGHT=\"288\" CODEBASE=\"http://www.apple.com/qtactivex/qtplugin.cab\" NAME=\"movie1\"><PARAM NAME=\"src\" VALUE=\"" + v + "\"><PARAM NAME=\"pluginspage\" VALUE=\"http://www.apple.com/quicktime/download/\"><EMBED WIDTH=\"480\" HEIGHT=\"288\" SRC=\"" + v + "\" BGCOLOR=\"FFFFFF\" BORDER=\"0\" PLUGINSPAGE=\"http://www.apple.com/quicktime/download/indext.html\" NAME=\"movie1\" ENABLEJAVASCRIPT=\"true\" SCALE=\"aspect\"></EMBED></OBJECT><form name=\"QuickTime\" id=\"MainForm\"><table cellspacing=\"2\" cellpadding=\"2\" border=\"0\"><tr><td>" + this.GetString("preText1") + "</td><td><input type=\"textbox\" name=\"seconds\" value=\"\" size=\"7\"></td><td><input type=\"button\" id=\"btnThumb\" value=\"" + this.GetString("preText2") + "\" onClick=\"document.QuickTime.seconds.value = Math.round(document.movie1.GetTime() / document.movie1.GetTimeScale())\"></td></tr></table></form></div>";
+            body.innerHTML = "<div align=\"center\"><OBJECT CLASSID=\"clsid:02BF25D5-8C17-4B23-BC80-D3488ABDDC6B\"  WIDTH=\"480\" HEIGHT=\"288\" CODEBASE=\"http://www.apple.com/qtactivex/qtplugin.cab\" NAME=\"movie1\"><PARAM NAME=\"src\" VALUE=\"" + movieUrl + "\"><PARAM NAME=\"pluginspage\" VALUE=\"http://www.apple.com/quicktime/download/\"><EMBED WIDTH=\"480\" HEIGHT=\"288\" SRC=\"" + movieUrl + "\" BGCOLOR=\"FFFFFF\" BORDER=\"0\" PLUGINSPAGE=\"http://www.apple.com/quicktime/download/indext.html\" NAME=\"movie1\" ENABLEJAVASCRIPT=\"true\" SCALE=\"aspect\"></EMBED></OBJECT><form name=\"QuickTime\" id=\"MainForm\"><table cellspacing=\"2\" cellpadding=\"2\" border=\"0\"><tr><td>" + this.GetString("preText1") + "</td><td><input type=\"textbox\" name=\"seconds\" value=\"\" size=\"7\"></td><td><input type=\"button\" id=\"btnThumb\" value=\"" + this.GetString("preText2") + "\" onClick=\"document.QuickTime.seconds.value = Math.round(document.movie1.GetTime() / document.movie1.GetTimeScale())\"></td></tr></table></form></div>";
         }
 
         protected override void Dispose(bool disposing)
@@ -71,13 +71,11 @@ namespace pspVideo9
             mshtml.HTMLWindow2 window = (mshtml.HTMLWindow2) this.mshtmlDoc.parentWindow;
             string type = window.@event.type;
             string srcElementId = window.@event.srcElement.id;
-            string srcElementName = window.@event.srcElement.tagName;
 
             switch (srcElementId)
             {
                 case "btnThumb":
-                    mshtml.HTMLDocument doc = new mshtml.HTMLDocumentClass();
-                    doc = (mshtml.HTMLDocument) this.webBrowser.Document;
+                    mshtml.HTMLDocument doc = (mshtml.HTMLDocument) this.webBrowser.Document;
                     mshtml.HTMLInputElement secondsInput = (mshtml.HTMLInputElement) doc.all.item("seconds", 0);
                     int parsedSeconds;
                     if (int.TryParse(secondsInput.value, out parsedSeconds))
@@ -114,7 +112,7 @@ namespace pspVideo9
             this.transcoder.Arguments = arguments;
             this.transcoder.OutputReceived += new NotificationHandler(this.Transcoder_OutputReceived);
             this.transcoder.ErrorReceived += new NotificationHandler(this.Transcoder_OutputReceived);
-            this.transcoder.Completed += new EventHandler(this.Transcoder_Exited);
+            this.transcoder.Completed += new EventHandler(this.Transcoder_Completed);
             this.transcoder.Start();
         }
 
@@ -123,7 +121,7 @@ namespace pspVideo9
             this.mainForm.AppendLog(e.Text);
         }
 
-        private void Transcoder_Exited(object sender, EventArgs e)
+        private void Transcoder_Completed(object sender, EventArgs e)
         {
             this.lblTitle.Text = this.GetString("preTitle3");
             this.mainForm.LoadThumbnail(this.outputDir + @"\" + this.thmFilename);
@@ -156,10 +154,10 @@ namespace pspVideo9
             this.webBrowser = new AxSHDocVw.AxWebBrowser();
             this.txtSource = new TextBox();
             this.cmdSource = new Button();
-            this.groupBox1 = new GroupBox();
+            this.sourceGroupBox = new GroupBox();
             this.lblTitle = new Label();
             ((System.ComponentModel.ISupportInitialize) this.webBrowser).BeginInit();
-            this.groupBox1.SuspendLayout();
+            this.sourceGroupBox.SuspendLayout();
             base.SuspendLayout();
             this.webBrowser.Enabled = true;
             this.webBrowser.Location = new Point(8, 8);
@@ -178,13 +176,13 @@ namespace pspVideo9
             this.cmdSource.TabIndex = 6;
             this.cmdSource.Text = "Browse";
             this.cmdSource.Click += new EventHandler(this.cmdSource_Click);
-            this.groupBox1.Controls.AddRange(new Control[] { this.txtSource, this.cmdSource });
-            this.groupBox1.Location = new Point(8, 0x190);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(0x210, 0x38);
-            this.groupBox1.TabIndex = 8;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Original Source File";
+            this.sourceGroupBox.Controls.AddRange(new Control[] { this.txtSource, this.cmdSource });
+            this.sourceGroupBox.Location = new Point(8, 0x190);
+            this.sourceGroupBox.Name = "groupBox1";
+            this.sourceGroupBox.Size = new Size(0x210, 0x38);
+            this.sourceGroupBox.TabIndex = 8;
+            this.sourceGroupBox.TabStop = false;
+            this.sourceGroupBox.Text = "Original Source File";
             this.lblTitle.BackColor = Color.White;
             this.lblTitle.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblTitle.Location = new Point(8, 0x1d0);
@@ -194,13 +192,13 @@ namespace pspVideo9
             base.AutoScaleBaseSize = new Size(5, 13);
             this.BackColor = Color.White;
             base.ClientSize = new Size(0x220, 0x1ee);
-            base.Controls.AddRange(new Control[] { this.groupBox1, this.lblTitle, this.webBrowser });
+            base.Controls.AddRange(new Control[] { this.sourceGroupBox, this.lblTitle, this.webBrowser });
             base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.Name = "Preview";
             this.Text = "Create Thumbnail from Video";
             base.Load += new EventHandler(this.webBrowser_Load);
             ((System.ComponentModel.ISupportInitialize) this.webBrowser).EndInit();
-            this.groupBox1.ResumeLayout(false);
+            this.sourceGroupBox.ResumeLayout(false);
             base.ResumeLayout(false);
         }
 
