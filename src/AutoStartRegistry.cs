@@ -41,10 +41,9 @@ namespace pspVideo9
 		/// <returns>string</returns>
 		public string ReadValue(string name)
 		{
-			RegistryKey rk = rootKey;
-			RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
+			RegistryKey runKey = rootKey.OpenSubKey(runKeyPath);
 			// If the RegistryKey exists ...
-			if (sk1 == null)
+			if (runKey == null)
 			{
 				return null;
 			}
@@ -54,7 +53,7 @@ namespace pspVideo9
 				{
 					// The name is looked up as given, as WriteValue stores it. A non-string value
 					// fails the cast and gives null.
-					return (string) sk1.GetValue(name);
+					return (string) runKey.GetValue(name);
 				}
 				catch(Exception)
 				{
@@ -73,11 +72,10 @@ namespace pspVideo9
         {
             try
             {
-                RegistryKey rk = rootKey;
                 // CreateSubKey creates the Run key if it is missing, so the write does not depend
                 // on the key existing.
-                RegistryKey sk1 = rk.CreateSubKey(runKeyPath);
-                sk1.SetValue(name, data);
+                RegistryKey runKey = rootKey.CreateSubKey(runKeyPath);
+                runKey.SetValue(name, data);
 
                 return true;
             }
@@ -96,14 +94,13 @@ namespace pspVideo9
 		{
 			try
 			{
-				RegistryKey rk = rootKey;
-				RegistryKey sk1 = rk.CreateSubKey(runKeyPath);
+				RegistryKey runKey = rootKey.CreateSubKey(runKeyPath);
                 
 				//Check for existance of key
-				if(sk1 != null)
+				if(runKey != null)
 				{
 					// Throws when the value does not exist, and that case returns false.
-					sk1.DeleteValue(name);
+					runKey.DeleteValue(name);
 					return true;
 				}
 				return true;
@@ -122,18 +119,17 @@ namespace pspVideo9
 		{
 			try 
 			{
-				RegistryKey rk = rootKey;
 				// verify exists
-				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
-				if (sk1 != null)
+				RegistryKey runKey = rootKey.OpenSubKey(runKeyPath);
+				if (runKey != null)
 				{
 					// Only an empty key is removed: the Run key is shared, and the values of other
 					// programs in it must stay. A key with subkeys throws into the catch below.
-					if (sk1.ValueCount != 0)
+					if (runKey.ValueCount != 0)
 					{
 						return false;
 					}
-					rk.DeleteSubKey(runKeyPath);
+					rootKey.DeleteSubKey(runKeyPath);
 				}
                 return true;
 			}
@@ -151,11 +147,10 @@ namespace pspVideo9
 		{
 			try 
 			{
-				RegistryKey rk = rootKey;
-				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
-				if (sk1 != null) 
+				RegistryKey runKey = rootKey.OpenSubKey(runKeyPath);
+				if (runKey != null) 
 				{
-					return sk1.SubKeyCount;
+					return runKey.SubKeyCount;
 				}
 			}
 			catch(Exception) 
@@ -174,11 +169,10 @@ namespace pspVideo9
 		{
 			try 
 			{
-				RegistryKey rk = rootKey;
-				RegistryKey sk1 = rk.OpenSubKey(runKeyPath);
-				if (sk1 != null) 
+				RegistryKey runKey = rootKey.OpenSubKey(runKeyPath);
+				if (runKey != null) 
 				{
-					return sk1.ValueCount;
+					return runKey.ValueCount;
 				}
 			}
 			catch(Exception) 
