@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
 using MsvTagger;
-using pspVideo9;
 using SHDocVw;
 using mshtml;
 
@@ -75,7 +74,7 @@ namespace pspVideo9
 
 		private void RemoveSelectedPending(object sender, EventArgs e)
 		{
-			this.pendingListBox.Items.Remove((object)this.pendingListBox.SelectedItem);
+			this.pendingListBox.Items.Remove(this.pendingListBox.SelectedItem);
 		}
 
 		private void OnAutoQueueToggled(object sender, EventArgs e)
@@ -94,7 +93,7 @@ namespace pspVideo9
 		{
 			Shell32.ShellClass shell32ShellClass = new Shell32.ShellClass();
 			// BrowseForFolder returns null on cancel, which leaves the box unchanged.
-			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, (object)Missing.Value);
+			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
 
 			if (folder != null)
 				this.AutoQueueFolderBox.Text = folder.Self.Path;
@@ -109,39 +108,38 @@ namespace pspVideo9
 		{
 			if (Directory.Exists(this.PspDirectoryLabel.Text) == true)
 			{
-				string tmpRootSend = this.PspDirectoryLabel.Text.Substring(0, 2);
-				ulong flbaSend = 0;
+				string driveRoot = this.PspDirectoryLabel.Text.Substring(0, 2);
+				ulong freeBytes = 0;
 				// GetDiskFreeSpaceEx takes the two-character drive root, e.g. "E:" from
-				// "E:\VIDEO". The first out value is in bytes, despite the "MB" names.
-				GetDiskFreeSpaceEx(tmpRootSend, out flbaSend, out ulong num1, out ulong num2);
-				long FreeMBSend = (long)flbaSend;
-				FileInfo fileBytesSend = new FileInfo(OutputDirectoryLabel.Text + @"\" + fileName);
+				// "E:\VIDEO". The first out value is in bytes.
+				GetDiskFreeSpaceEx(driveRoot, out freeBytes, out ulong num1, out ulong num2);
+				FileInfo outputFileInfo = new FileInfo(OutputDirectoryLabel.Text + @"\" + fileName);
 				// The strict ">" sends a file exactly as large as the free space to the pending
 				// list as well.
-				if (FreeMBSend - fileBytesSend.Length > 0)
+				if ((long)freeBytes - outputFileInfo.Length > 0)
 				{
-					FileCopier cpFile = new FileCopier();
-					ArrayList alSend = new ArrayList();
-					ArrayList targSend = new ArrayList();
-					alSend.Add(OutputDirectoryLabel.Text + @"\" + fileName);
-					targSend.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
+					FileCopier copier = new FileCopier();
+					ArrayList sources = new ArrayList();
+					ArrayList targets = new ArrayList();
+					sources.Add(OutputDirectoryLabel.Text + @"\" + fileName);
+					targets.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
 					// The thumbnail name replaces the last four characters, e.g. "M4V00001.MP4"
 					// becomes "M4V00001.THM". The thumbnail is copied alongside only if it exists.
-					string thmFileSend = fileName.Substring(0, fileName.Length - 4) + ".THM";
-					if (File.Exists(OutputDirectoryLabel.Text + @"\" + thmFileSend) == true)
+					string thmFile = fileName.Substring(0, fileName.Length - 4) + ".THM";
+					if (File.Exists(OutputDirectoryLabel.Text + @"\" + thmFile) == true)
 					{
-						alSend.Add(OutputDirectoryLabel.Text + @"\" + thmFileSend);
-						targSend.Add(this.PspDirectoryLabel.Text + @"\" + thmFileSend);
+						sources.Add(OutputDirectoryLabel.Text + @"\" + thmFile);
+						targets.Add(this.PspDirectoryLabel.Text + @"\" + thmFile);
 					}
-					string[] srcArraySend = new string[alSend.Count];
-					string[] targetArraySend = new string[targSend.Count];
-					alSend.CopyTo(srcArraySend, 0);
-					targSend.CopyTo(targetArraySend, 0);
-					cpFile.Mode = FileCopier.CopyMode.Copy;
-					cpFile.OwnerHandle = this.Handle;
-					cpFile.SourceFiles = srcArraySend;
-					cpFile.DestinationFiles = targetArraySend;
-					bool success = cpFile.Execute();
+					string[] srcArray = new string[sources.Count];
+					string[] targetArray = new string[targets.Count];
+					sources.CopyTo(srcArray, 0);
+					targets.CopyTo(targetArray, 0);
+					copier.Mode = FileCopier.CopyMode.Copy;
+					copier.OwnerHandle = this.Handle;
+					copier.SourceFiles = srcArray;
+					copier.DestinationFiles = targetArray;
+					bool success = copier.Execute();
 					if (success == false)
 					{
 						MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -275,40 +273,38 @@ namespace pspVideo9
 			if (LogEnabledCheckBox.Checked == true) LogTextBox.Text = LogTextBox.Text + "*** Automatic Copy Tick" + Environment.NewLine;
 			if (Directory.Exists(this.PspDirectoryLabel.Text))
 			{
-				string tmpRoot = this.PspDirectoryLabel.Text.Substring(0, 2);
-				ulong flba = 0;
-				long FreeMB = 0;
+				string driveRoot = this.PspDirectoryLabel.Text.Substring(0, 2);
+				ulong freeBytes = 0;
 				for (int i = 0; i < this.pendingListBox.Items.Count; i++)
 				{
-					flba = 0;
+					freeBytes = 0;
 					// Free space is re-read for every item because each copy uses some of it.
 					// Items that do not fit stay pending for the next tick.
-					GetDiskFreeSpaceEx(tmpRoot, out flba, out ulong num1, out ulong num2);
-					FreeMB = (long)flba;
+					GetDiskFreeSpaceEx(driveRoot, out freeBytes, out ulong num1, out ulong num2);
 					string fileName = this.pendingListBox.Items[i].ToString();
-					FileInfo fileBytes = new FileInfo(OutputDirectoryLabel.Text + @"\" + fileName);
-					if (FreeMB - fileBytes.Length > 0)
+					FileInfo outputFileInfo = new FileInfo(OutputDirectoryLabel.Text + @"\" + fileName);
+					if ((long)freeBytes - outputFileInfo.Length > 0)
 					{
-						FileCopier cpFile = new FileCopier();
-						ArrayList al = new ArrayList();
-						ArrayList targ = new ArrayList();
-						al.Add(OutputDirectoryLabel.Text + @"\" + fileName);
-						targ.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
+						FileCopier copier = new FileCopier();
+						ArrayList sources = new ArrayList();
+						ArrayList targets = new ArrayList();
+						sources.Add(OutputDirectoryLabel.Text + @"\" + fileName);
+						targets.Add(this.PspDirectoryLabel.Text + @"\" + fileName);
 						string thmFile = fileName.Substring(0, fileName.Length - 4) + ".THM";
 						if (File.Exists(OutputDirectoryLabel.Text + @"\" + thmFile) == true)
 						{
-							al.Add(OutputDirectoryLabel.Text + @"\" + thmFile);
-							targ.Add(this.PspDirectoryLabel.Text + @"\" + thmFile);
+							sources.Add(OutputDirectoryLabel.Text + @"\" + thmFile);
+							targets.Add(this.PspDirectoryLabel.Text + @"\" + thmFile);
 						}
-						string[] srcArray = new string[al.Count];
-						string[] targetArray = new string[targ.Count];
-						al.CopyTo(srcArray, 0);
-						targ.CopyTo(targetArray, 0);
-						cpFile.Mode = FileCopier.CopyMode.Copy;
-						cpFile.OwnerHandle = this.Handle;
-						cpFile.SourceFiles = srcArray;
-						cpFile.DestinationFiles = targetArray;
-						bool success = cpFile.Execute();
+						string[] srcArray = new string[sources.Count];
+						string[] targetArray = new string[targets.Count];
+						sources.CopyTo(srcArray, 0);
+						targets.CopyTo(targetArray, 0);
+						copier.Mode = FileCopier.CopyMode.Copy;
+						copier.OwnerHandle = this.Handle;
+						copier.SourceFiles = srcArray;
+						copier.DestinationFiles = targetArray;
+						bool success = copier.Execute();
 						if (success == false)
 						{
 							MessageBox.Show("Error Copying File", "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -325,7 +321,7 @@ namespace pspVideo9
 		private void BrowseZalnetraFolder(object sender, EventArgs e)
 		{
 			Shell32.ShellClass shell32ShellClass = new Shell32.ShellClass();
-			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, (object)Missing.Value);
+			Shell32.Folder2 folder = (Shell32.Folder2)shell32ShellClass.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
 
 			if (folder != null)
 				this.ZalnetraDirectoryBox.Text = folder.Self.Path;
@@ -421,9 +417,9 @@ namespace pspVideo9
         /// </summary>
         private void UpdateSizeEstimates()
         {
-            int vaudio = 0;
-            vaudio += int.Parse(videoBitrateComboBox.Text.Substring(0, videoBitrateComboBox.Text.Length - 5));
-            vaudio += int.Parse(audioBitrateComboBox.Text.Substring(0, audioBitrateComboBox.Text.Length - 5));
+            int totalKbps = 0;
+            totalKbps += int.Parse(videoBitrateComboBox.Text.Substring(0, videoBitrateComboBox.Text.Length - 5));
+            totalKbps += int.Parse(audioBitrateComboBox.Text.Substring(0, audioBitrateComboBox.Text.Length - 5));
 
             // These minute values must stay in step with the fixed "23", "30", "43", "1" hour and
             // "2" hours prefixes below and in ResetSizeLabels.
@@ -435,18 +431,18 @@ namespace pspVideo9
                 // by 8 is integer division and truncates before the floating division. Example:
                 // 768 + 128 = 896 kbps for 23 min (1380 s) gives 1380*896/8 = 154560, then /1024.0
                 // = 150.9375, which rounds to 150.94 MB.
-                double DVDSize = seconds * vaudio / 8 / 1024.0;
-                DVDSize = System.Math.Round(DVDSize, 2);
+                double sizeMB = seconds * totalKbps / 8 / 1024.0;
+                sizeMB = System.Math.Round(sizeMB, 2);
                 if (i == 0)
-                    size23MinutesLabel.Text = "23 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size23MinutesLabel.Text = "23 " + Translate("picText4") + ": " + sizeMB.ToString() + " MB";
                 else if (i == 1)
-                    size30MinutesLabel.Text = "30 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size30MinutesLabel.Text = "30 " + Translate("picText4") + ": " + sizeMB.ToString() + " MB";
                 else if (i == 2)
-                    size43MinutesLabel.Text = "43 " + Translate("picText4") + ": " + DVDSize.ToString() + " MB";
+                    size43MinutesLabel.Text = "43 " + Translate("picText4") + ": " + sizeMB.ToString() + " MB";
                 else if (i == 3)
-                    size1HourLabel.Text = "1 " + Translate("picText12") + ": " + DVDSize.ToString() + " MB";
+                    size1HourLabel.Text = "1 " + Translate("picText12") + ": " + sizeMB.ToString() + " MB";
                 else if (i == 4)
-                    size2HoursLabel.Text = "2 " + Translate("picText3") + ": " + DVDSize.ToString() + " MB";
+                    size2HoursLabel.Text = "2 " + Translate("picText3") + ": " + sizeMB.ToString() + " MB";
             }
 
             try
@@ -455,9 +451,9 @@ namespace pspVideo9
                 // seconds from durationSecondsTextBox. Example: 1, 30, 0 gives 5400 s. Empty or
                 // non-numeric input lands in the catch.
                 int secTime = int.Parse(durationHoursTextBox.Text) * 60 * 60 + int.Parse(durationMinutesTextBox.Text) * 60 + int.Parse(durationSecondsTextBox.Text);
-                double DVDSize = secTime * vaudio / 8 / 1024.0;
-                DVDSize = System.Math.Round(DVDSize, 2);
-                totalSizeLabel.Text = Translate("picText11") + ": " + DVDSize.ToString() + " MB";
+                double sizeMB = secTime * totalKbps / 8 / 1024.0;
+                sizeMB = System.Math.Round(sizeMB, 2);
+                totalSizeLabel.Text = Translate("picText11") + ": " + sizeMB.ToString() + " MB";
             }
             catch (Exception)
             {
@@ -527,10 +523,10 @@ namespace pspVideo9
 		{
 			try
 			{
-				bool sourceSearch = true;
+				bool fromPcList = true;
 				string srcFolder = "";
 				string srcFile = "";
-				string srcThm = "";
+				string srcTitle = "";
 
 				// The list with no selection decides the source. An empty pcFileList means the
 				// destination folder, and an empty pspFileList means the output folder. If
@@ -539,21 +535,21 @@ namespace pspVideo9
 				{
 					srcFolder = this.PspDirectoryLabel.Text + @"\";
 					srcFile = this.pspFileList.SelectedItems[0].Text;
-					srcThm = this.pspFileList.SelectedItems[0].SubItems[2].Text;
-					sourceSearch = false;
+					srcTitle = this.pspFileList.SelectedItems[0].SubItems[2].Text;
+					fromPcList = false;
 				}
 				if (pspFileList.SelectedItems.Count == 0)
 				{
 					srcFolder = this.OutputDirectoryLabel.Text + @"\";
 					srcFile = this.pcFileList.SelectedItems[0].Text;
-					srcThm = this.pcFileList.SelectedItems[0].SubItems[2].Text;
-					sourceSearch = true;
+					srcTitle = this.pcFileList.SelectedItems[0].SubItems[2].Text;
+					fromPcList = true;
 				}
 
 				// SubItems[2] holds the current title, so the tag is written only when the title
 				// changed. Errors while setting tags are swallowed, and only a failure to open the
 				// file is reported.
-				if (fileTitleBox.Text != srcThm)
+				if (fileTitleBox.Text != srcTitle)
 				{
 					try
 					{
@@ -614,7 +610,7 @@ namespace pspVideo9
 				newFileInfo.CreationTime = modifiedDateTime;
 
 				// Refresh views
-				if (sourceSearch == true)
+				if (fromPcList == true)
 				{
 					// List 0 is the output folder and list 1 the destination folder. The file is
 					// reselected by its possibly new name.

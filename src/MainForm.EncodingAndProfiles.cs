@@ -121,8 +121,7 @@ namespace pspVideo9
 
             ActiveTranscoder.ErrorReceived += new NotificationHandler(OnTranscoderOutput);
 
-            // FinishedEvent moves the job forward. OutputFinishedEvent is handled as a stop and
-            // cleans up.
+            // Completed moves the job forward. Cancelled is handled as a stop and cleans up.
             ActiveTranscoder.Completed += new EventHandler(OnStepCompleted);
 
             ActiveTranscoder.Cancelled += new EventHandler(OnTranscoderStopped);
@@ -156,7 +155,7 @@ namespace pspVideo9
                     {
                         String[] sizeDataArray = args.Text.Split(',');
 
-                        String[] size2DataArray = sizeDataArray[0].ToString().Split(':');
+                        String[] size2DataArray = sizeDataArray[0].Split(':');
 
                         try
                         {
@@ -192,32 +191,32 @@ namespace pspVideo9
 
                             int stopIndex = line.IndexOf("time=");
 
-                            string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
+                            string sizeText = line.Substring(startIndex, stopIndex - startIndex).Trim();
 
-                            DataBox.Text = pPst;
+                            DataBox.Text = sizeText;
 
                             //Gets Current Time and displays
                             int startIndex1 = line.IndexOf("time=") + 5;
 
                             int stopIndex1 = line.IndexOf("bitrate=");
 
-                            string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
+                            string timeText = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
 
-                            PositionBox.Text = pPst1;
+                            PositionBox.Text = timeText;
 
                             System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
 
                             System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
 
-                            double pPst2 = Double.Parse(pPst1, nFI);
+                            double positionSeconds = Double.Parse(timeText, nFI);
 
                             // The bar shows progress within this step only. For example,
                             // time=2512.8 of 5025.6 total seconds gives 50.
-                            StepProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
+                            StepProgressBar.Value = (int)((positionSeconds / CurrentJob.GetDurationSeconds()) * 100D);
 
                             // The audio step fills 0–20 of the overall progress. For example,
                             // halfway through audio gives 10.
-                            SetProgress((int)((pPst2 / CurrentJob.GetDurationSeconds()) * 20D));
+                            SetProgress((int)((positionSeconds / CurrentJob.GetDurationSeconds()) * 20D));
                         }
                         catch (Exception)
                         {
@@ -253,31 +252,31 @@ namespace pspVideo9
 
                         int stopIndex = line.IndexOf("f");
 
-                        string pPst = line.Substring(startIndex, stopIndex - startIndex).Trim();
+                        string frameText = line.Substring(startIndex, stopIndex - startIndex).Trim();
 
-                        DataBox.Text = pPst;
+                        DataBox.Text = frameText;
 
                         //Gets Current Time and displays
                         int startIndex1 = line.IndexOf("Pos:") + 4;
 
                         int stopIndex1 = line.IndexOf("s", 4);
 
-                        string pPst1 = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
+                        string timeText = line.Substring(startIndex1, stopIndex1 - startIndex1).Trim();
 
-                        PositionBox.Text = pPst1;
+                        PositionBox.Text = timeText;
 
                         System.Globalization.CultureInfo enUS = new System.Globalization.CultureInfo("en-US");
 
                         System.Globalization.NumberFormatInfo nFI = enUS.NumberFormat;
 
 
-                        double pPst2 = Double.Parse(pPst1, nFI);
+                        double positionSeconds = Double.Parse(timeText, nFI);
 
-                        StepProgressBar.Value = (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 100D);
+                        StepProgressBar.Value = (int)((positionSeconds / CurrentJob.GetDurationSeconds()) * 100D);
 
                         // The video step fills 20–90 of the overall progress. For example, halfway
                         // through video gives 20 + 35 = 55.
-                        SetProgress(20 + (int)((pPst2 / CurrentJob.GetDurationSeconds()) * 70D));
+                        SetProgress(20 + (int)((positionSeconds / CurrentJob.GetDurationSeconds()) * 70D));
 
 
 
@@ -286,9 +285,9 @@ namespace pspVideo9
 
                         int stopIndex2 = line.IndexOf("fps");
 
-                        string pPst3 = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
+                        string rateText = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
 
-                        FpsBox.Text = pPst3 + " FPS";
+                        FpsBox.Text = rateText + " FPS";
 
                     }
 
@@ -314,9 +313,9 @@ namespace pspVideo9
 
                         int stopIndex2 = line.IndexOf("/100)");
 
-                        string pPst3 = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
+                        string percentText = line.Substring(startIndex2, stopIndex2 - startIndex2).Trim();
 
-                        StepProgressBar.Value = Int32.Parse(pPst3);
+                        StepProgressBar.Value = Int32.Parse(percentText);
                     }
 
                     break;
@@ -680,13 +679,13 @@ namespace pspVideo9
                 cropGroup.Enabled = cropCheckBox.Checked;
 
                 // These Value assignments take the stored numbers as they are.
-                topCropUpDown.Value = (decimal)profile.GetCropTop();
+                topCropUpDown.Value = profile.GetCropTop();
 
-                bottomCropUpDown.Value = (decimal)profile.GetCropBottom();
+                bottomCropUpDown.Value = profile.GetCropBottom();
 
-                leftCropUpDown.Value = (decimal)profile.GetCropLeft();
+                leftCropUpDown.Value = profile.GetCropLeft();
 
-                rightCropUpDown.Value = (decimal)profile.GetCropRight();
+                rightCropUpDown.Value = profile.GetCropRight();
 
                 aviSynthPathBox.Text = profile.GetAvsFile();
 
@@ -696,7 +695,7 @@ namespace pspVideo9
 
                 // Mode 2 marks the editor as showing an existing profile. OnSaveProfileClicked
                 // uses it to update instead of add.
-                PresetList.SetVersion(2);
+                PresetList.SetEditMode(2);
 
             }
 
@@ -705,7 +704,7 @@ namespace pspVideo9
         private void OnNewProfileClicked(object sender, EventArgs e)
         {
             // Mode 1 makes the next save create a new profile from the editor fields.
-            PresetList.SetVersion(1);
+            PresetList.SetEditMode(1);
 
             removeProfileButton.Enabled = false;
 
@@ -731,7 +730,7 @@ namespace pspVideo9
                 RefreshProfileLists();
                 // After a delete the editor is idle. Neither add nor update applies until a
                 // profile is chosen or New is clicked.
-                PresetList.SetVersion(0);
+                PresetList.SetEditMode(0);
             }
 
 
@@ -742,7 +741,7 @@ namespace pspVideo9
         {
             // Nothing is saved unless every field passes ValidateInputs.
             if (!ValidateInputs()) return;
-            if (PresetList.GetVersion() == 1)
+            if (PresetList.GetEditMode() == 1)
             {
                 Profile newProfile = new Profile();
 
@@ -756,7 +755,7 @@ namespace pspVideo9
 
                 removeProfileButton.Enabled = false;
             }
-            else if (PresetList.GetVersion() == 2)
+            else if (PresetList.GetEditMode() == 2)
             {
 
                 Profile selectedProfile = PresetList.GetProfile(ExistingProfilesBox.SelectedItem);
@@ -788,7 +787,7 @@ namespace pspVideo9
             }
 
             // Every save path ends back in idle mode 0.
-            PresetList.SetVersion(0);
+            PresetList.SetEditMode(0);
         }
 
         // This method adds or updates the profile lists.
@@ -825,16 +824,16 @@ namespace pspVideo9
 
         private void OnBrowseAviSynthClicked(object sender, EventArgs e)
         {
-            OpenFileDialog Mdialog = new OpenFileDialog();
+            OpenFileDialog aviSynthDialog = new OpenFileDialog();
 
-            Mdialog.Filter = "AviSynth Files|*.avs";
+            aviSynthDialog.Filter = "AviSynth Files|*.avs";
 
-            Mdialog.Title = "Select a AviSynth File";
+            aviSynthDialog.Title = "Select a AviSynth File";
 
             // Show the Dialog.
-            if (Mdialog.ShowDialog() == DialogResult.OK)
+            if (aviSynthDialog.ShowDialog() == DialogResult.OK)
             {
-                aviSynthPathBox.Text = Mdialog.FileName;
+                aviSynthPathBox.Text = aviSynthDialog.FileName;
             }
         }
 

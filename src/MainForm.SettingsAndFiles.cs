@@ -33,12 +33,12 @@ namespace pspVideo9
                     MessageBox.Show (Translate("setMsgBoxText1"), "PSP Video 9", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // Window bounds as "top,left,width,height", e.g. "100,200,800,600".
-                string ab = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
+                string windowBounds = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
                 // Eleven column widths, comma-separated, in the order HandleFormLoad reads them.
-                string bb = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + ","
+                string columnWidthList = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + ","
                     + PcTitleColumnHeader.Width + "," + PcDateColumnHeader.Width + "," + PspFileColumnHeader.Width + "," + PspSizeColumnHeader.Width + "," + PspTitleColumnHeader.Width + "," + PspDateColumnHeader.Width;
                 AppSettings.Update (OutputDirectoryBox.Text, DefaultProfileBox.Text, JobNumberBox.Text, PspDirectoryBox.Text, AutoCopyCheckBox.Checked
-                    , AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, ab, bb, LanguageBox.Text);
+                    , AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, windowBounds, columnWidthList, LanguageBox.Text);
             // Saved after Update so the file holds the values just entered.
             Settings.Save (Application.StartupPath, AppSettings);
             // The list, transfer and disk-usage code read these labels, not the boxes, so edited
@@ -68,15 +68,15 @@ namespace pspVideo9
             // registry errors are not caught here.
             if (LaunchAtStartupCheckBox.Checked)
             {
-                AutoStartRegistry skrf2 = new AutoStartRegistry();
+                AutoStartRegistry autoStart = new AutoStartRegistry();
                 // Written on every save, so repeated saves overwrite the same value.
-                skrf2.WriteValue("PSPVideo9AVC", Application.StartupPath + "\\pspvideo9avc.exe -t");
+                autoStart.WriteValue("PSPVideo9AVC", Application.StartupPath + "\\pspvideo9avc.exe -t");
             }
             else
             {
-                AutoStartRegistry skrf2 = new AutoStartRegistry();
+                AutoStartRegistry autoStart = new AutoStartRegistry();
                 // Unchecking removes the autostart value.
-                skrf2.DeleteValue("PSPVideo9AVC");
+                autoStart.DeleteValue("PSPVideo9AVC");
             }
             
         }
@@ -126,7 +126,7 @@ namespace pspVideo9
             {
                 try
                 {
-                    DirectoryInfo d = Directory.CreateDirectory(OutputDirectoryBox.Text);
+                    Directory.CreateDirectory(OutputDirectoryBox.Text);
                 }
                 catch(Exception ex) 
                 {
@@ -196,7 +196,7 @@ namespace pspVideo9
             {
                 try
                 {
-                    DirectoryInfo d = Directory.CreateDirectory(AutoQueueFolderBox.Text);
+                    Directory.CreateDirectory(AutoQueueFolderBox.Text);
                 }
                 catch(Exception ex) 
                 {
@@ -341,18 +341,13 @@ namespace pspVideo9
         private string GetFileNameFromPath(string fullfile)
         {
             // used to display filename without path
-            string buffer = fullfile;
-            char[] splitter = {'\\', '/'};
-            string[] tokens = buffer.Split(splitter);
-            int max = tokens.Length;
-            return(tokens[max-1]);
+            string[] tokens = fullfile.Split('\\', '/');
+            return tokens[tokens.Length - 1];
         }
 
          private string FormatDateTime( DateTime date )
         {
-            string vDate = "";
-            vDate = date.ToShortDateString().ToString() + " " + date.ToShortTimeString().ToString();
-            return vDate;
+            return date.ToShortDateString() + " " + date.ToShortTimeString();
         }
 
         // helper functions
@@ -393,41 +388,41 @@ namespace pspVideo9
         {
             if(!Directory.Exists(PspDirectoryLabel.Text) ) return;
             
-            string ddrive;
+            string driveRoot;
             // First two characters, e.g. "E:" from "E:\PSP\VIDEO"; the path must start with a
             // drive letter.
-            ddrive = PspDirectoryLabel.Text.Substring(0,2);
+            driveRoot = PspDirectoryLabel.Text.Substring(0,2);
 	
 		    ulong ulFreeBytesAvailableToCaller = 0;
 		    ulong ulTotalNumberOfBytes = 0;
 		    ulong ulTotalNumberOfFreeBytes = 0;
 		    
             // The return value is not checked; on failure all three values stay 0.
-            GetDiskFreeSpaceEx(ddrive, out ulFreeBytesAvailableToCaller, 
+            GetDiskFreeSpaceEx(driveRoot, out ulFreeBytesAvailableToCaller, 
                 out ulTotalNumberOfBytes, out ulTotalNumberOfFreeBytes);
 		    
             MsTitle3.Text = Translate("msTitle3") + ": " + FormatFileSize((long)ulFreeBytesAvailableToCaller);
             MsTitle4.Text = Translate("msTitle4") + ": " + FormatFileSize((long)ulTotalNumberOfBytes);
 
             // get size of PSP Video dir; a drive without one holds no videos:
-            long psput = Directory.Exists(ddrive + "\\MP_ROOT") ? GetDirectorySize(ddrive + "\\MP_ROOT") : 0;
+            long videoBytes = Directory.Exists(driveRoot + "\\MP_ROOT") ? GetDirectorySize(driveRoot + "\\MP_ROOT") : 0;
             MsTitle1.Text = Translate("msTitle1") 
-                + ": " + FormatFileSize(psput);
+                + ": " + FormatFileSize(videoBytes);
 		    
             // space used by other files
-            long ouut = (long)(ulTotalNumberOfBytes - ulFreeBytesAvailableToCaller) - psput;
+            long otherBytes = (long)(ulTotalNumberOfBytes - ulFreeBytesAvailableToCaller) - videoBytes;
             
-            MsTitle2.Text = Translate("msTitle2") + ": " + FormatFileSize(ouut);
+            MsTitle2.Text = Translate("msTitle2") + ": " + FormatFileSize(otherBytes);
 
-            // Only the free share, 'a', is computed as a remainder; it equals free/total because
-            // 'ouut' is total minus free minus video. Example: 40, 25 and 35 percent, summing to
-            // 100.
-            decimal a = ((decimal)ulTotalNumberOfBytes - (decimal)psput - (decimal)ouut) / (decimal)ulTotalNumberOfBytes * 100;
-            decimal b = (decimal)psput / (decimal)ulTotalNumberOfBytes * 100;
-            decimal c = (decimal)ouut / (decimal)ulTotalNumberOfBytes * 100;
+            // Only the free share is computed as a remainder; it equals free/total because
+            // otherBytes is total minus free minus video. Example: 40, 25 and 35 percent, summing
+            // to 100.
+            decimal freeShare = ((decimal)ulTotalNumberOfBytes - (decimal)videoBytes - (decimal)otherBytes) / (decimal)ulTotalNumberOfBytes * 100;
+            decimal videoShare = (decimal)videoBytes / (decimal)ulTotalNumberOfBytes * 100;
+            decimal otherShare = (decimal)otherBytes / (decimal)ulTotalNumberOfBytes * 100;
             // Values, colors, displacements and tooltips are index-aligned as free, video, other;
             // reordering one array means reordering all four.
-            usageChart.Values = new decimal[] {a, b, c};
+            usageChart.Values = new decimal[] {freeShare, videoShare, otherShare};
             usageChart.Colors = new Color[] {Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue};
             usageChart.SliceRelativeDisplacements = new float[] {0.05f, 0.2f, 0.05f};
             usageChart.ToolTips = new string[] {Translate("msTitle3"), Translate("msTitle1"), Translate("msTitle2")};
@@ -445,12 +440,12 @@ namespace pspVideo9
         /// Recursively sums every file length below the folder; an unreadable folder throws out of
         /// the whole call.
         /// </summary>
-        private long GetDirectorySize(string abc)
+        private long GetDirectorySize(string directoryPath)
         {
             // call helper function to get the directory size, used to show used space
             long size = 0;
             
-            DirectoryInfo directoryInfo = new DirectoryInfo(abc);
+            DirectoryInfo directoryInfo = new DirectoryInfo(directoryPath);
 
             foreach (FileInfo file in directoryInfo.GetFiles())
             {
@@ -466,73 +461,72 @@ namespace pspVideo9
         
 
         /// <summary>
-        /// pcpath is the source directory and pspath the target, whichever device each one is. Any
-        /// mode outside 0 to 2 does nothing.
+        /// Any mode outside 0 to 2 does nothing.
         /// </summary>
-        private void TransferSelectedFiles(int dd, ListView list, string pcpath, string pspath)
+        private void TransferSelectedFiles(int transferMode, ListView list, string sourceDir, string targetDir)
         {
-            // valid choices: dd = 0 (copy), 1 (move), 2 (delete)
-            if(dd < 0 || dd > 2)
+            // valid choices: transferMode = 0 (copy), 1 (move), 2 (delete)
+            if(transferMode < 0 || transferMode > 2)
             {
                return;
             }
 	
             
-            FileCopier extcopy = new FileCopier();
+            FileCopier copier = new FileCopier();
             ArrayList aSource = new ArrayList();
             ArrayList aDest = new ArrayList();
             int i;
             for(i=0;i<list.SelectedItems.Count;i++)
             {
                 // item is added to source array
-                aSource.Add(pcpath + "\\" + list.SelectedItems[i].Text);
+                aSource.Add(sourceDir + "\\" + list.SelectedItems[i].Text);
                 // Sources and destinations are added in pairs so the two arrays stay
                 // index-aligned; delete adds no destinations.
-                if(dd <= 1)
-                    aDest.Add(pspath + "\\" + list.SelectedItems[i].Text);
+                if(transferMode <= 1)
+                    aDest.Add(targetDir + "\\" + list.SelectedItems[i].Text);
 
                 string tempthm = "";
                 // get the thumbnail file name
                 tempthm = list.SelectedItems[i].Text.Substring(0, list.SelectedItems[i].Text.Length - 4) + ".THM";
 
                 // see if it exists
-                if (System.IO.File.Exists(pcpath + "\\" + tempthm))
+                if (System.IO.File.Exists(sourceDir + "\\" + tempthm))
                 {
-                    aSource.Add(pcpath + "\\" + tempthm);
-                    if (dd <= 1)
-                        aDest.Add(pspath + "\\" + tempthm);
+                    aSource.Add(sourceDir + "\\" + tempthm);
+                    if (transferMode <= 1)
+                        aDest.Add(targetDir + "\\" + tempthm);
                 }
             }
 
-            string[] a = new string[aSource.Count];
-            string[] b = new string[aDest.Count];
+            string[] sourceFiles = new string[aSource.Count];
+            string[] targetFiles = new string[aDest.Count];
             
-            aSource.CopyTo(a, 0);
-            aDest.CopyTo(b, 0);
+            aSource.CopyTo(sourceFiles, 0);
+            aDest.CopyTo(targetFiles, 0);
 
-            if(dd == 0)
-                extcopy.Mode = FileCopier.CopyMode.Copy;
-            if(dd == 1)
-                extcopy.Mode = FileCopier.CopyMode.Move;
-            if(dd == 2)
-                extcopy.Mode = FileCopier.CopyMode.Delete;
-            extcopy.OwnerHandle = this.Handle;
-            extcopy.SourceFiles = a;
+            if(transferMode == 0)
+                copier.Mode = FileCopier.CopyMode.Copy;
+            if(transferMode == 1)
+                copier.Mode = FileCopier.CopyMode.Move;
+            if(transferMode == 2)
+                copier.Mode = FileCopier.CopyMode.Delete;
+            copier.OwnerHandle = this.Handle;
+            copier.SourceFiles = sourceFiles;
             
             // Destinations are only set for copy and move.
-            if(dd <= 1)
+            if(transferMode <= 1)
             {
-                extcopy.DestinationFiles = b;
+                copier.DestinationFiles = targetFiles;
             }
             
-            bool worked =  extcopy.Execute ();
+            bool worked =  copier.Execute ();
 
             string errMsg="";
-            if(dd == 0)
+            if(transferMode == 0)
                 errMsg = Translate("copyMsgText3");
-            if(dd == 1)
+            if(transferMode == 1)
                 errMsg = Translate("copyMsgText4");
-            if(dd == 2)
+            if(transferMode == 2)
                 errMsg = Translate("copyMsgText5");
             
             if(!worked)
@@ -544,38 +538,38 @@ namespace pspVideo9
         // moves a video and its thumbnail to a new name within one directory
         private void TransferFilePair(string path, string fileorig, string filenew)
         {
-            FileCopier extcopy = new FileCopier();
+            FileCopier copier = new FileCopier();
             
-            string[] a;
-            string[] b;
+            string[] sourceFiles;
+            string[] targetFiles;
             
             // also moving thumbnails
             if(System.IO.File.Exists(path + fileorig.Substring(0, fileorig.Length - 4) + ".THM"))
             {
-                a = new string[2];
-                b = new string[2];
+                sourceFiles = new string[2];
+                targetFiles = new string[2];
             }
             else
             {
-                a = new string[1];
-                b = new string[1];
+                sourceFiles = new string[1];
+                targetFiles = new string[1];
             }
 
-            a[0] = path + fileorig;
-            b[0] = path + filenew;
+            sourceFiles[0] = path + fileorig;
+            targetFiles[0] = path + filenew;
             
-            if(a.Length == 2)
+            if(sourceFiles.Length == 2)
             {
-                a[1] = path + fileorig.Substring(0, fileorig.Length - 4) + ".THM";
-                b[1] = path + filenew.Substring(0, filenew.Length - 4) + ".THM";
+                sourceFiles[1] = path + fileorig.Substring(0, fileorig.Length - 4) + ".THM";
+                targetFiles[1] = path + filenew.Substring(0, filenew.Length - 4) + ".THM";
             }
 
-            extcopy.Mode = FileCopier.CopyMode.Move;
-            extcopy.OwnerHandle = this.Handle;
-            extcopy.SourceFiles = a;
-            extcopy.DestinationFiles = b;
+            copier.Mode = FileCopier.CopyMode.Move;
+            copier.OwnerHandle = this.Handle;
+            copier.SourceFiles = sourceFiles;
+            copier.DestinationFiles = targetFiles;
             
-            bool worked =  extcopy.Execute ();
+            bool worked =  copier.Execute ();
 
             string errMsg = "";
             errMsg = Translate("copyMsgText4");
@@ -704,13 +698,13 @@ namespace pspVideo9
                     
             // The video is started by file name in its directory, so Windows opens it with its
             // associated program; failures are ignored.
-            Process transcoder = new Process(); 
-            transcoder.StartInfo.FileName = pcFileList.SelectedItems[0].Text;
-            transcoder.StartInfo.WorkingDirectory = OutputDirectoryLabel.Text;
+            Process player = new Process(); 
+            player.StartInfo.FileName = pcFileList.SelectedItems[0].Text;
+            player.StartInfo.WorkingDirectory = OutputDirectoryLabel.Text;
 
              try
             {
-                transcoder.Start();
+                player.Start();
             }
             catch(Exception ex)
             {

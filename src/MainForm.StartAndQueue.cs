@@ -145,13 +145,9 @@ namespace pspVideo9
 				}
                 
                 //restores size and position of gui window and queuelist columns width
-				string[] windowValues;
 				if (AppSettings.GetWindowState() != null)
 				{
-					string windowSetting = AppSettings.GetWindowState();
-					char[] windowSeparators = new char[1];
-					windowSeparators[0] = ',';
-					windowValues = windowSetting.Split(windowSeparators);
+					string[] windowValues = AppSettings.GetWindowState().Split(',');
 					// The stored layout is "Top,Left,Width,Height" as written on closing, e.g.
 					// "100,50,800,600"; fewer than four values or a non-number throws and drops
 					// into the catch, skipping the rest of the load.
@@ -162,10 +158,7 @@ namespace pspVideo9
 				}
 				if (AppSettings.GetColWidth() != null)
 				{
-					string columnSetting = AppSettings.GetColWidth();
-					char[] columnSeparators = new char[1];
-					columnSeparators[0] = ',';
-					string[] columnValues = columnSetting.Split(columnSeparators);
+					string[] columnValues = AppSettings.GetColWidth().Split(',');
 					// Column widths are read in the same fixed order they are written on closing;
 					// adding, removing or reordering a column means changing both places together,
 					// or widths land on the wrong columns.
@@ -220,23 +213,22 @@ namespace pspVideo9
 			}
 			try
 			{
-				string thisWindowSizeposStrg = AppSettings.GetWindowState();
+				string windowBounds = AppSettings.GetWindowState();
 				// Windows reports a minimized form at Top/Left -32000, so saving that position
 				// would reopen the window off screen; in that case the previously stored layout
 				// string is kept instead.
 				if (this.Top != -32000)
 				{
-                    thisWindowSizeposStrg = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
+                    windowBounds = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
 				}
 
 				//save columns width of the queue list
-				string columnWidths = "";//holds the return value
-                // The order here must match the order read back on load, eleven values from Source
-                // to Log.
-                columnWidths = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + "," + PcTitleColumnHeader.Width + "," + PcDateColumnHeader.Width + "," + PspFileColumnHeader.Width + "," + PspSizeColumnHeader.Width + "," + PspTitleColumnHeader.Width + "," + PspDateColumnHeader.Width;
+                // The order here must match the order read back on load, eleven values from
+                // SourceColumnHeader to PspDateColumnHeader.
+                string columnWidths = SourceColumnHeader.Width + "," + OutputColumnHeader.Width + "," + ProfileColumnHeader.Width + "," + PcFileColumnHeader.Width + "," + PcSizeColumnHeader.Width + "," + PcTitleColumnHeader.Width + "," + PcDateColumnHeader.Width + "," + PspFileColumnHeader.Width + "," + PspSizeColumnHeader.Width + "," + PspTitleColumnHeader.Width + "," + PspDateColumnHeader.Width;
 		
 				//add all current settings to the instance of class Settings
-                AppSettings.Update(OutputDirectoryBox.Text, DefaultProfileBox.Text, JobNumberBox.Text, PspDirectoryBox.Text, AutoCopyCheckBox.Checked, AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, thisWindowSizeposStrg, columnWidths, LanguageBox.Text);
+                AppSettings.Update(OutputDirectoryBox.Text, DefaultProfileBox.Text, JobNumberBox.Text, PspDirectoryBox.Text, AutoCopyCheckBox.Checked, AutoCopyIntervalBox.Text, AutoQueueCheckBox.Checked, AutoQueueIntervalBox.Text, AutoQueueFolderBox.Text, ZalnetraDirectoryBox.Text, windowBounds, columnWidths, LanguageBox.Text);
 				
 				//write settings to settings.ini
 				Settings.Save(Application.StartupPath, AppSettings);
@@ -272,7 +264,7 @@ namespace pspVideo9
 		{// control-> ComboBox or ListBox, items-> list of items
 
 			// Convert into a usable Array.
-            SingleField[] fields = new SingleField[(uint)items.Count];
+            SingleField[] fields = new SingleField[items.Count];
             items.Values.CopyTo(fields, 0); 
 			
 			//only profile name is added to box, no object, SelectedIndex may select the wrong object
@@ -660,11 +652,7 @@ namespace pspVideo9
 
         private string GetFileExtension(string fileName)
         {
-            string name = fileName;
-            string[] parts;
-            char[] separators = new char[1];
-            separators[0] = '.';
-            parts = name.Split(separators);
+            string[] parts = fileName.Split('.');
             // Returns the text after the last dot, lower-cased; a name with no dot comes back
             // whole.
             return parts[parts.Length - 1].ToLower();

@@ -14,7 +14,7 @@ namespace pspVideo9
 		private string appPath;
 		private Hashtable myHashtable;
 		private bool modified;
-		private int version;
+		private int editMode;
 
 		/// <summary>
 		/// Default constructor - profileList
@@ -23,7 +23,7 @@ namespace pspVideo9
 		{
 			// Needed by XmlSerializer. Load supplies the path afterwards.
 			myHashtable = new Hashtable();
-			version =0;
+			editMode =0;
 			modified = false;
 		}
 
@@ -33,7 +33,7 @@ namespace pspVideo9
 		public ProfileList(string appPath)
 		{
 			myHashtable = new Hashtable();
-			version =0;
+			editMode =0;
 			modified = false;
 			this.appPath = appPath;
 		}
@@ -86,7 +86,7 @@ namespace pspVideo9
 		}
 
 		/// <summary>
-		/// Writes only after a change, always to avcprofiles.xml. The private version is not
+		/// Writes only after a change, always to avcprofiles.xml. The edit mode is not
 		/// stored.
 		/// </summary>
 		public void Save()
@@ -112,9 +112,9 @@ namespace pspVideo9
 			myProfileList.SetApplicationPath(fileName);
 			return myProfileList;
 		}
-		public void SetVersion(int v)
+		public void SetEditMode(int mode)
 		{
-			version = v;
+			editMode = mode;
 		}
 		#region Accessors and Mutators
 		public void SetApplicationPath(string p)
@@ -129,9 +129,9 @@ namespace pspVideo9
 		{
 			return myHashtable;
 		}
-		public int GetVersion()
+		public int GetEditMode()
 		{
-			return version;
+			return editMode;
 		}
 		#endregion
 	}

@@ -54,9 +54,9 @@ namespace pspVideo9
 			set{
 				if (value == null)
 					return;
-				Element[] incomingProfiles = (Element[]) value;
+				Element[] incomingElements = (Element[]) value;
 				myHashtable.Clear();
-				foreach(Element p in incomingProfiles)
+				foreach(Element p in incomingElements)
 					myHashtable.Add(p.getName(),p);
 			}
 		}

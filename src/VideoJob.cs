@@ -143,9 +143,9 @@ namespace pspVideo9
         /// <summary>
         /// Create a string describing the transcoding of this job
         /// </summary>
-        /// <param name="outputFormat">Output format</param>
+        /// <param name="conversionState">The step being run; not used in the text</param>
         /// <returns>Name of the job</returns>
-        public string GetTranscodingStatus(int outputFormat)
+        public string GetTranscodingStatus(int conversionState)
         {
             string status = "Transcoding " + inputName.Trim('\\') + " to " + outputFileName.Trim('\\');
 
