@@ -79,7 +79,7 @@ namespace pspVideo9
 
 		private void OnAutoQueueToggled(object sender, EventArgs e)
 		{
-			this.SetButton1Alt.Enabled = this.AutoQueueCheckBox.Checked;
+			this.BrowseAutoQueueFolderButton.Enabled = this.AutoQueueCheckBox.Checked;
 			this.AutoQueueFolderBox.Enabled = this.AutoQueueCheckBox.Checked;
 			this.AutoQueueIntervalBox.Enabled = this.AutoQueueCheckBox.Checked;
 

@@ -25,20 +25,20 @@ namespace pspVideo9
             this.SetButton2 = new Button();
             this.networkGroup = new GroupBox();
             this.zalnetraMissingLabel = new Label();
-            this.SetButton1Second = new Button();
+            this.BrowseZalnetraButton = new Button();
             this.ZalnetraDirectoryBox = new TextBox();
             this.SetText7 = new Label();
             this.SetText8 = new Label();
             this.SetButton3 = new Button();
             this.SetText10 = new Label();
             this.pendingListBox = new ListBox();
-            this.SetText13Alt = new Label();
+            this.AutoCopyMinutesLabel = new Label();
             this.AutoCopyIntervalBox = new TextBox();
             this.SetText11 = new Label();
-            this.SetText13 = new Label();
+            this.AutoQueueMinutesLabel = new Label();
             this.AutoQueueIntervalBox = new TextBox();
             this.SetText12 = new Label();
-            this.SetButton1Alt = new Button();
+            this.BrowseAutoQueueFolderButton = new Button();
             this.AutoQueueFolderBox = new TextBox();
             this.SetText9 = new Label();
             this.AutoCopyCheckBox = new CheckBox();
@@ -48,15 +48,15 @@ namespace pspVideo9
             this.JobNumberBox = new TextBox();
             this.SetText4 = new Label();
             this.DefaultProfileBox = new ComboBox();
-            this.SetText1 = new Label();
+            this.DefaultProfileLabel = new Label();
             this.SetButton4 = new Button();
             this.PspDirectoryBox = new ComboBox();
             this.SetText3 = new Label();
-            this.SetButton1 = new Button();
+            this.BrowseOutputButton = new Button();
             this.OutputDirectoryBox = new TextBox();
             this.SetText2 = new Label();
             this.SetupTab2 = new TabPage();
-            this.CopyButton10 = new Button();
+            this.ApplyProfileButton = new Button();
             this.removeProfileButton = new Button();
             this.ProButton1 = new Button();
             this.ProText1 = new Label();
@@ -80,7 +80,7 @@ namespace pspVideo9
             this.videoModeLabel = new Label();
             this.videoModeBox = new ComboBox();
             this.ProText9 = new Label();
-            this.SetButton1Third = new Button();
+            this.BrowseAviSynthButton = new Button();
             this.aviSynthPathBox = new TextBox();
             this.cropGroup = new GroupBox();
             this.bottomCropUpDown = new NumericUpDown();
@@ -126,7 +126,7 @@ namespace pspVideo9
             this.PicText1 = new Label();
             this.PicButton1 = new Button();
             this.PickerProfileBox = new ComboBox();
-            this.SetText1Alt = new Label();
+            this.PickerProfileLabel = new Label();
             this.SetupTab4 = new TabPage();
             this.ConButton1 = new Button();
             this.LogEnabledCheckBox = new CheckBox();
@@ -194,7 +194,7 @@ namespace pspVideo9
             this.datePicker = new DateTimePicker();
             this.runningTimeLabel = new Label();
             this.CopyText4 = new Label();
-            this.CopyButton10Alt = new Button();
+            this.ApplyFileInfoButton = new Button();
             this.fileNameTextBox = new TextBox();
             this.fileTitleBox = new TextBox();
             this.CopyText1 = new Label();
@@ -207,7 +207,7 @@ namespace pspVideo9
             this.pspIcon = new PictureBox();
             this.CopyTitle2 = new Label();
             this.PspDirectoryLabel = new Label();
-            this.CopyButton1Alt = new Button();
+            this.RefreshPspButton = new Button();
             this.pspFileList = new ListView();
             this.PspFileColumnHeader = new ColumnHeader();
             this.PspSizeColumnHeader = new ColumnHeader();
@@ -217,7 +217,7 @@ namespace pspVideo9
             this.pcIcon = new PictureBox();
             this.OutputDirectoryLabel = new Label();
             this.CopyTitle1 = new Label();
-            this.CopyButton1 = new Button();
+            this.RefreshPcButton = new Button();
             this.AboutPanel = new Panel();
             this.AboutGroup2 = new GroupBox();
             this.trademarksLabel = new Label();
@@ -310,11 +310,11 @@ namespace pspVideo9
                           this.JobNumberBox,
                           this.SetText4,
                           this.DefaultProfileBox,
-                          this.SetText1,
+                          this.DefaultProfileLabel,
                           this.SetButton4,
                           this.PspDirectoryBox,
                           this.SetText3,
-                          this.SetButton1,
+                          this.BrowseOutputButton,
                           this.OutputDirectoryBox,
                           this.SetText2});
             this.SetupTab1.Location = new Point(4, 22);
@@ -362,20 +362,20 @@ namespace pspVideo9
             //
             this.networkGroup.Controls.AddRange(new Control[] {
                           this.zalnetraMissingLabel,
-                          this.SetButton1Second,
+                          this.BrowseZalnetraButton,
                           this.ZalnetraDirectoryBox,
                           this.SetText7,
                           this.SetText8,
                           this.SetButton3,
                           this.SetText10,
                           this.pendingListBox,
-                          this.SetText13Alt,
+                          this.AutoCopyMinutesLabel,
                           this.AutoCopyIntervalBox,
                           this.SetText11,
-                          this.SetText13,
+                          this.AutoQueueMinutesLabel,
                           this.AutoQueueIntervalBox,
                           this.SetText12,
-                          this.SetButton1Alt,
+                          this.BrowseAutoQueueFolderButton,
                           this.AutoQueueFolderBox,
                           this.SetText9,
                           this.AutoCopyCheckBox,
@@ -401,13 +401,13 @@ namespace pspVideo9
             //
             // cmdZalnetraF
             //
-            this.SetButton1Second.FlatStyle = FlatStyle.System;
-            this.SetButton1Second.Location = new Point(352, 18);
-            this.SetButton1Second.Name = "cmdZalnetraF";
-            this.SetButton1Second.Size = new Size(72, 24);
-            this.SetButton1Second.TabIndex = 22;
-            this.SetButton1Second.Text = "Browse";
-            this.SetButton1Second.Click += new EventHandler(this.BrowseZalnetraFolder);
+            this.BrowseZalnetraButton.FlatStyle = FlatStyle.System;
+            this.BrowseZalnetraButton.Location = new Point(352, 18);
+            this.BrowseZalnetraButton.Name = "cmdZalnetraF";
+            this.BrowseZalnetraButton.Size = new Size(72, 24);
+            this.BrowseZalnetraButton.TabIndex = 22;
+            this.BrowseZalnetraButton.Text = "Browse";
+            this.BrowseZalnetraButton.Click += new EventHandler(this.BrowseZalnetraFolder);
             //
             // txtZalnetra
             //
@@ -462,11 +462,11 @@ namespace pspVideo9
             //
             // lblAuto2
             //
-            this.SetText13Alt.Location = new Point(232, 106);
-            this.SetText13Alt.Name = "lblAuto2";
-            this.SetText13Alt.Size = new Size(96, 16);
-            this.SetText13Alt.TabIndex = 15;
-            this.SetText13Alt.Text = "minutes";
+            this.AutoCopyMinutesLabel.Location = new Point(232, 106);
+            this.AutoCopyMinutesLabel.Name = "lblAuto2";
+            this.AutoCopyMinutesLabel.Size = new Size(96, 16);
+            this.AutoCopyMinutesLabel.TabIndex = 15;
+            this.AutoCopyMinutesLabel.Text = "minutes";
             //
             // txtAutoMinC
             //
@@ -488,11 +488,11 @@ namespace pspVideo9
             //
             // lblAuto6
             //
-            this.SetText13.Location = new Point(512, 144);
-            this.SetText13.Name = "lblAuto6";
-            this.SetText13.Size = new Size(96, 16);
-            this.SetText13.TabIndex = 12;
-            this.SetText13.Text = "minutes";
+            this.AutoQueueMinutesLabel.Location = new Point(512, 144);
+            this.AutoQueueMinutesLabel.Name = "lblAuto6";
+            this.AutoQueueMinutesLabel.Size = new Size(96, 16);
+            this.AutoQueueMinutesLabel.TabIndex = 12;
+            this.AutoQueueMinutesLabel.Text = "minutes";
             //
             // txtAutoMinQ
             //
@@ -513,14 +513,14 @@ namespace pspVideo9
             //
             // cmdAutoFolder
             //
-            this.SetButton1Alt.Enabled = false;
-            this.SetButton1Alt.FlatStyle = FlatStyle.System;
-            this.SetButton1Alt.Location = new Point(688, 104);
-            this.SetButton1Alt.Name = "cmdAutoFolder";
-            this.SetButton1Alt.Size = new Size(72, 24);
-            this.SetButton1Alt.TabIndex = 4;
-            this.SetButton1Alt.Text = "Browse";
-            this.SetButton1Alt.Click += new EventHandler(this.BrowseQueueFolder);
+            this.BrowseAutoQueueFolderButton.Enabled = false;
+            this.BrowseAutoQueueFolderButton.FlatStyle = FlatStyle.System;
+            this.BrowseAutoQueueFolderButton.Location = new Point(688, 104);
+            this.BrowseAutoQueueFolderButton.Name = "cmdAutoFolder";
+            this.BrowseAutoQueueFolderButton.Size = new Size(72, 24);
+            this.BrowseAutoQueueFolderButton.TabIndex = 4;
+            this.BrowseAutoQueueFolderButton.Text = "Browse";
+            this.BrowseAutoQueueFolderButton.Click += new EventHandler(this.BrowseQueueFolder);
             //
             // txtAutoFolder
             //
@@ -603,11 +603,11 @@ namespace pspVideo9
             //
             // lblDefProf
             //
-            this.SetText1.Location = new Point(8, 8);
-            this.SetText1.Name = "lblDefProf";
-            this.SetText1.Size = new Size(112, 16);
-            this.SetText1.TabIndex = 7;
-            this.SetText1.Text = "Default Profile:";
+            this.DefaultProfileLabel.Location = new Point(8, 8);
+            this.DefaultProfileLabel.Name = "lblDefProf";
+            this.DefaultProfileLabel.Size = new Size(112, 16);
+            this.DefaultProfileLabel.TabIndex = 7;
+            this.DefaultProfileLabel.Text = "Default Profile:";
             //
             // cmdSetSave
             //
@@ -664,13 +664,13 @@ namespace pspVideo9
             //
             // cmdSetFolder
             //
-            this.SetButton1.FlatStyle = FlatStyle.System;
-            this.SetButton1.Location = new Point(360, 38);
-            this.SetButton1.Name = "cmdSetFolder";
-            this.SetButton1.Size = new Size(72, 24);
-            this.SetButton1.TabIndex = 2;
-            this.SetButton1.Text = "Browse";
-            this.SetButton1.Click += new EventHandler(this.OnBrowseFolderClick);
+            this.BrowseOutputButton.FlatStyle = FlatStyle.System;
+            this.BrowseOutputButton.Location = new Point(360, 38);
+            this.BrowseOutputButton.Name = "cmdSetFolder";
+            this.BrowseOutputButton.Size = new Size(72, 24);
+            this.BrowseOutputButton.TabIndex = 2;
+            this.BrowseOutputButton.Text = "Browse";
+            this.BrowseOutputButton.Click += new EventHandler(this.OnBrowseFolderClick);
             //
             // txtOutput
             //
@@ -692,7 +692,7 @@ namespace pspVideo9
             //
             this.SetupTab2.BackColor = Color.White;
             this.SetupTab2.Controls.AddRange(new Control[] {
-                          this.CopyButton10,
+                          this.ApplyProfileButton,
                           this.removeProfileButton,
                           this.ProButton1,
                           this.ProText1,
@@ -709,13 +709,13 @@ namespace pspVideo9
             //
             // cmdSetProf
             //
-            this.CopyButton10.FlatStyle = FlatStyle.System;
-            this.CopyButton10.Location = new Point(672, 400);
-            this.CopyButton10.Name = "cmdSetProf";
-            this.CopyButton10.Size = new Size(96, 32);
-            this.CopyButton10.TabIndex = 8;
-            this.CopyButton10.Text = "Apply";
-            this.CopyButton10.Click += new EventHandler(this.OnSaveProfileClicked);
+            this.ApplyProfileButton.FlatStyle = FlatStyle.System;
+            this.ApplyProfileButton.Location = new Point(672, 400);
+            this.ApplyProfileButton.Name = "cmdSetProf";
+            this.ApplyProfileButton.Size = new Size(96, 32);
+            this.ApplyProfileButton.TabIndex = 8;
+            this.ApplyProfileButton.Text = "Apply";
+            this.ApplyProfileButton.Click += new EventHandler(this.OnSaveProfileClicked);
             //
             // cmdDelProf
             //
@@ -883,7 +883,7 @@ namespace pspVideo9
                           this.videoModeLabel,
                           this.videoModeBox,
                           this.ProText9,
-                          this.SetButton1Third,
+                          this.BrowseAviSynthButton,
                           this.aviSynthPathBox,
                           this.cropGroup,
                           this.cropCheckBox,
@@ -956,13 +956,13 @@ namespace pspVideo9
             //
             // cmdAVS
             //
-            this.SetButton1Third.FlatStyle = FlatStyle.System;
-            this.SetButton1Third.Location = new Point(480, 120);
-            this.SetButton1Third.Name = "cmdAVS";
-            this.SetButton1Third.Size = new Size(72, 24);
-            this.SetButton1Third.TabIndex = 26;
-            this.SetButton1Third.Text = "Browse";
-            this.SetButton1Third.Click += new EventHandler(this.OnBrowseAviSynthClicked);
+            this.BrowseAviSynthButton.FlatStyle = FlatStyle.System;
+            this.BrowseAviSynthButton.Location = new Point(480, 120);
+            this.BrowseAviSynthButton.Name = "cmdAVS";
+            this.BrowseAviSynthButton.Size = new Size(72, 24);
+            this.BrowseAviSynthButton.TabIndex = 26;
+            this.BrowseAviSynthButton.Text = "Browse";
+            this.BrowseAviSynthButton.Click += new EventHandler(this.OnBrowseAviSynthClicked);
             //
             // txtVSavs
             //
@@ -1140,7 +1140,7 @@ namespace pspVideo9
                           this.PicGroup1,
                           this.PicButton1,
                           this.PickerProfileBox,
-                          this.SetText1Alt});
+                          this.PickerProfileLabel});
             this.SetupTab3.Location = new Point(4, 22);
             this.SetupTab3.Name = "tabPicker";
             this.SetupTab3.Size = new Size(784, 444);
@@ -1462,12 +1462,12 @@ namespace pspVideo9
             //
             // lblPP1
             //
-            this.SetText1Alt.Location = new Point(48, 12);
-            this.SetText1Alt.Name = "lblPP1";
-            this.SetText1Alt.Size = new Size(176, 16);
-            this.SetText1Alt.TabIndex = 9;
-            this.SetText1Alt.Text = "Default Profile:";
-            this.SetText1Alt.TextAlign = ContentAlignment.TopRight;
+            this.PickerProfileLabel.Location = new Point(48, 12);
+            this.PickerProfileLabel.Name = "lblPP1";
+            this.PickerProfileLabel.Size = new Size(176, 16);
+            this.PickerProfileLabel.TabIndex = 9;
+            this.PickerProfileLabel.Text = "Default Profile:";
+            this.PickerProfileLabel.TextAlign = ContentAlignment.TopRight;
             //
             // tabLog
             //
@@ -2131,7 +2131,7 @@ namespace pspVideo9
                           this.datePicker,
                           this.runningTimeLabel,
                           this.CopyText4,
-                          this.CopyButton10Alt,
+                          this.ApplyFileInfoButton,
                           this.fileNameTextBox,
                           this.fileTitleBox,
                           this.CopyText1,
@@ -2181,13 +2181,13 @@ namespace pspVideo9
             //
             // cmdProp
             //
-            this.CopyButton10Alt.FlatStyle = FlatStyle.System;
-            this.CopyButton10Alt.Location = new Point(400, 72);
-            this.CopyButton10Alt.Name = "cmdProp";
-            this.CopyButton10Alt.Size = new Size(64, 24);
-            this.CopyButton10Alt.TabIndex = 21;
-            this.CopyButton10Alt.Text = "Apply";
-            this.CopyButton10Alt.Click += new EventHandler(this.ApplyFileChanges);
+            this.ApplyFileInfoButton.FlatStyle = FlatStyle.System;
+            this.ApplyFileInfoButton.Location = new Point(400, 72);
+            this.ApplyFileInfoButton.Name = "cmdProp";
+            this.ApplyFileInfoButton.Size = new Size(64, 24);
+            this.ApplyFileInfoButton.TabIndex = 21;
+            this.ApplyFileInfoButton.Text = "Apply";
+            this.ApplyFileInfoButton.Click += new EventHandler(this.ApplyFileChanges);
             //
             // txtPropFile
             //
@@ -2268,7 +2268,7 @@ namespace pspVideo9
                           this.pspIcon,
                           this.CopyTitle2,
                           this.PspDirectoryLabel,
-                          this.CopyButton1Alt,
+                          this.RefreshPspButton,
                           this.pspFileList});
             this.RightPanel.Location = new Point(400, 0);
             this.RightPanel.Name = "pnlPSPcopy";
@@ -2303,14 +2303,14 @@ namespace pspVideo9
             //
             // cmdRefreshPSP
             //
-            this.CopyButton1Alt.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.CopyButton1Alt.FlatStyle = FlatStyle.System;
-            this.CopyButton1Alt.Location = new Point(320, 16);
-            this.CopyButton1Alt.Name = "cmdRefreshPSP";
-            this.CopyButton1Alt.Size = new Size(72, 24);
-            this.CopyButton1Alt.TabIndex = 21;
-            this.CopyButton1Alt.Text = "Refresh";
-            this.CopyButton1Alt.Click += new EventHandler(this.OnRefreshPspClick);
+            this.RefreshPspButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.RefreshPspButton.FlatStyle = FlatStyle.System;
+            this.RefreshPspButton.Location = new Point(320, 16);
+            this.RefreshPspButton.Name = "cmdRefreshPSP";
+            this.RefreshPspButton.Size = new Size(72, 24);
+            this.RefreshPspButton.TabIndex = 21;
+            this.RefreshPspButton.Text = "Refresh";
+            this.RefreshPspButton.Click += new EventHandler(this.OnRefreshPspClick);
             //
             // lvPSPFiles
             //
@@ -2360,7 +2360,7 @@ namespace pspVideo9
                           this.pcIcon,
                           this.OutputDirectoryLabel,
                           this.CopyTitle1,
-                          this.CopyButton1});
+                          this.RefreshPcButton});
             this.LeftPanel.Name = "pnlPCcopy";
             this.LeftPanel.Size = new Size(392, 328);
             this.LeftPanel.TabIndex = 22;
@@ -2393,14 +2393,14 @@ namespace pspVideo9
             //
             // cmdRefreshPC
             //
-            this.CopyButton1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.CopyButton1.FlatStyle = FlatStyle.System;
-            this.CopyButton1.Location = new Point(320, 16);
-            this.CopyButton1.Name = "cmdRefreshPC";
-            this.CopyButton1.Size = new Size(72, 24);
-            this.CopyButton1.TabIndex = 20;
-            this.CopyButton1.Text = "Refresh";
-            this.CopyButton1.Click += new EventHandler(this.OnRefreshPcClick);
+            this.RefreshPcButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.RefreshPcButton.FlatStyle = FlatStyle.System;
+            this.RefreshPcButton.Location = new Point(320, 16);
+            this.RefreshPcButton.Name = "cmdRefreshPC";
+            this.RefreshPcButton.Size = new Size(72, 24);
+            this.RefreshPcButton.TabIndex = 20;
+            this.RefreshPcButton.Text = "Refresh";
+            this.RefreshPcButton.Click += new EventHandler(this.OnRefreshPcClick);
             //
             // pnlAbout
             //

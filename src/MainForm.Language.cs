@@ -43,9 +43,9 @@ namespace pspVideo9 {
 			ProfileColumnHeader.Text = lang.GetElement("convertColumn3").GetData();
 			CopyTitle1.Text = lang.GetElement("copyTitle1").GetData();
 			CopyTitle2.Text = lang.GetElement("copyTitle2").GetData();
-			CopyButton1.Text = lang.GetElement("copyButton1").GetData();
-			// Both copy buttons show the same "copyButton1" text. Changing that key changes both.
-			CopyButton1Alt.Text = lang.GetElement("copyButton1").GetData();
+			RefreshPcButton.Text = lang.GetElement("copyButton1").GetData();
+			// Both Refresh buttons show the same "copyButton1" text. Changing that key changes both.
+			RefreshPspButton.Text = lang.GetElement("copyButton1").GetData();
 			PcFileColumnHeader.Text = lang.GetElement("copyColumn1").GetData();
 			PcSizeColumnHeader.Text = lang.GetElement("copyColumn2").GetData();
 			PcTitleColumnHeader.Text = lang.GetElement("copyColumn3").GetData();
@@ -78,35 +78,36 @@ namespace pspVideo9 {
 			CopyText2.Text = lang.GetElement("copyText2").GetData();
 			CopyText3.Text = lang.GetElement("copyText3").GetData();
 			CopyText4.Text = lang.GetElement("copyText4").GetData();
-			CopyButton10Alt.Text = lang.GetElement("copyButton10").GetData();
+			ApplyFileInfoButton.Text = lang.GetElement("copyButton10").GetData();
 			SetupTab1.Text = lang.GetElement("setupTab1").GetData();
 			SetupTab2.Text = lang.GetElement("setupTab2").GetData();
 			SetupTab3.Text = lang.GetElement("setupTab3").GetData();
 			SetupTab4.Text = lang.GetElement("setupTab4").GetData();
-			SetText1.Text = lang.GetElement("setText1").GetData();
+			DefaultProfileLabel.Text = lang.GetElement("setText1").GetData();
 			SetText2.Text = lang.GetElement("setText2").GetData();
 			SetText3.Text = lang.GetElement("setText3").GetData();
 			SetText4.Text = lang.GetElement("setText4").GetData();
 			SetText5.Text = lang.GetElement("setText5").GetData();
 			SetText6.Text = lang.GetElement("setText6").GetData();
 			// The setText keys are applied out of numeric order, and "setText13" feeds both
-			// SetText13Alt and SetText13. Order does not matter here because each line writes a
-			// different control.
+			// AutoCopyMinutesLabel and AutoQueueMinutesLabel. Order does not matter here because
+			// each line writes a different control.
 			SetText11.Text = lang.GetElement("setText11").GetData();
-			SetText13Alt.Text = lang.GetElement("setText13").GetData();
+			AutoCopyMinutesLabel.Text = lang.GetElement("setText13").GetData();
 			SetText10.Text = lang.GetElement("setText10").GetData();
 			SetText9.Text = lang.GetElement("setText9").GetData();
 			SetText12.Text = lang.GetElement("setText12").GetData();
-			SetText13.Text = lang.GetElement("setText13").GetData();
+			AutoQueueMinutesLabel.Text = lang.GetElement("setText13").GetData();
 			SetText7.Text = lang.GetElement("setText7").GetData();
 			SetText8.Text = lang.GetElement("setText8").GetData();
-			SetButton1.Text = lang.GetElement("setButton1").GetData();
+			BrowseOutputButton.Text = lang.GetElement("setButton1").GetData();
 			SetButton2.Text = lang.GetElement("setButton2").GetData();
-			// "setButton1" labels four buttons (SetButton1, SetButton1Second, SetButton1Alt,
-			// SetButton1Third), and it is also kept in LanguageStrings.
-			SetButton1Second.Text = lang.GetElement("setButton1").GetData();
+			// "setButton1" labels the four Browse buttons (BrowseOutputButton, BrowseZalnetraButton,
+			// BrowseAutoQueueFolderButton, BrowseAviSynthButton), and it is also kept in
+			// LanguageStrings.
+			BrowseZalnetraButton.Text = lang.GetElement("setButton1").GetData();
 			SetButton3.Text = lang.GetElement("setButton3").GetData();
-			SetButton1Alt.Text = lang.GetElement("setButton1").GetData();
+			BrowseAutoQueueFolderButton.Text = lang.GetElement("setButton1").GetData();
 			SetButton4.Text = lang.GetElement("setButton4").GetData();
 			AutoCopyCheckBox.Text = lang.GetElement("setCheck1").GetData();
 			AutoQueueCheckBox.Text = lang.GetElement("setCheck2").GetData();
@@ -127,14 +128,14 @@ namespace pspVideo9 {
 			volumeLabel.Text = lang.GetElement("proText14").GetData();
 			ProButton1.Text = lang.GetElement("proButton1").GetData();
 			removeProfileButton.Text = lang.GetElement("proButton2").GetData();
-			SetButton1Third.Text = lang.GetElement("setButton1").GetData();
-			CopyButton10.Text = lang.GetElement("copyButton10").GetData();
+			BrowseAviSynthButton.Text = lang.GetElement("setButton1").GetData();
+			ApplyProfileButton.Text = lang.GetElement("copyButton10").GetData();
 			cropCheckBox.Text = lang.GetElement("proCheck1").GetData();
 			PicGroup1.Text = lang.GetElement("picGroup1").GetData();
 			PicGroup2.Text = lang.GetElement("picGroup2").GetData();
 			PicGroup3.Text = lang.GetElement("picGroup3").GetData();
-			// SetText1Alt repeats the "setText1" caption on another page.
-			SetText1Alt.Text = lang.GetElement("setText1").GetData();
+			// PickerProfileLabel repeats the "setText1" caption on another page.
+			PickerProfileLabel.Text = lang.GetElement("setText1").GetData();
 			PicText8.Text = lang.GetElement("picText8").GetData();
 			PicText9.Text = lang.GetElement("picText9").GetData();
 			PicText10.Text = lang.GetElement("picText10").GetData();

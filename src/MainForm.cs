@@ -16,7 +16,7 @@ namespace pspVideo9
 		private Button RemoveFromQueueButton;
 		private Button ConvertButton2;
 		private Button QueueActionButton;
-		private Button SetButton1;
+		private Button BrowseOutputButton;
 		private Button SetButton4;
 		private Label StatusLabel;
 		private ProgressBar overallProgress;
@@ -29,7 +29,7 @@ namespace pspVideo9
 		private RichTextBox LogTextBox;
 		private ColumnHeader SourceColumnHeader;
 		private ColumnHeader ProfileColumnHeader;
-		private Label SetText1;
+		private Label DefaultProfileLabel;
 		private ComboBox DefaultProfileBox;
 		private IContainer components;
 		private Label SetText4;
@@ -40,7 +40,7 @@ namespace pspVideo9
 		private Button ProButton1;
 		private Label ProText1;
 		private ComboBox ExistingProfilesBox;
-		private Button CopyButton10;
+		private Button ApplyProfileButton;
 		private TextBox profileNameBox;
 		private Label ProText2;
 		private GroupBox ProGroup2;
@@ -89,8 +89,8 @@ namespace pspVideo9
 		private Label OutputDirectoryLabel;
 		private Label CopyTitle2;
 		private Label PspDirectoryLabel;
-		private Button CopyButton1;
-		private Button CopyButton1Alt;
+		private Button RefreshPcButton;
+		private Button RefreshPspButton;
 		private Panel RightPanel;
 		private Panel LeftPanel;
 		private ComboBox PspDirectoryBox;
@@ -130,13 +130,13 @@ namespace pspVideo9
 		private CheckBox AutoCopyCheckBox;
 		private Label SetText9;
 		private TextBox AutoQueueFolderBox;
-		private Button SetButton1Alt;
+		private Button BrowseAutoQueueFolderButton;
 		private Label SetText12;
 		private TextBox AutoQueueIntervalBox;
-		private Label SetText13;
+		private Label AutoQueueMinutesLabel;
 		private Label SetText11;
 		private TextBox AutoCopyIntervalBox;
-		private Label SetText13Alt;
+		private Label AutoCopyMinutesLabel;
 		private ListBox pendingListBox;
 		private Label SetText10;
 		private Button SetButton3;
@@ -152,7 +152,7 @@ namespace pspVideo9
 		private Label SetText8;
 		private Label SetText7;
 		private TextBox ZalnetraDirectoryBox;
-		private Button SetButton1Second;
+		private Button BrowseZalnetraButton;
 		private Label zalnetraMissingLabel;
 		private TextBox extraArgsBox;
 		private Button SetButton2;
@@ -167,7 +167,7 @@ namespace pspVideo9
 		private ColumnHeader PcTitleColumnHeader;
 		private ColumnHeader PcDateColumnHeader;
 		private TabPage SetupTab3;
-		private Label SetText1Alt;
+		private Label PickerProfileLabel;
 		private Label PicText8;
 		private Label PicText9;
 		private Label PicText10;
@@ -211,7 +211,7 @@ namespace pspVideo9
 		private TabPage CopyTab2;
 		private ComboBox LanguageBox;
 		private TextBox aviSynthPathBox;
-		private Button SetButton1Third;
+		private Button BrowseAviSynthButton;
 		private Label ProText9;
 		private Label SetText6;
 		private GroupBox CopyGroup2;
@@ -222,7 +222,7 @@ namespace pspVideo9
 		private DateTimePicker datePicker;
 		private Label runningTimeLabel;
 		private Label CopyText4;
-		private Button CopyButton10Alt;
+		private Button ApplyFileInfoButton;
 		private TextBox fileNameTextBox;
 		private TextBox fileTitleBox;
 		private Label CopyText3;
