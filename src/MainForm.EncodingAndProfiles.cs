@@ -153,9 +153,9 @@ namespace pspVideo9
 
                     if (args.Text.StartsWith("  Duration"))
                     {
-                        String[] sizeDataArray = args.Text.Split(',');
+                        String[] durationParts = args.Text.Split(',');
 
-                        String[] size2DataArray = sizeDataArray[0].Split(':');
+                        String[] timeParts = durationParts[0].Split(':');
 
                         try
                         {
@@ -168,7 +168,7 @@ namespace pspVideo9
                             // and [3] seconds. For example, "  Duration: 01:23:45.67" gives 1*3600
                             // + 23*60 + 45.67 = 5025.67 seconds. en-US number formatting keeps '.'
                             // as the decimal separator whatever the user's locale.
-                            CurrentJob.SetDurationMs((int)(((double.Parse(size2DataArray[1].Trim(), nFI) * 60 * 60) + (double.Parse(size2DataArray[2], nFI) * 60) + (double.Parse(size2DataArray[3], nFI))) * 1000));
+                            CurrentJob.SetDurationMs((int)(((double.Parse(timeParts[1].Trim(), nFI) * 60 * 60) + (double.Parse(timeParts[2], nFI) * 60) + (double.Parse(timeParts[3], nFI))) * 1000));
 
                         }
                         catch (Exception)

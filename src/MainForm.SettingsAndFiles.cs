@@ -209,11 +209,11 @@ namespace pspVideo9
 
         
         // Clears list contents and refreshes
-        private void RefreshFileList(int source, string dirinfo)
+        private void RefreshFileList(int source, string folderPath)
         {
             // 0 = PC, 1 = PSP
 
-            string[] exdata = new string[4];
+            string[] columnTexts = new string[4];
             
             // Source 0 is the PC list, 1 the PSP list; any other value returns without touching
             // either list.
@@ -228,12 +228,12 @@ namespace pspVideo9
             else return;
             
             // does source directory exist?
-            if (!Directory.Exists(dirinfo))
+            if (!Directory.Exists(folderPath))
             {
                 // The list was already cleared, so a missing directory always leaves it empty.
                 if(source == 0)
                     MessageBox.Show(Translate("copyMsgText1")  
-                        + dirinfo + Translate("copyMsgText2"));
+                        + folderPath + Translate("copyMsgText2"));
                 if(source == 1) 
                 {
                     MessageBox.Show (Translate("copyMsgBoxText1"), Translate("copyMsgBoxTitle1"), MessageBoxButtons.OK,MessageBoxIcon.Warning);
@@ -245,30 +245,28 @@ namespace pspVideo9
                 // loop through each MP4 in the dir and add to appropriate list
                 
                 try {
-                    string dstring = "";
                     // Top level only; subfolders are not searched.
-                    string[] a_files = Directory.GetFiles(dirinfo);
+                    string[] a_files = Directory.GetFiles(folderPath);
 
                     DateTime datet;
                     long size=0;
                     foreach(string sFile in a_files)
                     {
-                        dstring = sFile;
                         // Case-insensitive, so "CLIP.MP4" matches.
-                        if (dstring.ToLower().EndsWith("mp4"))
+                        if (sFile.ToLower().EndsWith("mp4"))
                         {
-                            FileInfo fInfo = new FileInfo(dstring);
+                            FileInfo fInfo = new FileInfo(sFile);
                             
                             size = fInfo.Length;
                             datet = fInfo.CreationTime;
 
-                            exdata[0] = GetFileNameFromPath(dstring);
-                            exdata[1] = FormatFileSize(size);
+                            columnTexts[0] = GetFileNameFromPath(sFile);
+                            columnTexts[1] = FormatFileSize(size);
                             
                            // if transcoding, get info from transcode item
-                            if((HasQueuedFiles || ConversionState != 0) && CurrentJob != null && exdata[0] == CurrentJob.GetOutputFileName())
+                            if((HasQueuedFiles || ConversionState != 0) && CurrentJob != null && columnTexts[0] == CurrentJob.GetOutputFileName())
                             { 
-						        exdata[2] = "TRANSCODING";
+						        columnTexts[2] = "TRANSCODING";
 					        }
                             else
                             {
@@ -276,18 +274,18 @@ namespace pspVideo9
                                     try {
                                         
                                         // The tag reader is disposed after each file.
-                                        using( MsvTags tags = new MsvTags(dstring)){
+                                        using( MsvTags tags = new MsvTags(sFile)){
                                             try
                                             {
-                                                exdata[2] = tags.GetTagTitle();
+                                                columnTexts[2] = tags.GetTagTitle();
                                             }
                                             catch(MsvTagNotFoundException ex)
                                             {
-                                                exdata[2] = "<" + ex.Message.ToUpper() + ">";
+                                                columnTexts[2] = "<" + ex.Message.ToUpper() + ">";
                                             }
                                             catch(Exception ex)
                                             {
-                                                exdata[2] = "<" + ex.Message.ToUpper() + ">";
+                                                columnTexts[2] = "<" + ex.Message.ToUpper() + ">";
                                             }
                                         }
                                     }
@@ -295,18 +293,18 @@ namespace pspVideo9
                                     {
                                         // Any failure opening the tags, whatever its cause, is
                                         // shown as "FILE IN USE".
-                                        exdata[2] = "FILE IN USE";
+                                        columnTexts[2] = "FILE IN USE";
                                     }
                         
                                 
                             }
                             
                             // CreationTime is local time already, daylight saving included.
-                            exdata[3] = FormatDateTime(datet);
+                            columnTexts[3] = FormatDateTime(datet);
 
                             // Image index 0 for every entry.
                             ListViewItem item1 
-                                = new ListViewItem(exdata, 0);
+                                = new ListViewItem(columnTexts, 0);
                             if (source == 0)
                             {
                                 pcFileList.Items.Add(item1);
@@ -571,8 +569,7 @@ namespace pspVideo9
             
             bool worked =  copier.Execute ();
 
-            string errMsg = "";
-            errMsg = Translate("copyMsgText4");
+            string errMsg = Translate("copyMsgText4");
 
             if(!worked)
             {

@@ -673,6 +673,6 @@ namespace pspVideo9
                 }
 			}
 		}
-    }
-        #endregion
+		#endregion
+	}
 }

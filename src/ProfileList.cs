@@ -101,15 +101,15 @@ namespace pspVideo9
 		}
 		#endregion
 		/// <summary>
-		/// fileName is the folder holding avcprofiles.xml, and it also becomes the save path.
+		/// The directory holds avcprofiles.xml, and it also becomes the save path.
 		/// </summary>
-		public static ProfileList Load(string fileName)
+		public static ProfileList Load(string directory)
 		{
 			ProfileList myProfileList = null;
 			XmlSerializer s = new XmlSerializer(typeof(ProfileList));
-			using (TextReader r = new StreamReader(fileName + @"\avcprofiles.xml"))
+			using (TextReader r = new StreamReader(directory + @"\avcprofiles.xml"))
 				myProfileList = (ProfileList) s.Deserialize(r);
-			myProfileList.SetApplicationPath(fileName);
+			myProfileList.SetApplicationPath(directory);
 			return myProfileList;
 		}
 		public void SetEditMode(int mode)
