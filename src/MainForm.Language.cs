@@ -4,9 +4,9 @@ namespace pspVideo9 {
 	public partial class MainForm : System.Windows.Forms.Form {
 		/// <summary>
 		/// Puts the chosen language's texts on every labelled control, then copies the texts that
-		/// later dialogs and status updates need into LanguageStrings. Each control reads its own key,
-		/// so a key missing from one language file affects only the controls and entries that use
-		/// it.
+		/// later dialogs and status updates need into LanguageStrings. Each control reads its own
+		/// key, so a key missing from one language file affects only the controls and entries that
+		/// use it.
 		/// </summary>
 		private void ApplyLanguage() {
 			TwoDList lang;
@@ -31,8 +31,8 @@ namespace pspVideo9 {
 			ConvertGroup2.Text = lang.GetElement("convertGroup2").GetData();
 			ConvertButton2.Text = lang.GetElement("convertButton2").GetData();
 			ConvertButton3.Text = lang.GetElement("convertButton3").GetData();
-			// Key numbers do not follow control names. RemoveFromQueueButton reads "convertButton4", and
-			// QueueActionButton reads "convertButton5".
+			// Key numbers do not follow control names. RemoveFromQueueButton reads "convertButton4",
+			// and QueueActionButton reads "convertButton5".
 			RemoveFromQueueButton.Text = lang.GetElement("convertButton4").GetData();
 			EditGroupBox.Text = lang.GetElement("convertGroup3").GetData();
 			ConvertText1.Text = lang.GetElement("convertText1").GetData();

@@ -177,7 +177,8 @@ namespace pspVideo9
 
 				ShowPanel(3);
 
-				// Started with -t, or on the first run while the first-start window is open, the window goes to the tray.
+				// Started with -t, or on the first run while the first-start window is open, the
+				// window goes to the tray.
 				if (HideOnStart)
 				{
 					// A short one-shot delay lets the main window appear first, so the first-run
